@@ -297,6 +297,103 @@ namespace Enforce
             }
         }
 
+        private static void PrintWord(string strTemplateName, string strDestFile, string[] strData)
+        {
+            string sTemplateFile = Application.StartupPath + "\\模板\\" + strTemplateName;
+            // A missing template returns before Word is started.
+            if (!File.Exists(sTemplateFile))
+            {
+                MessageBox.Show("文书模板未找到。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            var oApp = new Word.Application();
+            try
+            {
+                oApp.Visible = false;//不可见
+
+                Word.Document oDoc = oApp.Documents.Open(sTemplateFile);
+
+                // Slot i fills placeholder i+1 written as three digits: strData[0] replaces "001".
+                // The slots are filled from the last one back, so text already put in (such as
+                // "2002年") is never taken for a lower placeholder still to come.
+                for (int i = strData.Length - 1; i >= 0; i--)
+                {
+                    string sKey = (i + 1).ToString("000");
+                    // Every story is searched, so a placeholder in a table cell or the footer is found too.
+                    foreach (Word.Range oRange in oDoc.StoryRanges)
+                    {
+                        if (!oRange.Find.Execute(sKey)) continue;
+
+                        // A null slot leaves the placeholder blank.
+                        string sData = strData[i] ?? "";
+                        string[] sPicInfo;
+
+                        if (sData.StartsWith("picPhoto") == true)//照片（图片需要再次检查路径合法性，因为可能有取不到的情况）
+                        {
+                            sPicInfo = sData.Split(',');//picPhoto,路径,显示宽度
+                            oRange.Text = "";
+                            if (File.Exists(sPicInfo[1]))
+                            {
+                                // Only the width is given: the height follows the photo's proportions.
+                                Word.InlineShape oPic = oDoc.InlineShapes.AddPicture(sPicInfo[1], false, true, oRange);
+                                oPic.Width = Convert.ToSingle(sPicInfo[2]);
+                            }
+                        }
+                        else if (sData.StartsWith("picImage") == true)//签名或公章（图片需要再次检查路径合法性，因为可能有取不到的情况）
+                        {
+                            // picImage, picImageInTable, picImageInFooter and picImageForSeal all
+                            // put the picture at the placeholder, at the given width and height in points.
+                            sPicInfo = sData.Split(',');//picImage…,路径,显示宽度,显示高度
+                            oRange.Text = "";
+                            if (File.Exists(sPicInfo[1]))
+                            {
+                                Word.InlineShape oPic = oDoc.InlineShapes.AddPicture(sPicInfo[1], false, true, oRange);
+                                oPic.LockAspectRatio = Microsoft.Office.Core.MsoTriState.msoFalse;
+                                oPic.Width = Convert.ToSingle(sPicInfo[2]);
+                                oPic.Height = Convert.ToSingle(sPicInfo[3]);
+                                // The seal floats in front of the text, so it can cover the organ's
+                                // name and date without pushing them aside.
+                                if (sPicInfo[0] == "picImageForSeal") oPic.ConvertToShape().WrapFormat.Type = Word.WdWrapType.wdWrapFront;
+                            }
+                        }
+                        else//普通文本
+                        {
+                            oRange.Text = sData;
+                        }
+                        break;
+                    }
+                }
+
+                //现在做打印还是保存处理
+                if (strDestFile == "")
+                {
+                    //做打印处理
+                    // An empty setting keeps Word's active printer.
+                    if (Settings.Default.DefaultPrinter != "") oApp.ActivePrinter = Settings.Default.DefaultPrinter;
+                    // Background printing is off, so the document is printed before Word quits.
+                    oDoc.PrintOut(false);
+                }
+                else//做另存为处理
+                {
+                    oDoc.SaveAs(strDestFile);
+                }
+            }
+            catch (Exception err)
+            {
+                String sMessage = "打印执法文书，请安装微软原版Office2007或Office2010！\r\n注意事项：（1）绝对不要安装金山WPS！否则只有重装操作系统才能修复！\r\n" +
+                    "（2）也不要安装网上的精简版或Ghost版Office，这都是“阉割”后的版本，缺少系统运行必要组件。\r\n" +
+                    "（3）安装微软原版Office2007或Office2010的过程中，请选择自定义安装。其中“Word”、“Excel”两个组件必须安装，并且确保“Office工具”组件被设为“从本机运行全部程序”，其他组件取默认设置即可。\r\n" +
+                    "（4）安装完重新启动电脑即可生效。\r\n";
+                MessageBox.Show(sMessage + "其他信息：" + err.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                // The document is closed unsaved, so the template on disk stays unchanged.
+                oApp.Quit(false);
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

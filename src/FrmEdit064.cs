@@ -1,6 +1,7 @@
 namespace Enforce
 {
     using BLL;
+    using EnfService = BLL.EnfService;
     using System;
     using System.ComponentModel;
     using System.Drawing;

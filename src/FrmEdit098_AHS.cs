@@ -92,9 +92,9 @@ namespace Enforce
                         MessageBox.Show("上传的文件大小不能超过100M，请先用转换工具将其缩小到100M以下，然后再上传。", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
-                    // Keeps only the text after the last backslash, so C:\ev\a.jpg uploads as
+                    // Keeps only the text after the last backslash or slash, so C:\ev\a.jpg uploads as
                     // a.jpg.
-                    string filename = this.tbx文件路径.Text.Trim().Substring(this.tbx文件路径.Text.Trim().LastIndexOf(@"\") + 1);
+                    string filename = this.tbx文件路径.Text.Trim().Substring(this.tbx文件路径.Text.Trim().LastIndexOfAny(@"\/".ToCharArray()) + 1);
                     // Single quotes are doubled for DataTable.Select filter syntax. The check
                     // covers only rows already loaded in the local 文件 table.
                     if (EnforceInfo._enforcement.文件.Select("文件名 = '" + filename.Replace("'", "''") + "'").Length > 0)

@@ -41,7 +41,7 @@ namespace Enforce
                         if (SysConfigInfo._fileformat == 执法文书系统文书格式.湖北省)
                             ctl = new UcZenvoria001_t();
                         else
-                            ctl = new UcJtb001_t();
+                            ctl = new UcZenvoria001_t();
                         break;
                     // A bare assignment, as here, ignores the format entirely: every format gets
                     // this one editor.
@@ -54,13 +54,13 @@ namespace Enforce
                         switch (SysConfigInfo._fileformat)
                         {
                             case 执法文书系统文书格式.湖北省:
-                                ctl = new UcZenvoria003();
+                                ctl = new UcJtb003();
                                 break;
                             case 执法文书系统文书格式.新疆区:
-                                ctl = new UcGalrivan003();
+                                ctl = new UcJtb003();
                                 break;
                             case 执法文书系统文书格式.重庆市:
-                                ctl = new UcGalvarel003();
+                                ctl = new UcJtb003();
                                 break;
                             default:
                                 ctl = new UcJtb003();
@@ -80,10 +80,10 @@ namespace Enforce
                                 ctl = new UcZenvoria005_t();
                                 break;
                             case 执法文书系统文书格式.重庆市:
-                                ctl = new UcGalvarel005_t();
+                                ctl = new UcZenvoria005_t();
                                 break;
                             default:
-                                ctl = new UcJtb005_t();
+                                ctl = new UcZenvoria005_t();
                                 break;
                         }
                         break;
@@ -145,19 +145,19 @@ namespace Enforce
                         switch (SysConfigInfo._fileformat)
                         {
                             case 执法文书系统文书格式.湖北省:
-                                ctl = new UcZenvoria019();
+                                ctl = new UcHun019();
                                 break;
                             case 执法文书系统文书格式.新疆区:
-                                ctl = new UcGalrivan019();
+                                ctl = new UcHun019();
                                 break;
                             case 执法文书系统文书格式.重庆市:
-                                ctl = new UcGalvarel019();
+                                ctl = new UcHun019();
                                 break;
                             case 执法文书系统文书格式.湖南省:
                                 ctl = new UcHun019();
                                 break;
                             default:
-                                ctl = new UcJtb019();
+                                ctl = new UcHun019();
                                 break;
                         }
                         break;
@@ -205,10 +205,10 @@ namespace Enforce
                                 ctl = new UcZenvoria029();
                                 break;
                             case 执法文书系统文书格式.河南省:
-                                ctl = new UcDratatra029();
+                                ctl = new UcZenvoria029();
                                 break;
                             case 执法文书系统文书格式.新疆区:
-                                ctl = new UcGalrivan029();
+                                ctl = new UcZenvoria029();
                                 break;
                             case 执法文书系统文书格式.重庆市:
                                 ctl = new UcGalvarel029();
@@ -217,7 +217,7 @@ namespace Enforce
                                 ctl = new UcHun029();
                                 break;
                             default:
-                                ctl = new UcJtb029();
+                                ctl = new UcZenvoria029();
                                 break;
                         }
                         break;
@@ -290,7 +290,7 @@ namespace Enforce
                         switch (SysConfigInfo._fileformat)
                         {
                             case 执法文书系统文书格式.新疆区:
-                                ctl = new UcGalrivan038();
+                                ctl = new UcJtb038();
                                 break;
                             case 执法文书系统文书格式.重庆市:
                                 ctl = new UcGalvarel038();
@@ -377,7 +377,7 @@ namespace Enforce
                                 ctl = new UcGalvarel056();
                                 break;
                             case 执法文书系统文书格式.广西区:
-                                ctl = new UcGxq056();
+                                ctl = new UcJtb056();
                                 break;
                             default:
                                 ctl = new UcJtb056();
@@ -411,7 +411,7 @@ namespace Enforce
                         if (SysConfigInfo._fileformat == 执法文书系统文书格式.重庆市)
                             ctl = new UcGalvarel060();
                         else
-                            ctl = new UcJtb060();
+                            ctl = new UcGalvarel060();
                         break;
                     case 执法文书类型.退还财物凭证:
                         switch (SysConfigInfo._fileformat)
@@ -491,19 +491,19 @@ namespace Enforce
                         switch (SysConfigInfo._fileformat)
                         {
                             case 执法文书系统文书格式.安徽省:
-                                ctl = new UcAhs090();
+                                ctl = new UcJtb090();
                                 break;
                             case 执法文书系统文书格式.广西区:
-                                ctl = new UcGxq090();
+                                ctl = new UcJtb090();
                                 break;
                             case 执法文书系统文书格式.河南省:
-                                ctl = new UcDratatra090();
+                                ctl = new UcJtb090();
                                 break;
                             case 执法文书系统文书格式.山东省:
-                                ctl = new UcSds090();
+                                ctl = new UcJtb090();
                                 break;
                             case 执法文书系统文书格式.湖南省:
-                                ctl = new UcHun090();
+                                ctl = new UcJtb090();
                                 break;
                             default:
                                 ctl = new UcJtb090();

@@ -3,7 +3,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BLL;
-using BLL.EnfService.Enforcement;
+using BLL.EnfService;
+using static BLL.EnfService.Enforcement;
 
 namespace Enforce
 {

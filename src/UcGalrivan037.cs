@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using BLL;
 using Common;
+using EnfService = BLL.EnfService;
 
 namespace Enforce
 {

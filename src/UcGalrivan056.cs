@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 using Common;
 using BLL;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 
 namespace Enforce
 {

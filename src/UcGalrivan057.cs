@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BLL;
 using Common;
 using Enforce.Properties;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 
 namespace Enforce
 {

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BLL;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using Common;
 
 namespace Enforce

@@ -1,6 +1,7 @@
 namespace Enforce
 {
     using BLL;
+    using EnfService = BLL.EnfService;
     using Common;
     using System;
     using System.ComponentModel;

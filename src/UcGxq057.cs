@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using BLL;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using Common;
 
 namespace Enforce

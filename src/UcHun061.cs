@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Common;
 using BLL;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using System.Data;
 
 namespace Enforce

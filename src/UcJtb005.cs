@@ -138,7 +138,7 @@ namespace Enforce
 
                     case 执法文书系统文书格式.河北省交委专用: //河北省
                         // The same slot array as the Hebei Word print feeds the Excel template.
-                        SaveAsExcel("005_询问笔录_河北省.xlsx", BuildWordPrintData_ZENVORIA(dr));
+                        SaveAsWord("005_询问笔录_河北省.docx", BuildWordPrintData_ZENVORIA(dr));
                         break;
 
                     case 执法文书系统文书格式.湖南省交委专用: //湖南省

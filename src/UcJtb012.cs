@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using BLL;
 using BLL.EnfService;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using BLL.EnfService.EnforcementTableAdapters;
 using BLL.EnfService.Search;
 

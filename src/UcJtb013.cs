@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using BLL;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using Common;
 using System.Windows.Forms;
 

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BLL;
+using EnfService = BLL.EnfService;
 
 namespace Enforce
 {
@@ -232,12 +233,12 @@ namespace Enforce
                     frmGALVAREL.ShowDialog();
                     break;
                 case 执法文书系统文书格式.湖南省版:
-                    FrmEdit021_HUN frmHUN = new FrmEdit021_HUN();
+                    FrmEdit021_GALRIVAN frmHUN = new FrmEdit021_GALRIVAN();
                     frmHUN.dr = dr;
                     frmHUN.ShowDialog();
                     break;
                 default:
-                    FrmEdit021 frm = new FrmEdit021();
+                    FrmEdit021_GALRIVAN frm = new FrmEdit021_GALRIVAN();
                     frm.dr = dr;
                     frm.ShowDialog();
                     break;
@@ -278,12 +279,12 @@ namespace Enforce
                         frmGALVAREL.ShowDialog();
                         break;
                     case 执法文书系统文书格式.湖南省版:
-                        FrmEdit021_HUN frmHUN = new FrmEdit021_HUN();
+                        FrmEdit021_GALRIVAN frmHUN = new FrmEdit021_GALRIVAN();
                         frmHUN.dr = drSel;
                         frmHUN.ShowDialog();
                         break;
                     default:
-                        FrmEdit021 frm = new FrmEdit021();
+                        FrmEdit021_GALRIVAN frm = new FrmEdit021_GALRIVAN();
                         frm.dr = drSel;
                         frm.ShowDialog();
                         break;
@@ -353,13 +354,13 @@ namespace Enforce
                         frmGALVAREL.ShowDialog();
                         break;
                     case 执法文书系统文书格式.湖南省版:
-                        FrmEdit021_HUN frmHUN = new FrmEdit021_HUN();
+                        FrmEdit021_GALRIVAN frmHUN = new FrmEdit021_GALRIVAN();
                         frmHUN.dr = drSel;
                         frmHUN.SetReadonlyMode();
                         frmHUN.ShowDialog();
                         break;
                     default:
-                        FrmEdit021 frm = new FrmEdit021();
+                        FrmEdit021_GALRIVAN frm = new FrmEdit021_GALRIVAN();
                         frm.dr = drSel;
                         frm.SetReadonlyMode();
                         frm.ShowDialog();

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BLL;
+using EnfService = BLL.EnfService;
 
 namespace Enforce
 {

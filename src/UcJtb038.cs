@@ -7,7 +7,7 @@ using Common;
 using BLL;
 using Excel = Microsoft.Office.Interop.Excel;
 using Word = Microsoft.Office.Interop.Word;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 
 namespace Enforce
 {

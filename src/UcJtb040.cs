@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using BLL;
 using Common;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 
 #endregion
 

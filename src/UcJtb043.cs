@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using BLL;
 using Common;
+using EnfService = BLL.EnfService;
 
 namespace Enforce
 {

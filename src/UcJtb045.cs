@@ -148,7 +148,7 @@ namespace Enforce
             dr.扩展8 = "";
             dr.扩展9 = "";
 
-            FrmEdit045 frmEdit = new FrmEdit045();
+            FrmEdit045_HAI frmEdit = new FrmEdit045_HAI();
             frmEdit.dr = dr;
             frmEdit.ShowDialog();
 
@@ -167,7 +167,7 @@ namespace Enforce
             // The record is looked up by key in the shared table, not taken from the grid's bound
             // row.
             Enforcement.行政强制措施现场笔录Row dr = BLL.EnforceInfo._enforcement.行政强制措施现场笔录.FindBy行政强制措施现场笔录ID(Convert.ToInt32(this.dgv行政强制措施现场笔录.SelectedRows[0].Cells["行政强制措施现场笔录ID"].Value));
-            FrmEdit045 frmEdit = new FrmEdit045();
+            FrmEdit045_HAI frmEdit = new FrmEdit045_HAI();
             frmEdit.dr = dr;
             frmEdit.ShowDialog();
         }
@@ -209,7 +209,7 @@ namespace Enforce
             }
 
             Enforcement.行政强制措施现场笔录Row dr = BLL.EnforceInfo._enforcement.行政强制措施现场笔录.FindBy行政强制措施现场笔录ID(Convert.ToInt32(this.dgv行政强制措施现场笔录.SelectedRows[0].Cells["行政强制措施现场笔录ID"].Value));
-            FrmEdit045 frmEdit = new FrmEdit045();
+            FrmEdit045_HAI frmEdit = new FrmEdit045_HAI();
             frmEdit.dr = dr;
             // View opens the same edit form as Edit, switched to read-only mode before it is
             // shown.

@@ -5,6 +5,7 @@ using BLL;
 using Common;
 using Reports;
 using System.Data;
+using EnfService = BLL.EnfService;
 
 namespace Enforce
 {

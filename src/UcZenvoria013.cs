@@ -5,7 +5,7 @@ using BLL;
 using Common;
 using BLL.EnfService.EnforceTableAdapters;
 using Excel = Microsoft.Office.Interop.Excel;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 
 namespace Enforce
 {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 
 
 namespace Enforce

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace Common
+{
+    /// <summary>
+    /// A plain subclass that adds no behavior of its own.
+    /// </summary>
+    public class baseRichTextBox : RichTextBox
+    {
+        public baseRichTextBox()
+        {
+
+        }
+    }
+}
