@@ -6,7 +6,7 @@ using BLL.WebService;
 
 namespace Enforce
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// 应用程序的主入口点：连接数据，登录，打开主窗口。
@@ -18,27 +18,42 @@ namespace Enforce
             Application.SetCompatibleTextRenderingDefault(false);
 
             Connect(Properties.Settings.Default.ConnectionString);
+            int userID = ChooseUser();
+            if (userID == 0)
+                return;
+            SignIn(userID);
+            Application.Run(CreateMainForm());
+        }
 
-            // 自动登录：记住的用户仍在配置中时直接登录，否则让用户选择。
+        /// <summary>
+        /// 自动登录：记住的用户仍在配置中时直接登录，否则让用户在登录窗口中选择。取消时返回0。
+        /// </summary>
+        public static int ChooseUser()
+        {
             int userID = Properties.Settings.Default.AutoLogin ? Properties.Settings.Default.LastUserID : 0;
             if (SysConfigInfo._sysdb.人员.FindBy人员ID(userID) == null)
             {
                 using (var frm = new FrmLogin())
                 {
                     if (frm.ShowDialog() != DialogResult.OK)
-                        return;
+                        return 0;
                     userID = frm.人员ID;
                     Properties.Settings.Default.AutoLogin = frm.AutoLogin;
                 }
             }
             Properties.Settings.Default.LastUserID = userID;
             Properties.Settings.Default.Save();
+            return userID;
+        }
 
-            SignIn(userID);
+        /// <summary>
+        /// 设置中指定的主窗口：MainForm3，否则MainForm2。
+        /// </summary>
+        public static Form CreateMainForm()
+        {
             if (Properties.Settings.Default.MainForm == "MainForm3")
-                Application.Run(new MainForm3());
-            else
-                Application.Run(new MainForm2());
+                return new MainForm3();
+            return new MainForm2();
         }
 
         /// <summary>

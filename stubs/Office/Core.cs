@@ -24,6 +24,8 @@ namespace Microsoft.Office.Core
     {
         internal static void Save(string path, string kind, string source, IEnumerable<string> lines)
         {
+            // The desktop that exports go to always exists on Windows; here it may not.
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
             File.WriteAllText(path, Render(kind, source, null, lines), new UTF8Encoding(false));
         }
 

@@ -299,6 +299,7 @@ namespace BLL.EnfService
                         switch (row.RowState)
                         {
                             case DataRowState.Added:
+                                AssignCaseNumber(connectionString, conn, tx, row);
                                 Insert(conn, tx, row);
                                 Log(conn, tx, row, DataRowVersion.Current, "新增");
                                 break;
@@ -326,6 +327,25 @@ namespace BLL.EnfService
             {
                 return ex.Message;
             }
+        }
+
+        /// <summary>
+        /// 新文书未填案号时由服务端编号：机构简称〔年〕序号号，序号按文书和年度递增。
+        /// </summary>
+        private static void AssignCaseNumber(string connectionString, NpgsqlConnection conn, NpgsqlTransaction tx, DataRow row)
+        {
+            if (row.Table.TableName == "案件" || !row.Table.Columns.Contains("案号") || row["案号"].ToString() != "")
+                return;
+            string sql = "SELECT s.\"机构简称\" FROM \"执法机构设置\" s JOIN \"案件\" c ON c.\"执法机构ID\" = s.\"执法机构ID\" WHERE c.\"案件ID\" = @id";
+            object prefix;
+            using (NpgsqlCommand cmd = new NpgsqlCommand(sql, conn, tx))
+            {
+                cmd.Parameters.AddWithValue("id", row["案件ID"]);
+                prefix = cmd.ExecuteScalar();
+            }
+            int year = DateTime.Today.Year;
+            long n = NextValue(connectionString, "案号/" + row.Table.TableName + "/" + year, "1", null);
+            row["案号"] = string.Format("{0}〔{1}〕{2}号", prefix ?? "", year, n);
         }
 
         private static DataColumn[] KeyOf(DataTable t)
