@@ -24,7 +24,7 @@ namespace Enforce.Tests
         static TestEnv()
         {
             var csb = new NpgsqlConnectionStringBuilder(Enforce.Properties.Settings.Default.ConnectionString);
-            string database = csb.Database + "_test";
+            string database = Environment.GetEnvironmentVariable("ENFORCE_TEST_DB") ?? csb.Database + "_test";
             csb.Database = "postgres";
             using (var con = new NpgsqlConnection(csb.ConnectionString))
             {
