@@ -21,6 +21,11 @@ namespace Enforce
         /// 提交或回退后对应环节
         /// </summary>
         BLL.案件环节 alterStep;
+        /// <summary>
+        /// MainForm2各标签的环节，依此顺序提交或回退；结案审核完毕之后为结案归档
+        /// </summary>
+        static readonly BLL.案件环节[] 标签环节 = { BLL.案件环节.已登记, BLL.案件环节.等待立案审核, BLL.案件环节.立案审核完毕, BLL.案件环节.立案审批完毕,
+            BLL.案件环节.等待执行审核, BLL.案件环节.执行审核完毕, BLL.案件环节.执行审批完毕, BLL.案件环节.等待结案审核, BLL.案件环节.结案审核完毕, BLL.案件环节.结案归档 };
 
 
         private System.Windows.Forms.GroupBox groupBox1;
@@ -204,6 +209,11 @@ namespace Enforce
                         this.lblMsg.Text = "当前案件已经处于最后一个环节，不能再提交了！";
                         btnOK.Enabled = false;
                         break;
+                    default:
+                        // 标签环节：提交到下一个
+                        if (this.currentStep < BLL.案件环节.查证申请)
+                            this.alterStep = 标签环节[Array.IndexOf(标签环节, this.currentStep) + 1];
+                        break;
                 }
                 lbl对应环节名称.Text = this.alterStep.ToString();
             }
@@ -211,8 +221,9 @@ namespace Enforce
             {
                 switch (this.currentStep)
                 {
+                    case BLL.案件环节.已登记:
                     case BLL.案件环节.查证申请:
-                        this.alterStep = BLL.案件环节.查证申请;
+                        this.alterStep = this.currentStep;
                         this.lblMsg.Text = "当前案件已经处于第一个环节，不能再回退了！";
                         btnOK.Enabled = false;
                         break;
@@ -253,6 +264,11 @@ namespace Enforce
                         break;
                     case BLL.案件环节.结案归档:
                         this.alterStep = BLL.案件环节.结案审批;
+                        break;
+                    default:
+                        // 标签环节：回退到上一个
+                        if (this.currentStep < BLL.案件环节.查证申请)
+                            this.alterStep = 标签环节[Array.IndexOf(标签环节, this.currentStep) - 1];
                         break;
                 }
                 lbl对应环节名称.Text = this.alterStep.ToString();
