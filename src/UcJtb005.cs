@@ -137,7 +137,7 @@ namespace Enforce
                         break;
 
                     case 执法文书系统文书格式.河北省交委专用: //河北省
-                        // The same slot array as the Hebei Word print feeds the Excel template.
+                        // The same slot array as the Hebei Word print feeds the Hebei Word template.
                         SaveAsWord("005_询问笔录_河北省.docx", BuildWordPrintData_ZENVORIA(dr));
                         break;
 

@@ -31,9 +31,39 @@ namespace Reports
         private void FrmPrint_Load(object sender, EventArgs e)
         {
             this.Text = "套打：" + PrintData.TableName;
-            // Both preview and print need an installed printer (the preview asks it for the page size).
-            if (!HasPrinter()) return;
-            printPreviewControl1.Document = printDocument1;
+            ShowPreview();
+        }
+
+        /// <summary>
+        /// 预览：把每一页画到图片上显示。不经过打印机，所以没有安装打印机也能预览
+        /// </summary>
+        private void ShowPreview()
+        {
+            // Page and margins in hundredths of an inch: the printer's when one is installed, else A4 with 1-inch margins.
+            Rectangle page = new Rectangle(0, 0, 827, 1169);
+            Rectangle margins = new Rectangle(100, 100, 627, 969);
+            if (printDocument1.PrinterSettings.IsValid)
+            {
+                PageSettings ps = printDocument1.DefaultPageSettings;
+                page = ps.Bounds;
+                margins = new Rectangle(ps.Margins.Left, ps.Margins.Top, page.Width - ps.Margins.Left - ps.Margins.Right, page.Height - ps.Margins.Top - ps.Margins.Bottom);
+            }
+
+            iField = 0;
+            PrintPageEventArgs args;
+            do
+            {
+                // One pixel per hundredth of an inch, the unit the page is drawn in.
+                Bitmap bmp = new Bitmap(page.Width, page.Height);
+                bmp.SetResolution(100, 100);
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    args = new PrintPageEventArgs(g, margins, page, null);
+                    printDocument1_PrintPage(printDocument1, args);
+                }
+                flpPages.Controls.Add(new PictureBox { Image = bmp, SizeMode = PictureBoxSizeMode.Zoom, Size = new Size(page.Width * 3 / 4, page.Height * 3 / 4), BorderStyle = BorderStyle.FixedSingle });
+            } while (args.HasMorePages);
         }
 
         /// <summary>
@@ -42,7 +72,7 @@ namespace Reports
         private bool HasPrinter()
         {
             if (PrinterSettings.InstalledPrinters.Count > 0) return true;
-            MessageBox.Show("本机没有安装打印机，无法预览和打印！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show("本机没有安装打印机，无法打印！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             return false;
         }
 
@@ -101,6 +131,8 @@ namespace Reports
             if (disposing)
             {
                 if (components != null) components.Dispose();
+                foreach (PictureBox pic in flpPages.Controls)
+                    pic.Image.Dispose();
                 fontTitle.Dispose();
                 fontText.Dispose();
             }
@@ -113,7 +145,7 @@ namespace Reports
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton btnPrint;
         private System.Windows.Forms.ToolStripButton btnClose;
-        private System.Windows.Forms.PrintPreviewControl printPreviewControl1;
+        private System.Windows.Forms.FlowLayoutPanel flpPages;
         private System.Drawing.Printing.PrintDocument printDocument1;
 
         private void InitializeComponent()
@@ -121,7 +153,7 @@ namespace Reports
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.btnPrint = new System.Windows.Forms.ToolStripButton();
             this.btnClose = new System.Windows.Forms.ToolStripButton();
-            this.printPreviewControl1 = new System.Windows.Forms.PrintPreviewControl();
+            this.flpPages = new System.Windows.Forms.FlowLayoutPanel();
             this.printDocument1 = new System.Drawing.Printing.PrintDocument();
             this.toolStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -152,13 +184,17 @@ namespace Reports
             this.btnClose.Text = "关闭";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
-            // printPreviewControl1
+            // flpPages
             // 
-            this.printPreviewControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.printPreviewControl1.Location = new System.Drawing.Point(0, 25);
-            this.printPreviewControl1.Name = "printPreviewControl1";
-            this.printPreviewControl1.Size = new System.Drawing.Size(684, 736);
-            this.printPreviewControl1.TabIndex = 1;
+            this.flpPages.AutoScroll = true;
+            this.flpPages.BackColor = System.Drawing.SystemColors.AppWorkspace;
+            this.flpPages.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.flpPages.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flpPages.Location = new System.Drawing.Point(0, 25);
+            this.flpPages.Name = "flpPages";
+            this.flpPages.Size = new System.Drawing.Size(684, 736);
+            this.flpPages.TabIndex = 1;
+            this.flpPages.WrapContents = false;
             // 
             // printDocument1
             // 
@@ -170,7 +206,7 @@ namespace Reports
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(684, 761);
-            this.Controls.Add(this.printPreviewControl1);
+            this.Controls.Add(this.flpPages);
             this.Controls.Add(this.toolStrip1);
             this.Name = "FrmPrint";
             this.ShowInTaskbar = false;
