@@ -65,6 +65,7 @@ namespace Enforce.Tests
             row.案由 = SysConfigInfo._sysdb.案由[0].案由;
             row.当事人 = 当事人;
             row.应罚金额 = 应罚金额;
+            row.吨位 = 0;   // FrmEnforceInfo always writes it
             t.Add案件Row(row);
             Assert.Equal("OK", EnforceInfo._BnsEnforcement.SaveEnforcement((Enforcement.案件DataTable)t.GetChanges()));
             t.AcceptChanges();
