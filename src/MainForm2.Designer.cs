@@ -81,7 +81,9 @@ namespace Enforce
             this.Button系统配置 = new System.Windows.Forms.ToolStripMenuItem();
             this.Button案件统计 = new System.Windows.Forms.ToolStripMenuItem();
             this.帮助ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.btn帮助 = new System.Windows.Forms.ToolStripMenuItem();
             this.btn案件流程 = new System.Windows.Forms.ToolStripMenuItem();
+            this.btn关于 = new System.Windows.Forms.ToolStripMenuItem();
             this.lbl提交结案审核 = new System.Windows.Forms.Label();
             this.lbl结案审核 = new System.Windows.Forms.Label();
             this.lbl结案审批 = new System.Windows.Forms.Label();
@@ -688,10 +690,19 @@ namespace Enforce
             // 帮助ToolStripMenuItem
             // 
             this.帮助ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.btn案件流程});
+            this.btn帮助,
+            this.btn案件流程,
+            this.btn关于});
             this.帮助ToolStripMenuItem.Name = "帮助ToolStripMenuItem";
             this.帮助ToolStripMenuItem.Size = new System.Drawing.Size(61, 21);
             this.帮助ToolStripMenuItem.Text = "帮助(&H)";
+            // 
+            // btn帮助
+            // 
+            this.btn帮助.Name = "btn帮助";
+            this.btn帮助.Size = new System.Drawing.Size(184, 22);
+            this.btn帮助.Text = "查看使用说明";
+            this.btn帮助.Click += new System.EventHandler(this.btn帮助_Click);
             // 
             // btn案件流程
             // 
@@ -699,6 +710,13 @@ namespace Enforce
             this.btn案件流程.Size = new System.Drawing.Size(184, 22);
             this.btn案件流程.Text = "查看案件办理流程图";
             this.btn案件流程.Click += new System.EventHandler(this.btn案件流程_Click);
+            // 
+            // btn关于
+            // 
+            this.btn关于.Name = "btn关于";
+            this.btn关于.Size = new System.Drawing.Size(184, 22);
+            this.btn关于.Text = "关于";
+            this.btn关于.Click += new System.EventHandler(this.btn关于_Click);
             // 
             // lbl提交结案审核
             // 
@@ -896,7 +914,9 @@ namespace Enforce
         private System.Windows.Forms.ToolStripMenuItem Button简单退出;
         private System.Windows.Forms.ToolStripMenuItem Button退出并取消自动登录;
         private System.Windows.Forms.ToolStripMenuItem 帮助ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem btn帮助;
         private System.Windows.Forms.ToolStripMenuItem btn案件流程;
+        private System.Windows.Forms.ToolStripMenuItem btn关于;
         private System.Windows.Forms.ToolStripMenuItem Button公共信息;
         private System.Windows.Forms.ToolStripMenuItem Button系统配置;
         private System.Windows.Forms.ToolStripMenuItem Button案件统计;

@@ -343,7 +343,8 @@ namespace Enforce
                         break;
                 }
 
-                int iEnforcementID = GetSelectedCaseID();
+                // 案件列表 (301, ucEnforceList) registers and lists cases itself, so it needs no selected case.
+                int iEnforcementID = e.Node.Name == "301" ? 0 : GetSelectedCaseID();
                 if (iEnforcementID < 0) return;
 
                 FrmInstruments wordForm = new FrmInstruments();
