@@ -293,6 +293,9 @@ namespace Enforce.Tests
             AddReloadDelete<FrmEdit001>(11, 101, "cbb记录人", "记录人");
             // 重庆市 has no 现场笔录 of its own and falls back to the standard one, with its own dialog.
             AddReloadDelete<FrmEdit001_GALVAREL>(31, 101, "tbx扩展2_1", "扩展2");
+            // The organs of the formats 湖南岳阳 (111) and 湖南 (121) have no documents of their own either.
+            AddReloadDelete<FrmEdit001_ZENVORIA>(111, 101, "tbx当事人意见", "扩展2");
+            AddReloadDelete<FrmEdit001_HUN>(121, 101, "cbb记录人", "记录人");
         }
 
         [Fact]
@@ -305,18 +308,27 @@ namespace Enforce.Tests
         public void AddsAndDeletesInquiryRecords()
         {
             AddReloadDelete<FrmEdit005>(11, 105, "tbx被询问人", "被询问人");
+            // 湖南省交委专用 (131), 河北省交委专用 (141), 重庆市交委专用 (161).
+            AddReloadDelete<FrmEdit005_HUN>(131, 105, "tbx阅读意见", "扩展1");
+            AddReloadDelete<FrmEdit005_ZENVORIA>(141, 105, "tbx第一段", "扩展9");
+            AddReloadDelete<FrmEdit005_GALVAREL>(161, 105, "tbx民族", "扩展3");
         }
 
         [Fact]
         public void AddsAndDeletesStatements()
         {
             AddReloadDelete<FrmEdit021_GALRIVAN>(11, 121, "tbx陈述申辩人", "陈述申辩人");
+            // 河北省版 (151), 重庆市交通综合行政执法版 (171).
+            AddReloadDelete<FrmEdit021_ZENVORIA>(151, 121, "tbx陈述申辩人", "陈述申辩人");
+            AddReloadDelete<FrmEdit021_GALVAREL>(171, 121, "tbx年龄", "扩展1");
         }
 
         [Fact]
         public void AddsAndDeletesHearingNotices()
         {
             AddReloadDelete<FrmEdit022>(11, 122, "tbx听证会地点", "听证会地点");
+            // 重庆市局 (181).
+            AddReloadDelete<FrmEdit022_GALVAREL>(181, 122, "tbx主持人单位", "扩展1");
         }
 
         [Fact]
@@ -341,6 +353,8 @@ namespace Enforce.Tests
             AddReloadDelete<FrmEdit035>(11, 135, "tbx受送达人", "受送达人");
             AddReloadDelete<FrmEdit035_DRATATRA>(51, 135, "tbx受送达人", "受送达人");
             AddReloadDelete<FrmEdit035_ZENVORIA>(41, 135, "tbx送达回证编号", "扩展1");
+            // 重庆市新规文书格式 (191).
+            AddReloadDelete<FrmEdit035_GALVAREL>(191, 135, "tbx受送达人", "受送达人");
         }
 
         [Fact]

@@ -137,7 +137,15 @@ namespace Enforce.Tests
             };
             timer.Start();
             try { step(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+                // The program doesn't dispose the dialogs it shows; finalized later in any order they
+                // crash Mono's runner at exit. Nested ones go first.
+                foreach (Form f in seen.Keys.Reverse().Where(f => !f.IsDisposed).ToArray())
+                    f.Dispose();
+            }
         }
     }
 }
