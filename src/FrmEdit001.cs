@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using static BLL.EnfService.Enforcement;
 using BLL;
@@ -13,7 +12,7 @@ namespace Enforce
     /// it keeps the party block (姓名 … 车船型), which BuildPrintData and BuildPrintData_Hun print.
     /// FrmEdit001_HUN and FrmEdit001_GALVAREL derive from it.
     /// </summary>
-    public partial class FrmEdit001 : Form
+    public partial class FrmEdit001 : FrmEditBand
     {
         /// <summary>
         /// Must be set before the form loads. The row belongs to EnforceInfo._enforcement.现场笔录,
@@ -21,22 +20,11 @@ namespace Enforce
         /// </summary>
         public 现场笔录Row dr;
 
-        /// <summary>
-        /// Top of the band that AddBand opens for a variant's own boxes: just below the party block.
-        /// </summary>
-        private int iBandTop = 309;
-
-        /// <summary>
-        /// The factor by which the form's automatic scaling changed the designer layout (1 with 宋体
-        /// 9pt at 96 dpi), measured on btnOK, which is designed 75×23. Variants give their boxes in
-        /// designer units and AddControl scales them by it.
-        /// </summary>
-        protected SizeF szScale;
-
         public FrmEdit001()
         {
             InitializeComponent();
-            szScale = new SizeF(btnOK.Width / 75F, btnOK.Height / 23F);
+            // A variant's own boxes go just below the party block.
+            iBandTop = 309;
         }
 
         /// <summary>
@@ -57,34 +45,6 @@ namespace Enforce
                     if (ctrl.Name == "btnOK") ctrl.Enabled = false;
                 }
             }
-        }
-
-        /// <summary>
-        /// Opens a band of iHeight pixels (designer units) below the party block: the controls under
-        /// it move down and the form grows by as much. Returns the top of the band in designer
-        /// units. Variants call it in their constructor.
-        /// </summary>
-        protected int AddBand(int iHeight)
-        {
-            int iTop = iBandTop;
-            int iScaledTop = (int)(iTop * szScale.Height);
-            int iMove = (int)(iHeight * szScale.Height);
-            foreach (Control ctrl in Controls)
-            {
-                if (ctrl.Top >= iScaledTop) ctrl.Top += iMove;
-            }
-            ClientSize = new Size(ClientSize.Width, ClientSize.Height + iMove);
-            iBandTop += iHeight;
-            return iTop;
-        }
-
-        /// <summary>
-        /// Adds a control whose location and size are given in designer units.
-        /// </summary>
-        protected void AddControl(Control ctrl)
-        {
-            ctrl.Scale(szScale);
-            Controls.Add(ctrl);
         }
 
         /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using System.Drawing;
-using System.Windows.Forms;
 using Common;
 
 namespace Enforce
@@ -21,33 +19,15 @@ namespace Enforce
         public FrmEdit001_GALVAREL()
         {
             this.Name = "FrmEdit001_GALVAREL";
-            // Six rows of two cells: 扩展1 in the first three rows, 扩展2 in the last three.
+            // Six rows of two cells: 扩展1 in the first three rows, 扩展2 in the last three. A right
+            // cell lines up with the right column of the party block.
             int iTop = AddBand(6 * 27);
             for (int i = 0; i < 6; i++)
             {
-                tbx扩展1[i] = AddCell(s扩展1标题[i], "tbx扩展1_" + (i + 1), iTop + (i / 2) * 27, i % 2);
-                tbx扩展2[i] = AddCell(s扩展2标题[i], "tbx扩展2_" + (i + 1), iTop + (3 + i / 2) * 27, i % 2);
+                int iX = i % 2 == 0 ? 108 : 424, iWidth = i % 2 == 0 ? 240 : 147, iLabelX = i % 2 == 0 ? 25 : 353;
+                tbx扩展1[i] = AddLine(s扩展1标题[i], "tbx扩展1_" + (i + 1), iTop + (i / 2) * 27, iX, iWidth, 100, iLabelX);
+                tbx扩展2[i] = AddLine(s扩展2标题[i], "tbx扩展2_" + (i + 1), iTop + (3 + i / 2) * 27, iX, iWidth, 100, iLabelX);
             }
-        }
-
-        /// <summary>
-        /// Adds one label and box at row top iTop (designer units), in the left (0) or right (1)
-        /// column of the form.
-        /// </summary>
-        private baseTextBox AddCell(string sLabel, string sName, int iTop, int iColumn)
-        {
-            Label lbl = new Label();
-            lbl.AutoSize = true;
-            lbl.Location = new Point(iColumn == 0 ? 25 : 353, iTop + 4);
-            lbl.Text = sLabel;
-            baseTextBox tbx = new baseTextBox();
-            tbx.Name = sName;
-            tbx.MaxLength = 100;
-            tbx.Location = new Point(iColumn == 0 ? 108 : 424, iTop);
-            tbx.Size = new Size(iColumn == 0 ? 240 : 147, 21);
-            AddControl(lbl);
-            AddControl(tbx);
-            return tbx;
         }
 
         protected override void ShowRow()

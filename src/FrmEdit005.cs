@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using BLL;
 using static BLL.EnfService.Enforcement;
@@ -13,7 +12,7 @@ namespace Enforce
     /// BuildWordPrintData prints; 询问人 is free text because the caller seeds "A、B".
     /// FrmEdit005_HUN and FrmEdit005_GALVAREL derive from it.
     /// </summary>
-    public partial class FrmEdit005 : Form
+    public partial class FrmEdit005 : FrmEditBand
     {
         /// <summary>
         /// Must be set before the form loads. The row has to belong to EnforceInfo._enforcement.询问笔录,
@@ -21,22 +20,11 @@ namespace Enforce
         /// </summary>
         public 询问笔录Row dr;
 
-        /// <summary>
-        /// Top of the band that AddBand opens for a variant's own boxes: just above 详细笔录.
-        /// </summary>
-        private int iBandTop = 282;
-
-        /// <summary>
-        /// The factor by which the form's automatic scaling changed the designer layout (1 with 宋体
-        /// 9pt at 96 dpi), measured on btnOK, which is designed 75×23. Variants give their boxes in
-        /// designer units and AddControl scales them by it.
-        /// </summary>
-        protected SizeF szScale;
-
         public FrmEdit005()
         {
             InitializeComponent();
-            szScale = new SizeF(btnOK.Width / 75F, btnOK.Height / 23F);
+            // A variant's own boxes go just above 详细笔录.
+            iBandTop = 282;
         }
 
         /// <summary>
@@ -58,53 +46,6 @@ namespace Enforce
                     if (ctrl.Name == "btnOK") ctrl.Enabled = false;
                 }
             }
-        }
-
-        /// <summary>
-        /// Opens a band of iHeight pixels (designer units) above 详细笔录: the controls under
-        /// it move down and the form grows by as much. Returns the top of the band in designer
-        /// units. Variants call it in their constructor.
-        /// </summary>
-        protected int AddBand(int iHeight)
-        {
-            int iTop = iBandTop;
-            int iScaledTop = (int)(iTop * szScale.Height);
-            int iMove = (int)(iHeight * szScale.Height);
-            foreach (Control ctrl in Controls)
-            {
-                if (ctrl.Top >= iScaledTop) ctrl.Top += iMove;
-            }
-            ClientSize = new Size(ClientSize.Width, ClientSize.Height + iMove);
-            iBandTop += iHeight;
-            return iTop;
-        }
-
-        /// <summary>
-        /// Adds a control whose location and size are given in designer units.
-        /// </summary>
-        protected void AddControl(Control ctrl)
-        {
-            ctrl.Scale(szScale);
-            Controls.Add(ctrl);
-        }
-
-        /// <summary>
-        /// Adds a label and a one-line box across the form at row top iTop (for variants).
-        /// </summary>
-        protected baseTextBox AddLine(string sLabel, string sName, int iTop)
-        {
-            Label lbl = new Label();
-            lbl.AutoSize = true;
-            lbl.Location = new Point(25, iTop + 4);
-            lbl.Text = sLabel;
-            baseTextBox tbx = new baseTextBox();
-            tbx.Name = sName;
-            tbx.MaxLength = 200;
-            tbx.Location = new Point(108, iTop);
-            tbx.Size = new Size(463, 21);
-            AddControl(lbl);
-            AddControl(tbx);
-            return tbx;
         }
 
         /// <summary>

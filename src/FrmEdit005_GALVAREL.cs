@@ -15,8 +15,8 @@ namespace Enforce
         {
             this.Name = "FrmEdit005_GALVAREL";
             int iTop = AddBand(2 * 27);
-            tbx案由 = AddLine("案由：", "tbx案由", iTop);
-            tbx民族 = AddLine("民族：", "tbx民族", iTop + 27);
+            tbx案由 = AddLine("案由：", "tbx案由", iTop, iMaxLength: 200);
+            tbx民族 = AddLine("民族：", "tbx民族", iTop + 27, iMaxLength: 200);
         }
 
         protected override void ShowRow()

@@ -13,7 +13,7 @@ namespace Enforce
         public FrmEdit005_HUN()
         {
             this.Name = "FrmEdit005_HUN";
-            tbx阅读意见 = AddLine("阅读意见：", "tbx阅读意见", AddBand(27));
+            tbx阅读意见 = AddLine("阅读意见：", "tbx阅读意见", AddBand(27), iMaxLength: 200);
         }
 
         protected override void ShowRow()

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using BLL;
 using Common;
@@ -12,7 +11,7 @@ namespace Enforce
     /// 听证通知书 row dialog (UcJtb022). It edits the columns BuildPrintData prints; the case's party
     /// and 案由 come from the case row. FrmEdit022_GALVAREL derives from it.
     /// </summary>
-    public partial class FrmEdit022 : Form
+    public partial class FrmEdit022 : FrmEditBand
     {
         /// <summary>
         /// Must be set to a row of EnforceInfo._enforcement.听证通知书 before the form loads, because
@@ -20,22 +19,11 @@ namespace Enforce
         /// </summary>
         public EnfService.Enforcement.听证通知书Row dr;
 
-        /// <summary>
-        /// Top of the band that AddBand opens for a variant's own boxes: below the hearing staff.
-        /// </summary>
-        private int iBandTop = 228;
-
-        /// <summary>
-        /// The factor by which the form's automatic scaling changed the designer layout (1 with 宋体
-        /// 9pt at 96 dpi), measured on btnOK, which is designed 75×23. Variants give their boxes in
-        /// designer units and AddControl scales them by it.
-        /// </summary>
-        protected SizeF szScale;
-
         public FrmEdit022()
         {
             InitializeComponent();
-            szScale = new SizeF(btnOK.Width / 75F, btnOK.Height / 23F);
+            // A variant's own boxes go below the hearing staff.
+            iBandTop = 228;
         }
 
         /// <summary>
@@ -55,53 +43,6 @@ namespace Enforce
                     if (o.Name == "btnOK") o.Enabled = false;
                 }
             }
-        }
-
-        /// <summary>
-        /// Opens a band of iHeight pixels (designer units) below the hearing staff: the controls under
-        /// it move down and the form grows by as much. Returns the top of the band in designer
-        /// units. Variants call it in their constructor.
-        /// </summary>
-        protected int AddBand(int iHeight)
-        {
-            int iTop = iBandTop;
-            int iScaledTop = (int)(iTop * szScale.Height);
-            int iMove = (int)(iHeight * szScale.Height);
-            foreach (Control o in Controls)
-            {
-                if (o.Top >= iScaledTop) o.Top += iMove;
-            }
-            ClientSize = new Size(ClientSize.Width, ClientSize.Height + iMove);
-            iBandTop += iHeight;
-            return iTop;
-        }
-
-        /// <summary>
-        /// Adds a control whose location and size are given in designer units.
-        /// </summary>
-        protected void AddControl(Control ctrl)
-        {
-            ctrl.Scale(szScale);
-            Controls.Add(ctrl);
-        }
-
-        /// <summary>
-        /// Adds a label and a one-line box across the form at row top iTop (for variants).
-        /// </summary>
-        protected baseTextBox AddLine(string sLabel, string sName, int iTop)
-        {
-            Label lbl = new Label();
-            lbl.AutoSize = true;
-            lbl.Location = new Point(25, iTop + 4);
-            lbl.Text = sLabel;
-            baseTextBox tbx = new baseTextBox();
-            tbx.Name = sName;
-            tbx.MaxLength = 100;
-            tbx.Location = new Point(108, iTop);
-            tbx.Size = new Size(463, 21);
-            AddControl(lbl);
-            AddControl(tbx);
-            return tbx;
         }
 
         /// <summary>

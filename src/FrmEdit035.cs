@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using BLL;
 using Common;
@@ -13,25 +12,13 @@ namespace Enforce
     /// 送达人N), 日期 and 备注. FrmEdit035_GALVAREL, FrmEdit035_DRATATRA and FrmEdit035_ZENVORIA
     /// derive from it.
     /// </summary>
-    public partial class FrmEdit035 : Form
+    public partial class FrmEdit035 : FrmEditBand
     {
         /// <summary>
         /// Must be set to a row of EnforceInfo._enforcement.文书送达回证 before the form loads, because
         /// Save035 sends that table's changes.
         /// </summary>
         public BLL.EnfService.Enforcement.文书送达回证Row dr;
-
-        /// <summary>
-        /// Top of the band that AddBand opens for a variant's own boxes: above 案件名称.
-        /// </summary>
-        private int iBandTop = 37;
-
-        /// <summary>
-        /// The factor by which the form's automatic scaling changed the designer layout (1 with 宋体
-        /// 9pt at 96 dpi), measured on btnOK, which is designed 75×23. Variants give their boxes in
-        /// designer units and AddControl scales them by it.
-        /// </summary>
-        protected SizeF szScale;
 
         // The slot boxes by slot (index 0 = slot 1).
         private baseTextBox[] tbx送达文书名称文号;
@@ -44,7 +31,8 @@ namespace Enforce
         public FrmEdit035()
         {
             InitializeComponent();
-            szScale = new SizeF(btnOK.Width / 75F, btnOK.Height / 23F);
+            // A variant's own boxes go above 案件名称.
+            iBandTop = 37;
             tbx送达文书名称文号 = new baseTextBox[] { tbx送达文书名称文号1, tbx送达文书名称文号2, tbx送达文书名称文号3, tbx送达文书名称文号4, tbx送达文书名称文号5, tbx送达文书名称文号6, tbx送达文书名称文号7 };
             cbb送达地点 = new baseComboBox[] { cbb送达地点1, cbb送达地点2, cbb送达地点3, cbb送达地点4, cbb送达地点5, cbb送达地点6, cbb送达地点7 };
             tbx送达日期 = new baseTextBox[] { tbx送达日期1, tbx送达日期2, tbx送达日期3, tbx送达日期4, tbx送达日期5, tbx送达日期6, tbx送达日期7 };
@@ -70,34 +58,6 @@ namespace Enforce
                     if (o.Name == "btnOK") o.Enabled = false;
                 }
             }
-        }
-
-        /// <summary>
-        /// Opens a band of iHeight pixels (designer units) above 案件名称: the controls under
-        /// it move down and the form grows by as much. Returns the top of the band in designer
-        /// units. Variants call it in their constructor.
-        /// </summary>
-        protected int AddBand(int iHeight)
-        {
-            int iTop = iBandTop;
-            int iScaledTop = (int)(iTop * szScale.Height);
-            int iMove = (int)(iHeight * szScale.Height);
-            foreach (Control o in Controls)
-            {
-                if (o.Top >= iScaledTop) o.Top += iMove;
-            }
-            ClientSize = new Size(ClientSize.Width, ClientSize.Height + iMove);
-            iBandTop += iHeight;
-            return iTop;
-        }
-
-        /// <summary>
-        /// Adds a control whose location and size are given in designer units.
-        /// </summary>
-        protected void AddControl(Control ctrl)
-        {
-            ctrl.Scale(szScale);
-            Controls.Add(ctrl);
         }
 
         /// <summary>

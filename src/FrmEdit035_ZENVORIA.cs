@@ -1,5 +1,3 @@
-using System.Drawing;
-using System.Windows.Forms;
 using Common;
 
 namespace Enforce
@@ -16,18 +14,8 @@ namespace Enforce
         public FrmEdit035_ZENVORIA()
         {
             this.Name = "FrmEdit035_ZENVORIA";
-            int iTop = AddBand(27);
-            Label lbl = new Label();
-            lbl.AutoSize = true;
-            lbl.Location = new Point(25, iTop + 6);
-            lbl.Text = "回证编号：";
-            tbx送达回证编号 = new baseTextBox();
-            tbx送达回证编号.Name = "tbx送达回证编号";
-            tbx送达回证编号.MaxLength = 50;
-            tbx送达回证编号.Location = new Point(108, iTop + 2);
-            tbx送达回证编号.Size = new Size(300, 21);
-            AddControl(lbl);
-            AddControl(tbx送达回证编号);
+            // The box sits 2 pixels into its 27-pixel band.
+            tbx送达回证编号 = AddLine("回证编号：", "tbx送达回证编号", AddBand(27) + 2, 108, 300, 50);
         }
 
         protected override void ShowRow()

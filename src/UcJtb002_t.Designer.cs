@@ -26,7 +26,7 @@ namespace Enforce
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.rtb举报内容 = new Common.baseRichTextBox();
+            this.rtb内容 = new Common.baseRichTextBox();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.tbx备注 = new Common.baseTextBox();
             this.label1 = new System.Windows.Forms.Label();
@@ -34,15 +34,15 @@ namespace Enforce
             this.label3 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // rtb举报内容
+            // rtb内容
             // 
-            this.rtb举报内容.ContextMenuStrip = this.contextMenuStrip1;
-            this.rtb举报内容.Location = new System.Drawing.Point(27, 70);
-            this.rtb举报内容.MaxLength = 1000;
-            this.rtb举报内容.Name = "rtb举报内容";
-            this.rtb举报内容.Size = new System.Drawing.Size(546, 462);
-            this.rtb举报内容.TabIndex = 0;
-            this.rtb举报内容.Text = "";
+            this.rtb内容.ContextMenuStrip = this.contextMenuStrip1;
+            this.rtb内容.Location = new System.Drawing.Point(27, 70);
+            this.rtb内容.MaxLength = 1000;
+            this.rtb内容.Name = "rtb举报内容";
+            this.rtb内容.Size = new System.Drawing.Size(546, 462);
+            this.rtb内容.TabIndex = 0;
+            this.rtb内容.Text = "";
             // 
             // contextMenuStrip1
             // 
@@ -93,7 +93,7 @@ namespace Enforce
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.rtb举报内容);
+            this.Controls.Add(this.rtb内容);
             this.Controls.Add(this.tbx备注);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label2);
@@ -106,7 +106,7 @@ namespace Enforce
         }
 
         #endregion
-        private baseRichTextBox rtb举报内容;
+        private baseRichTextBox rtb内容;
         private baseTextBox tbx备注;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
