@@ -86,8 +86,20 @@ namespace Enforce
             if (lstPictures.Count > 0)
             {
                 // The stored pictures sit in the server's Upload/<案件ID>/ folder.
-                pictureBox1.ImageLocation = SysConfigInfo._BnsSysConfig.Url.Replace("/StdService.asmx", "/Upload/" + dr.案件ID.ToString() + "/" + lstPictures[0]);
+                pictureBox1.ImageLocation = SysConfigInfo.StoreUrl("Upload/" + dr.案件ID.ToString() + "/" + lstPictures[0]);
             }
+        }
+
+        /// <summary>
+        /// The limit, the excess and the excess percentage for a weight and a number of axles: the
+        /// same three formulas as UcJtb069.btnAdd_Click.
+        /// </summary>
+        private static void Compute(float f总重, int i轴数, out float f限重, out float f超限, out float f幅度)
+        {
+            // 10 tonnes per axle, capped at 55 from 6 axles on.
+            f限重 = i轴数 > 5 ? 55 : i轴数 * 10;
+            f超限 = f总重 - f限重 < 0 ? 0 : f总重 - f限重;
+            f幅度 = (float)Math.Round(f超限 / f限重 * 100);
         }
 
         /// <summary>
@@ -96,16 +108,14 @@ namespace Enforce
         /// </summary>
         private void ShowComputed()
         {
-            float f总重;
+            float f总重, f限重, f超限, f幅度;
             int i轴数;
             if (!float.TryParse(tbx车货总重.Text.Trim(), out f总重) || !int.TryParse(tbx总轴数.Text.Trim(), out i轴数))
                 return;
-            // 10 tonnes per axle, capped at 55 from 6 axles on (as UcJtb069 computes it).
-            float f限重 = i轴数 > 5 ? 55 : i轴数 * 10;
-            float f超限 = f总重 - f限重 < 0 ? 0 : f总重 - f限重;
+            Compute(f总重, i轴数, out f限重, out f超限, out f幅度);
             tbx车货限重.Text = f限重.ToString("0.00");
             tbx车辆超限.Text = f超限.ToString("0.00");
-            tbx超限幅度.Text = ((float)Math.Round(f超限 / f限重 * 100)).ToString("0");
+            tbx超限幅度.Text = f幅度.ToString("0");
         }
 
         private void tbx车货总重_TextChanged(object sender, EventArgs e)
@@ -158,7 +168,7 @@ namespace Enforce
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            float f总重;
+            float f总重, f限重, f超限, f幅度;
             int i轴数;
             if (tbx车牌号.Text.Trim() == "")
             {
@@ -190,10 +200,10 @@ namespace Enforce
                 dr.车牌号 = tbx车牌号.Text.Trim();
                 dr.车货总重 = f总重;
                 dr.总轴数 = i轴数;
-                // The same three formulas as UcJtb069.btnAdd_Click, on the edited weight and axles.
-                dr.车货限重 = dr.总轴数 > 5 ? 55 : dr.总轴数 * 10;
-                dr.车辆超限 = dr.车货总重 - dr.车货限重 < 0 ? 0 : dr.车货总重 - dr.车货限重;
-                dr.超限幅度 = (float)Math.Round(dr.车辆超限 / dr.车货限重 * 100);
+                Compute(f总重, i轴数, out f限重, out f超限, out f幅度);
+                dr.车货限重 = f限重;
+                dr.车辆超限 = f超限;
+                dr.超限幅度 = f幅度;
                 dr.检测时间 = dtp检测时间.Value;
                 dr.检测站号 = tbx检测站号.Text.Trim();
                 dr.检测站名 = tbx检测站名.Text.Trim();

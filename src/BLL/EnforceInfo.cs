@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Globalization;
-using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -147,9 +146,9 @@ namespace BLL
         #region 当事人签名和指纹图片
 
         /// <summary>
-        /// 案件的当事人名称，案件不在_enforcement.案件中时从服务读取。
+        /// 按案件ID找案件行，不在_enforcement.案件中时从服务读取，没有时返回null。
         /// </summary>
-        private static Enforcement.案件Row FindCase(int 案件ID)
+        internal static Enforcement.案件Row FindCase(int 案件ID)
         {
             Enforcement.案件Row row = _enforcement == null ? null : _enforcement.案件.FindBy案件ID(案件ID);
             if (row == null)
@@ -190,21 +189,16 @@ namespace BLL
         #region 卷内目录
 
         /// <summary>
-        /// 按案件已有的文书生成卷内目录行，加到target中（每个LoadCatalogNNNByID返回的行一条）。
+        /// 按案件已有的文书生成卷内目录行，加到target中（每个LoadCatalogNNNByID返回的行一条；序号由调用者重排）。
         /// </summary>
         public static void ConvertToCatalog(int 案件ID, Enforcement.卷内目录DataTable target)
         {
             Type type = _BnsEnforcement.GetType();
             object[] args = new object[] { 案件ID };
-            int order = target.Count;
             for (int 文书ID = 1; 文书ID < 99; 文书ID++)
             {
                 MethodInfo method = type.GetMethod("LoadCatalog" + 文书ID.ToString("000") + "ByID", new Type[] { typeof(int) });
-                if (method == null)
-                    continue;
                 Enforcement.卷内目录DataTable dt = (Enforcement.卷内目录DataTable)method.Invoke(_BnsEnforcement, args);
-                if (dt == null)
-                    continue;
                 foreach (Enforcement.卷内目录Row source in dt)
                 {
                     Enforcement.卷内目录Row row = target.New卷内目录Row();
@@ -215,14 +209,10 @@ namespace BLL
                     }
                     // The ID comes from the counter keyed by the table name.
                     row.卷内目录ID = SysConfigInfo._BnsSysConfig.GetCounter(target.TableName);
-                    row.案件ID = 案件ID;
-                    row["文书ID"] = 文书ID;
                     if (row.材料名称 == "")
                         row.材料名称 = 文书名称(文书ID);
                     if (row.IsNull("份数") || Convert.ToInt32(row["份数"]) == 0)
                         row["份数"] = 1;
-                    order++;
-                    row["序号"] = order;
                     target.Add卷内目录Row(row);
                 }
             }
@@ -256,10 +246,6 @@ namespace BLL
             Excel.Application oApp = null;
             try
             {
-                // The callers copy the template to file first; copy it here only when they did not.
-                if (!File.Exists(file))
-                    File.Copy(Application.StartupPath + "\\模板\\000_案件列表.xls", file, true);
-
                 oApp = new Excel.ApplicationClass();
                 oApp.Visible = false;
                 oApp.AlertBeforeOverwriting = false;
@@ -278,7 +264,7 @@ namespace BLL
                 }
                 columns.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
                 for (int c = 0; c < columns.Count; c++)
-                    oSheet.Cells[1, ColumnLetters(c + 1)] = columns[c].HeaderText;
+                    oSheet.Cells[1, c + 1] = columns[c].HeaderText;
 
                 int iRow = 2;
                 foreach (DataGridViewRow row in grid.Rows)
@@ -288,7 +274,7 @@ namespace BLL
                     for (int c = 0; c < columns.Count; c++)
                     {
                         object value = row.Cells[columns[c].Index].Value;
-                        oSheet.Cells[iRow, ColumnLetters(c + 1)] = value == null || value == DBNull.Value ? "" : value.ToString();
+                        oSheet.Cells[iRow, c + 1] = value == null || value == DBNull.Value ? "" : value.ToString();
                     }
                     iRow++;
                 }
@@ -308,21 +294,6 @@ namespace BLL
                     oApp.Quit();
                 }
             }
-        }
-
-        /// <summary>
-        /// 列号转Excel列字母：1为A，27为AA。
-        /// </summary>
-        private static string ColumnLetters(int column)
-        {
-            string s = "";
-            while (column > 0)
-            {
-                int m = (column - 1) % 26;
-                s = (char)('A' + m) + s;
-                column = (column - 1) / 26;
-            }
-            return s;
         }
 
         #endregion

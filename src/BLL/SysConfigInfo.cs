@@ -96,14 +96,9 @@ namespace BLL
             if (_currentUserRight == null || _currentUserRight.Count == 0)
                 return false;
 
-            Enforcement.案件Row row = EnforceInfo._enforcement == null ? null : EnforceInfo._enforcement.案件.FindBy案件ID(案件ID);
+            Enforcement.案件Row row = EnforceInfo.FindCase(案件ID);
             if (row == null)
-            {
-                Enforcement.案件DataTable dt = EnforceInfo._BnsEnforcement.LoadEnforcementByID(案件ID);
-                if (dt == null || dt.Count == 0)
-                    return false;
-                row = dt[0];
-            }
+                return false;
 
             switch (_currentUserRight[0].文书查看权限)
             {
@@ -371,16 +366,23 @@ namespace BLL
         #region 签名、印章和审核审批意见图片
 
         /// <summary>
+        /// 服务器文件区中一个文件或目录的地址（路径相对于StdService.asmx所在目录）。
+        /// </summary>
+        internal static string StoreUrl(string 路径)
+        {
+            return _BnsSysConfig.Url.Replace("/StdService.asmx", "/" + 路径);
+        }
+
+        /// <summary>
         /// 从服务器文件区下载一个文件（路径相对于StdService.asmx所在目录），成功返回"OK"，否则返回错误信息。
         /// </summary>
         internal static string DownloadFromStore(string 路径, string localFile)
         {
             try
             {
-                string url = _BnsSysConfig.Url.Replace("/StdService.asmx", "/" + 路径);
                 using (WebClient client = new WebClient())
                 {
-                    client.DownloadFile(url, localFile);
+                    client.DownloadFile(StoreUrl(路径), localFile);
                 }
                 return "OK";
             }
@@ -427,7 +429,7 @@ namespace BLL
             dt.Columns.Add("文件名", typeof(string));
             dt.Columns.Add("图片类型", typeof(string));
 
-            Uri uri = new Uri(_BnsSysConfig.Url.Replace("/StdService.asmx", "/Opinion/" + 执法机构ID + "/"));
+            Uri uri = new Uri(StoreUrl("Opinion/" + 执法机构ID + "/"));
             if (uri.IsFile && Directory.Exists(uri.LocalPath))
             {
                 string[] files = Directory.GetFiles(uri.LocalPath);
@@ -445,7 +447,7 @@ namespace BLL
         {
             if (文件名 == null || 文件名 == "")
                 return "";
-            return _BnsSysConfig.Url.Replace("/StdService.asmx", "/Opinion/" + 执法机构ID + "/" + 文件名);
+            return StoreUrl("Opinion/" + 执法机构ID + "/" + 文件名);
         }
 
         #endregion

@@ -54,22 +54,17 @@ namespace Microsoft.Office.Interop.Excel
 
     public class Workbooks
     {
-        private readonly List<Workbook> open = new List<Workbook>();
-
         /// <summary>Opens an existing file; every argument after the file name is ignored.</summary>
         public Workbook Open(string Filename, object UpdateLinks, object ReadOnly, object Format, object Password, object WriteResPassword,
             object IgnoreReadOnlyRecommended, object Origin, object Delimiter, object Editable, object Notify, object Converter,
             object AddToMru, object Local, object CorruptLoad)
         {
             if (!File.Exists(Filename)) throw new FileNotFoundException("Cannot open the workbook: the file does not exist.", Filename);
-            var book = new Workbook(Path.GetFullPath(Filename));
-            open.Add(book);
-            return book;
+            return new Workbook(Path.GetFullPath(Filename));
         }
 
         public void Close()
         {
-            open.Clear();
         }
     }
 

@@ -28,7 +28,8 @@ namespace Microsoft.Office.Interop.Word
             documents = new Documents(this);
         }
 
-        public bool Visible { get; set; }
+        /// <summary>The stand-in has no window.</summary>
+        public bool Visible { set { } }
 
         /// <summary>The printer PrintOut records; "" is the default printer.</summary>
         public string ActivePrinter { get; set; } = "";
@@ -208,7 +209,6 @@ namespace Microsoft.Office.Interop.Word
 
         public float Width
         {
-            get { return width; }
             set
             {
                 if (LockAspectRatio == MsoTriState.msoTrue) height = height * value / width;
@@ -218,7 +218,6 @@ namespace Microsoft.Office.Interop.Word
 
         public float Height
         {
-            get { return height; }
             set
             {
                 if (LockAspectRatio == MsoTriState.msoTrue) width = width * value / height;

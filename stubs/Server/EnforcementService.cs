@@ -33,14 +33,6 @@ namespace BLL.EnfService
             ServerStore.EnsureOnce(connectionString, new Enforcement(), new SysConfig(), LoadSeed);
         }
 
-        /// <summary>
-        /// 建立数据库中缺少的表；配置表为空时装入 exe 旁的 Seed.xml。程序和测试启动时调用一次。
-        /// </summary>
-        public static void EnsureDatabase(string connectionString)
-        {
-            ServerStore.EnsureDatabase(connectionString, new Enforcement(), new SysConfig(), LoadSeed);
-        }
-
         private static DataSet LoadSeed()
         {
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Seed.xml");
@@ -96,25 +88,6 @@ namespace BLL.EnfService
             result.Add卷内目录Row(row);
             result.AcceptChanges();
             return result;
-        }
-
-        /// <summary>在一个事务中执行，返回 "OK" 或错误信息。</summary>
-        private string Run(Action<NpgsqlConnection, NpgsqlTransaction> action)
-        {
-            try
-            {
-                using (NpgsqlConnection conn = ServerStore.Open(_connectionString))
-                using (NpgsqlTransaction tx = conn.BeginTransaction())
-                {
-                    action(conn, tx);
-                    tx.Commit();
-                }
-                return "OK";
-            }
-            catch (Exception ex)
-            {
-                return ex.Message;
-            }
         }
 
         #endregion
@@ -179,7 +152,7 @@ namespace BLL.EnfService
         /// <summary>结案：案件状态改为“已结案”，结案日期为今天。</summary>
         public string SetFinished(int id)
         {
-            return Run((conn, tx) =>
+            return ServerStore.Run(_connectionString, (conn, tx) =>
             {
                 using (NpgsqlCommand cmd = new NpgsqlCommand("UPDATE \"案件\" SET \"案件状态\" = @状态, \"结案日期\" = @日期 WHERE \"案件ID\" = @id", conn, tx))
                 {
@@ -213,7 +186,7 @@ namespace BLL.EnfService
         /// <summary>设置案件是否显示（列表只显示 是否显示 为真的案件）。</summary>
         public string SetVisibleOrNot(int id, bool visible)
         {
-            return Run((conn, tx) =>
+            return ServerStore.Run(_connectionString, (conn, tx) =>
             {
                 using (NpgsqlCommand cmd = new NpgsqlCommand("UPDATE \"案件\" SET \"是否显示\" = @显示 WHERE \"案件ID\" = @id", conn, tx))
                 {
@@ -228,7 +201,7 @@ namespace BLL.EnfService
         /// <summary>删除案件的全部卷内目录行（重新生成目录之前）。</summary>
         public string Delete099ByEnfID(int id)
         {
-            return Run((conn, tx) =>
+            return ServerStore.Run(_connectionString, (conn, tx) =>
             {
                 ServerStore.Execute(conn, tx, "DELETE FROM \"卷内目录\" WHERE \"案件ID\" = @id", id);
                 ServerStore.Log(conn, tx, "卷内目录", null, id, "删除");

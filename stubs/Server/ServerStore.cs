@@ -55,23 +55,14 @@ namespace BLL.EnfService
 
         #region 建库
 
-        /// <summary>每个连接串只建一次库。</summary>
+        /// <summary>
+        /// 每个连接串一次：建立缺少的数据库和表（已有的表不动）；配置表全空时装入种子数据。
+        /// </summary>
         public static void EnsureOnce(string connectionString, DataSet cases, DataSet config, Func<DataSet> seed)
         {
             lock (_lock)
             {
                 if (_ensured.Contains(connectionString)) return;
-                EnsureDatabase(connectionString, cases, config, seed);
-            }
-        }
-
-        /// <summary>
-        /// 建立缺少的数据库和表（已有的表不动）；配置表全空时装入种子数据。
-        /// </summary>
-        public static void EnsureDatabase(string connectionString, DataSet cases, DataSet config, Func<DataSet> seed)
-        {
-            lock (_lock)
-            {
                 CreateDatabaseIfMissing(connectionString);
 
                 _counterKeys.Clear();
@@ -172,44 +163,35 @@ namespace BLL.EnfService
             return t.Columns.Cast<DataColumn>().Where(c => string.IsNullOrEmpty(c.Expression));
         }
 
+        // 列类型 -> 表中的 SQL 类型和参数类型；其他类型存为 text
+        private static readonly Dictionary<Type, (string Sql, NpgsqlDbType Db)> _types = new Dictionary<Type, (string Sql, NpgsqlDbType Db)>
+        {
+            { typeof(string), ("text", NpgsqlDbType.Text) },
+            { typeof(int), ("integer", NpgsqlDbType.Integer) },
+            { typeof(long), ("bigint", NpgsqlDbType.Bigint) },
+            { typeof(short), ("smallint", NpgsqlDbType.Smallint) },
+            { typeof(byte), ("smallint", NpgsqlDbType.Smallint) },
+            { typeof(decimal), ("numeric", NpgsqlDbType.Numeric) },
+            { typeof(double), ("double precision", NpgsqlDbType.Double) },
+            { typeof(float), ("real", NpgsqlDbType.Real) },
+            { typeof(bool), ("boolean", NpgsqlDbType.Boolean) },
+            { typeof(DateTime), ("timestamp", NpgsqlDbType.Timestamp) },
+            { typeof(byte[]), ("bytea", NpgsqlDbType.Bytea) },
+            { typeof(Guid), ("uuid", NpgsqlDbType.Uuid) },
+        };
+
         private static string SqlType(Type t)
         {
-            if (t == typeof(string)) return "text";
-            if (t == typeof(int)) return "integer";
-            if (t == typeof(long)) return "bigint";
-            if (t == typeof(short) || t == typeof(byte)) return "smallint";
-            if (t == typeof(decimal)) return "numeric";
-            if (t == typeof(double)) return "double precision";
-            if (t == typeof(float)) return "real";
-            if (t == typeof(bool)) return "boolean";
-            if (t == typeof(DateTime)) return "timestamp";
-            if (t == typeof(byte[])) return "bytea";
-            if (t == typeof(Guid)) return "uuid";
-            return "text";
-        }
-
-        private static NpgsqlDbType DbType(Type t)
-        {
-            if (t == typeof(string)) return NpgsqlDbType.Text;
-            if (t == typeof(int)) return NpgsqlDbType.Integer;
-            if (t == typeof(long)) return NpgsqlDbType.Bigint;
-            if (t == typeof(short) || t == typeof(byte)) return NpgsqlDbType.Smallint;
-            if (t == typeof(decimal)) return NpgsqlDbType.Numeric;
-            if (t == typeof(double)) return NpgsqlDbType.Double;
-            if (t == typeof(float)) return NpgsqlDbType.Real;
-            if (t == typeof(bool)) return NpgsqlDbType.Boolean;
-            if (t == typeof(DateTime)) return NpgsqlDbType.Timestamp;
-            if (t == typeof(byte[])) return NpgsqlDbType.Bytea;
-            if (t == typeof(Guid)) return NpgsqlDbType.Uuid;
-            return NpgsqlDbType.Text;
+            return _types.TryGetValue(t, out var type) ? type.Sql : "text";
         }
 
         private static NpgsqlParameter Parameter(string name, DataColumn c, object value)
         {
-            NpgsqlParameter p = new NpgsqlParameter(name, DbType(c.DataType));
+            bool mapped = _types.TryGetValue(c.DataType, out var type);
+            NpgsqlParameter p = new NpgsqlParameter(name, mapped ? type.Db : NpgsqlDbType.Text);
             if (value == null || value == DBNull.Value)
                 p.Value = DBNull.Value;
-            else if (SqlType(c.DataType) == "text" && c.DataType != typeof(string))
+            else if (!mapped)
                 p.Value = Convert.ToString(value, CultureInfo.InvariantCulture);
             else if (c.DataType == typeof(byte))
                 p.Value = Convert.ToInt16(value);
@@ -288,37 +270,45 @@ namespace BLL.EnfService
         /// </summary>
         public static string Save(string connectionString, DataTable changes, Action<NpgsqlConnection, NpgsqlTransaction> after)
         {
-            if (changes == null) return "OK";
+            return changes == null ? "OK" : Run(connectionString, (conn, tx) =>
+            {
+                foreach (DataRow row in changes.Rows)
+                {
+                    switch (row.RowState)
+                    {
+                        case DataRowState.Added:
+                            AssignCaseNumber(connectionString, conn, tx, row);
+                            Insert(conn, tx, row);
+                            Log(conn, tx, row, DataRowVersion.Current, "新增");
+                            break;
+                        case DataRowState.Modified:
+                            Update(conn, tx, row);
+                            Log(conn, tx, row, DataRowVersion.Current, "修改");
+                            break;
+                        case DataRowState.Deleted:
+                            Delete(conn, tx, row);
+                            Log(conn, tx, row, DataRowVersion.Original, "删除");
+                            if (changes.TableName == "案件")
+                            {
+                                foreach (string t in _caseTables)
+                                    Execute(conn, tx, "DELETE FROM " + Quote(t) + " WHERE \"案件ID\" = @id", row["案件ID", DataRowVersion.Original]);
+                            }
+                            break;
+                    }
+                }
+                after?.Invoke(conn, tx);
+            });
+        }
+
+        /// <summary>在一个事务中执行，返回 "OK" 或错误信息。</summary>
+        public static string Run(string connectionString, Action<NpgsqlConnection, NpgsqlTransaction> action)
+        {
             try
             {
                 using (NpgsqlConnection conn = Open(connectionString))
                 using (NpgsqlTransaction tx = conn.BeginTransaction())
                 {
-                    foreach (DataRow row in changes.Rows)
-                    {
-                        switch (row.RowState)
-                        {
-                            case DataRowState.Added:
-                                AssignCaseNumber(connectionString, conn, tx, row);
-                                Insert(conn, tx, row);
-                                Log(conn, tx, row, DataRowVersion.Current, "新增");
-                                break;
-                            case DataRowState.Modified:
-                                Update(conn, tx, row);
-                                Log(conn, tx, row, DataRowVersion.Current, "修改");
-                                break;
-                            case DataRowState.Deleted:
-                                Delete(conn, tx, row);
-                                Log(conn, tx, row, DataRowVersion.Original, "删除");
-                                if (changes.TableName == "案件")
-                                {
-                                    foreach (string t in _caseTables)
-                                        Execute(conn, tx, "DELETE FROM " + Quote(t) + " WHERE \"案件ID\" = @id", row["案件ID", DataRowVersion.Original]);
-                                }
-                                break;
-                        }
-                    }
-                    if (after != null) after(conn, tx);
+                    action(conn, tx);
                     tx.Commit();
                 }
                 return "OK";
@@ -415,10 +405,9 @@ namespace BLL.EnfService
         private static void Log(NpgsqlConnection conn, NpgsqlTransaction tx, DataRow row, DataRowVersion version, string action)
         {
             DataTable t = row.Table;
-            string recordColumn = null;
-            if (t.Columns.Contains(t.TableName + "ID")) recordColumn = t.TableName + "ID";
-            else if (t.PrimaryKey.Length > 0 && IsInteger(t.PrimaryKey[0].DataType)) recordColumn = t.PrimaryKey[0].ColumnName;
-            else if (t.Columns.Contains("案件ID")) recordColumn = "案件ID";
+            string recordColumn;
+            _counterKeys.TryGetValue(t.TableName, out recordColumn);
+            if (recordColumn == null && t.Columns.Contains("案件ID")) recordColumn = "案件ID";
             object recordId = recordColumn == null ? null : row[recordColumn, version];
             object caseId = t.Columns.Contains("案件ID") ? row["案件ID", version] : null;
             Log(conn, tx, t.TableName, recordId, caseId, action);

@@ -59,23 +59,17 @@ namespace BLL.WebService
         /// <summary>登记已用的票据号（同一号码再次登记也返回 "OK"）。</summary>
         public string SaveBillNo(int billType, string billNo)
         {
-            try
+            return ServerStore.Run(_connectionString, (conn, tx) =>
             {
-                using (NpgsqlConnection conn = ServerStore.Open(_connectionString))
                 using (NpgsqlCommand cmd = new NpgsqlCommand("INSERT INTO " + ServerStore.Quote(ServerStore.票据号表) +
-                    " (\"票据类型\", \"票据号\", \"使用时间\") VALUES (@type, @no, @now) ON CONFLICT DO NOTHING", conn))
+                    " (\"票据类型\", \"票据号\", \"使用时间\") VALUES (@type, @no, @now) ON CONFLICT DO NOTHING", conn, tx))
                 {
                     cmd.Parameters.AddWithValue("type", billType);
                     cmd.Parameters.AddWithValue("no", billNo ?? "");
                     cmd.Parameters.AddWithValue("now", DateTime.Now);
                     cmd.ExecuteNonQuery();
                 }
-                return "OK";
-            }
-            catch (Exception ex)
-            {
-                return ex.Message;
-            }
+            });
         }
 
         /// <summary>保存范文的变更；null 表示无变更。</summary>

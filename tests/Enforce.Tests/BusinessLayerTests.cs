@@ -130,7 +130,6 @@ namespace Enforce.Tests
             var row = Assert.Single(catalog.Rows.Cast<Enforcement.卷内目录Row>());
             Assert.Equal(1, row.文书ID);
             Assert.Equal(id, row.案件ID);
-            Assert.Equal(1, row.序号);
         }
 
         [Fact]
