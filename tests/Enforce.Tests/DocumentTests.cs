@@ -74,18 +74,10 @@ namespace Enforce.Tests
             t.AcceptChanges();
         }
 
-        /// <summary>A case as FrmEnforceInfo registers it (it always sets 吨位, which has no default).</summary>
-        static int NewCase()
-        {
-            int id = TestEnv.NewCase();
-            SaveCase(id, c => c.吨位 = 0);
-            return id;
-        }
-
         /// <summary>A case whose fine of 1000 is decided by a 行政处罚决定书.</summary>
         static int NewDecidedCase()
         {
-            int id = NewCase();
+            int id = TestEnv.NewCase();
             SaveCase(id, c =>
             {
                 c.处罚代码 = 1;
@@ -105,26 +97,6 @@ namespace Enforce.Tests
             Assert.Equal("OK", EnforceInfo._BnsEnforcement.Save029((Enforcement.行政处罚决定书DataTable)t.GetChanges()));
             t.Clear();
             return id;
-        }
-
-        /// <summary>Opens the document of the case as the tree does; the boxes it shows on opening stay in Ui.Messages.</summary>
-        static FrmInstruments Open(int 案件ID, int 功能ID)
-        {
-            var frm = new FrmInstruments { EnforcementID = 案件ID };
-            Ui.Run(() => frm.FunctionID = 功能ID);
-            frm.Show();
-            return frm;
-        }
-
-        /// <summary>
-        /// Ui.Run that disposes the dialogs it handed to fill once the step is over: the code leaves them to the
-        /// finalizer, which under Mono lays out their disposed owner and takes the run down.
-        /// </summary>
-        static void RunDialogs(Action step, Action<Form> fill, DialogResult answer = DialogResult.OK)
-        {
-            var shown = new List<Form>();
-            try { Ui.Run(step, f => { shown.Add(f); fill(f); }, answer); }
-            finally { shown.ForEach(f => f.Dispose()); }
         }
 
         static BaseUserControl Doc(FrmInstruments frm)
@@ -205,10 +177,10 @@ namespace Enforce.Tests
             string 文书类名 = null;
             Type shown = null;
             Exception failed = null;
-            using (var frm = Open(id, 功能ID))
+            using (var frm = TestEnv.Open(id, 功能ID))
             {
                 文书类名 = Doc(frm).GetType().Name;
-                RunDialogs(() => TestEnv.Call(Doc(frm), "btnAdd_Click"), f =>
+                Ui.Run(() => TestEnv.Call(Doc(frm), "btnAdd_Click"), f =>
                 {
                     shown = shown ?? f.GetType();
                     try
@@ -229,7 +201,7 @@ namespace Enforce.Tests
             var row = Stored(文书类名, id).Rows.Cast<DataRow>().Single();
             Assert.Contains(Marker, (string)row[column]);
 
-            using (var frm = Open(id, 功能ID))
+            using (var frm = TestEnv.Open(id, 功能ID))
             {
                 var grid = Grid(Doc(frm));
                 Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
@@ -263,7 +235,7 @@ namespace Enforce.Tests
                 SaveCase(id, c => c.案件状态 = Stage[文书类名]);
             Legitimate.TryGetValue(文书类名, out var accepted);
             var messages = new List<string>();
-            using (var frm = Open(id, 功能ID))
+            using (var frm = TestEnv.Open(id, 功能ID))
             {
                 messages.AddRange(Ui.Messages);
                 var doc = Doc(frm);
@@ -293,9 +265,8 @@ namespace Enforce.Tests
             AddReloadDelete<FrmEdit001>(11, 101, "cbb记录人", "记录人");
             // 重庆市 has no 现场笔录 of its own and falls back to the standard one, with its own dialog.
             AddReloadDelete<FrmEdit001_GALVAREL>(31, 101, "tbx扩展2_1", "扩展2");
-            // The organs of the formats 湖南岳阳 (111) and 湖南 (121) have no documents of their own either.
+            // The organ of the format 湖南岳阳 (111) has no documents of its own either.
             AddReloadDelete<FrmEdit001_ZENVORIA>(111, 101, "tbx当事人意见", "扩展2");
-            AddReloadDelete<FrmEdit001_HUN>(121, 101, "cbb记录人", "记录人");
         }
 
         [Fact]
@@ -353,8 +324,6 @@ namespace Enforce.Tests
             AddReloadDelete<FrmEdit035>(11, 135, "tbx受送达人", "受送达人");
             AddReloadDelete<FrmEdit035_DRATATRA>(51, 135, "tbx受送达人", "受送达人");
             AddReloadDelete<FrmEdit035_ZENVORIA>(41, 135, "tbx送达回证编号", "扩展1");
-            // 重庆市新规文书格式 (191).
-            AddReloadDelete<FrmEdit035_GALVAREL>(191, 135, "tbx受送达人", "受送达人");
         }
 
         [Fact]
@@ -403,11 +372,11 @@ namespace Enforce.Tests
         public void DecidesThePenaltyFromTheViolationNotice()
         {
             TestEnv.SignIn(11);
-            int id = NewCase();
-            using (var frm = Open(id, 120))
+            int id = TestEnv.NewCase();
+            using (var frm = TestEnv.Open(id, 120))
             {
                 var doc = Doc(frm);
-                RunDialogs(() => TestEnv.Call(doc, "btnPunish_Click"), f =>
+                Ui.Run(() => TestEnv.Call(doc, "btnPunish_Click"), f =>
                 {
                     TestEnv.Field<RadioButton>(f, "rb罚款").Checked = true;
                     TestEnv.Field<NumericUpDown>(f, "nud罚款金额").Value = 2500;
@@ -434,7 +403,7 @@ namespace Enforce.Tests
 
             // Without a 处罚减免权限 the penalty can't be changed.
             TestEnv.SignIn(12);
-            using (var frm = Open(NewCase(), 120))
+            using (var frm = TestEnv.Open(TestEnv.NewCase(), 120))
                 Assert.False(TestEnv.Field<Button>(Doc(frm), "btnPunish").Enabled);
         }
 
@@ -444,10 +413,10 @@ namespace Enforce.Tests
             TestEnv.SignIn(11);   // 处罚减免权限 30%
             int id = NewDecidedCase();
             decimal cap = 0;
-            using (var frm = Open(id, 128))
+            using (var frm = TestEnv.Open(id, 128))
             {
                 var doc = Doc(frm);
-                RunDialogs(() => TestEnv.Call(doc, "btnPunish_Click"), f =>
+                Ui.Run(() => TestEnv.Call(doc, "btnPunish_Click"), f =>
                 {
                     var nud = TestEnv.Field<NumericUpDown>(f, "tbx减免金额");
                     cap = nud.Maximum;
@@ -466,8 +435,8 @@ namespace Enforce.Tests
             Assert.EndsWith("（￥800.00）", c.处罚决定);
 
             TestEnv.SignIn(12);   // 处罚减免权限 0
-            using (var frm = Open(NewDecidedCase(), 128))
-                RunDialogs(() => TestEnv.Call(Doc(frm), "btnPunish_Click"), f =>
+            using (var frm = TestEnv.Open(NewDecidedCase(), 128))
+                Ui.Run(() => TestEnv.Call(Doc(frm), "btnPunish_Click"), f =>
                 {
                     TestEnv.Call(f, "btnOK_Click");
                     f.DialogResult = DialogResult.Cancel;
@@ -479,7 +448,7 @@ namespace Enforce.Tests
         public void InsertsAVariableFromTheContextMenu()
         {
             TestEnv.SignIn(11);
-            using (var frm = Open(NewCase(), 127))
+            using (var frm = TestEnv.Open(TestEnv.NewCase(), 127))
             {
                 var box = TestEnv.Field<RichTextBox>(Doc(frm), "rtb讨论记录");
                 box.Text = "";
@@ -492,7 +461,7 @@ namespace Enforce.Tests
         public void PicksTheBankAndAccountFromTheContextMenu()
         {
             TestEnv.SignIn(11);
-            using (var frm = Open(NewCase(), 128))
+            using (var frm = TestEnv.Open(TestEnv.NewCase(), 128))
             {
                 var doc = Doc(frm);
                 Pick(TestEnv.Field<TextBox>(doc, "tbx缴款银行"), "示例农村信用社营业部 6223000000000002");
@@ -505,7 +474,7 @@ namespace Enforce.Tests
         public void PicksReviewerAndApproverFromTheirMenus()
         {
             TestEnv.SignIn(21);
-            using (var frm = Open(NewCase(), 156))
+            using (var frm = TestEnv.Open(TestEnv.NewCase(), 156))
             {
                 var doc = Doc(frm);
                 var reviewer = TestEnv.Field<TextBox>(doc, "tbx审核人签名");

@@ -15,59 +15,11 @@ namespace Enforce.Tests
     /// The top menus, MainForm3 with its case list, the party's electronic signature, the case log,
     /// uploaded photos and the 帮助 menu.
     /// </summary>
-    public class MenuAndSignatureTests : IDisposable
+    public class MenuAndSignatureTests
     {
-        readonly List<Form> dialogs = new List<Form>();
-
-        /// <summary>
-        /// Keeps each dialog the handler gets: the program leaves them undisposed after ShowDialog, and
-        /// Mono's finalizers, run in any order, may lay out an owner whose pictures are already gone.
-        /// </summary>
-        Action<Form> Keep(Action<Form> handler)
-        {
-            return f =>
-            {
-                dialogs.Add(f);
-                handler(f);
-            };
-        }
-
-        /// <summary>Disposes the kept dialogs after each test, the nested ones first.</summary>
-        public void Dispose()
-        {
-            for (int i = dialogs.Count - 1; i >= 0; i--)
-                dialogs[i].Dispose();
-        }
-
-        static string PrintDir
-        {
-            get
-            {
-                string dir = Environment.GetEnvironmentVariable("OFFICE_PRINT_DIR");
-                return string.IsNullOrEmpty(dir) ? Path.Combine(Path.GetTempPath(), "office-print") : dir;
-            }
-        }
-
-        /// <summary>Runs the step and returns the renderings the Office stand-in printed.</summary>
-        static string[] Printed(Action step)
-        {
-            Directory.CreateDirectory(PrintDir);
-            var before = new HashSet<string>(Directory.GetFiles(PrintDir));
-            step();
-            return Directory.GetFiles(PrintDir).Where(f => !before.Contains(f)).Select(File.ReadAllText).ToArray();
-        }
-
         static string[] Items(Form main, string menu)
         {
             return TestEnv.Field<ToolStripMenuItem>(main, menu).DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
-        }
-
-        static void Select(DataGridView grid, int 案件ID)
-        {
-            grid.ClearSelection();
-            foreach (DataGridViewRow r in grid.Rows)
-                if (Convert.ToInt32(r.Cells["案件ID"].Value) == 案件ID)
-                    r.Selected = true;
         }
 
         static object Ctl(Form frm)
@@ -95,11 +47,11 @@ namespace Enforce.Tests
                     var opened = new List<string>();
                     foreach (string menu in new[] { "Button公共信息", "Button系统配置", "Button案件统计" })
                         foreach (ToolStripMenuItem item in TestEnv.Field<ToolStripMenuItem>(main, menu).DropDownItems)
-                            Ui.Run(() => item.PerformClick(), Keep(f =>
+                            Ui.Run(() => item.PerformClick(), f =>
                             {
                                 opened.Add(f.GetType().FullName);
                                 f.Close();
-                            }));
+                            });
                     Assert.Equal(new[] { "Enforce.FrmSelectParty", "SysConfigApp.Frm范文管理", "Enforce.FrmReplaceStandardText",
                         "Enforce.FrmQuery", "Enforce.FrmEnforceVisible" }, opened);
 
@@ -130,7 +82,7 @@ namespace Enforce.Tests
 
                 // 案件列表 → 新增, 查询, 修改
                 int id = 0;
-                Ui.Run(() => TestEnv.Call(main, "tvMenu_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(list, MouseButtons.Left, 1, 0, 0)), Keep(f =>
+                Ui.Run(() => TestEnv.Call(main, "tvMenu_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(list, MouseButtons.Left, 1, 0, 0)), f =>
                 {
                     if (f is FrmInstruments)
                     {
@@ -140,7 +92,7 @@ namespace Enforce.Tests
                         var grid = TestEnv.Field<DataGridView>(uc, "dgvEnf");
                         id = grid.Rows.Cast<DataGridViewRow>().Where(r => (string)r.Cells["当事人"].Value == "三号窗登记人")
                             .Select(r => Convert.ToInt32(r.Cells["案件ID"].Value)).Single();
-                        Select(grid, id);
+                        TestEnv.Select(grid, id);
                         TestEnv.Call(uc, "btnUpdate_Click");
                         f.Close();
                     }
@@ -155,30 +107,30 @@ namespace Enforce.Tests
                         TestEnv.Field<TextBox>(f, "tbx当事人").Text = "三号窗编辑人";
                         TestEnv.Call(f, "btnOK_Click");
                     }
-                }));
+                });
                 Assert.Equal("三号窗编辑人", EnforceInfo._BnsEnforcement.LoadEnforcementByID(id)[0].当事人);
 
                 // The window's own list and 案件详情
                 TestEnv.Field<RadioButton>(main, "radioButton4").Checked = true;
                 TestEnv.Call(main, "button1_Click");
-                Select(TestEnv.Field<DataGridView>(main, "dgvEnf"), id);
+                TestEnv.Select(TestEnv.Field<DataGridView>(main, "dgvEnf"), id);
                 string detail = null;
-                Ui.Run(() => TestEnv.Call(main, "btn案件详情_Click"), Keep(f =>
+                Ui.Run(() => TestEnv.Call(main, "btn案件详情_Click"), f =>
                 {
                     detail = Ctl(f).GetType().Name + " " + ((FrmInstruments)f).EnforcementID;
                     f.Close();
-                }));
+                });
                 Assert.Equal("UcJtb099 " + id, detail);
 
                 // 案件列表 → 删除
-                Ui.Run(() => TestEnv.Call(main, "tvMenu_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(list, MouseButtons.Left, 1, 0, 0)), Keep(f =>
+                Ui.Run(() => TestEnv.Call(main, "tvMenu_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(list, MouseButtons.Left, 1, 0, 0)), f =>
                 {
                     var uc = (ucEnforceList)Ctl(f);
                     TestEnv.Call(uc, "btnSearch_Click");
-                    Select(TestEnv.Field<DataGridView>(uc, "dgvEnf"), id);
+                    TestEnv.Select(TestEnv.Field<DataGridView>(uc, "dgvEnf"), id);
                     TestEnv.Call(uc, "btnDelete_Click");
                     f.Close();
-                }), DialogResult.Yes);
+                }, DialogResult.Yes);
                 Assert.Equal(0, EnforceInfo._BnsEnforcement.LoadEnforcementByID(id).Count);
             }
         }
@@ -196,8 +148,8 @@ namespace Enforce.Tests
                 frm.Show();
                 var uc = (ucEnforceList)Ctl(frm);
                 TestEnv.Call(uc, "btnSearch_Click");
-                Select(TestEnv.Field<DataGridView>(uc, "dgvEnf"), id);
-                Ui.Run(() => TestEnv.Call(uc, "Button电子签名_Click"), Keep(f =>
+                TestEnv.Select(TestEnv.Field<DataGridView>(uc, "dgvEnf"), id);
+                Ui.Run(() => TestEnv.Call(uc, "Button电子签名_Click"), f =>
                 {
                     var pad = TestEnv.Field<Panel>(f, "pnlSign");
                     TestEnv.Call(f, "pnlSign_MouseDown", pad, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
@@ -205,7 +157,7 @@ namespace Enforce.Tests
                     Assert.Equal("当事人", TestEnv.Field<ComboBox>(f, "cbb签名人的身份").Text);
                     TestEnv.Call(f, "btnSave_Click");
                     TestEnv.Call(f, "btnClose_Click");
-                }));
+                });
                 Assert.Equal(new[] { "保存成功！" }, Ui.Messages);
             }
             Assert.True(File.Exists(signature));
@@ -222,10 +174,9 @@ namespace Enforce.Tests
                 TestEnv.Field<ComboBox>(uc, "cbb登记保存地点1").Text = "执法大队";
                 Ui.Run(() => TestEnv.Call(frm, "btnSave_Click"));
                 Assert.Equal(new[] { "保存成功！" }, Ui.Messages);
-                string[] printed = null;
-                Ui.Run(() => printed = Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click")));
+                var printed = TestEnv.Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click"));
                 Assert.Empty(Ui.Messages);
-                Assert.Contains("当事人4Print.png 60x30]", Assert.Single(printed));
+                Assert.Contains(Assert.Single(printed), l => l.Contains("当事人4Print.png 60x30]"));
             }
             Assert.Equal(File.ReadAllBytes(signature), File.ReadAllBytes(Path.Combine(Application.StartupPath, "当事人4Print.png")));
         }
@@ -246,11 +197,11 @@ namespace Enforce.Tests
             using (var frm = new FrmInstruments { EnforcementID = id, FunctionID = 199 })
             {
                 frm.Show();
-                Ui.Run(() => TestEnv.Call(Ctl(frm), "btnViewLogs_Click"), Keep(f =>
+                Ui.Run(() => TestEnv.Call(Ctl(frm), "btnViewLogs_Click"), f =>
                 {
                     logs = (DataTable)TestEnv.Field<DataGridView>(f, "dgvLogs").DataSource;
                     f.Close();
-                }));
+                });
             }
             Assert.Equal(new[] { "案件 新增 王建国", "案件 修改 王建国" },
                 logs.Rows.Cast<DataRow>().Where(r => r["表名"].ToString() == "案件")
@@ -273,7 +224,7 @@ namespace Enforce.Tests
             {
                 frm.Show();
                 var uc = Assert.IsType<UcAhs098>(Ctl(frm));
-                Ui.Run(() => TestEnv.Call(uc, "btnAdd_Click"), Keep(f =>
+                Ui.Run(() => TestEnv.Call(uc, "btnAdd_Click"), f =>
                 {
                     if (f is FrmEdit098_AHS)
                     {
@@ -291,7 +242,7 @@ namespace Enforce.Tests
                         TestEnv.Field<ComboBox>(dialog, "fileNameComboBox").Text = photo;
                         TestEnv.Field<Button>(dialog, "openSaveButton").PerformClick();
                     }
-                }));
+                });
                 Assert.Empty(Ui.Messages);
                 Assert.Equal(File.ReadAllBytes(photo), File.ReadAllBytes(stored));
                 Assert.Equal("证明车辆超限", EnforceInfo._BnsEnforcement.Load098ByID(id)[0].拍照说明);
@@ -299,20 +250,20 @@ namespace Enforce.Tests
                 var grid = TestEnv.Field<DataGridView>(uc, "dgv文件");
                 grid.Rows[0].Selected = true;
                 Size? shown = null;
-                Ui.Run(() => TestEnv.Call(uc, "btnView_Click"), Keep(f =>
+                Ui.Run(() => TestEnv.Call(uc, "btnView_Click"), f =>
                 {
                     var picture = TestEnv.Field<PictureBox>(f, "pictureBox1");
                     picture.Load();
                     shown = picture.Image.Size;
                     f.Close();
-                }));
+                });
                 Assert.Equal(new Size(200, 100), shown);
 
-                string[] printed = Printed(() => Ui.Run(() => TestEnv.Call(uc, "btnPrint_Click")));
+                var printed = TestEnv.Printed(() => TestEnv.Call(uc, "btnPrint_Click"));
                 Assert.Empty(Ui.Messages);
-                string sheet = Assert.Single(printed);
-                Assert.Contains("tmp.png 415x207.5]", sheet);
-                Assert.Contains("证明车辆超限", sheet);
+                var sheet = Assert.Single(printed);
+                Assert.Contains(sheet, l => l.Contains("tmp.png 415x207.5]"));
+                Assert.Contains(sheet, l => l.Contains("证明车辆超限"));
             }
         }
 
@@ -326,11 +277,11 @@ namespace Enforce.Tests
                 {
                     main.Show();
                     string about = null;
-                    Ui.Run(() => TestEnv.Field<ToolStripMenuItem>(main, "btn关于").PerformClick(), Keep(f =>
+                    Ui.Run(() => TestEnv.Field<ToolStripMenuItem>(main, "btn关于").PerformClick(), f =>
                     {
                         about = string.Join("|", new[] { "labelProductName", "labelVersion", "labelCopyright" }.Select(n => TestEnv.Field<Label>(f, n).Text));
                         f.Close();
-                    }));
+                    });
                     Assert.Equal("交通行政执法文书制作系统|版本 1.0.0.0|版权所有(C) 示例科技有限公司", about);
 
                     // No viewer on the path: the manual (shipped beside the exe) can't be opened, and help says so.

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -13,35 +12,6 @@ namespace Enforce.Tests
     /// <summary>打印, 导出 and 套打 of documents, the ledger export and the 卷内目录's prints, read from what the Office stand-in wrote.</summary>
     public class PrintTests
     {
-        /// <summary>The stand-in's print folder, as the test run sets it.</summary>
-        static string PrintDir
-        {
-            get
-            {
-                string dir = Environment.GetEnvironmentVariable("OFFICE_PRINT_DIR");
-                return string.IsNullOrEmpty(dir) ? Path.Combine(Path.GetTempPath(), "office-print") : dir;
-            }
-        }
-
-        /// <summary>Runs the step (answering its boxes) and returns the lines of each rendering it printed, in template-name order.</summary>
-        static List<string[]> Printed(Action step, DialogResult answer = DialogResult.OK)
-        {
-            Directory.CreateDirectory(PrintDir);
-            var before = new HashSet<string>(Directory.GetFiles(PrintDir));
-            Ui.Run(step, answer: answer);
-            return Directory.GetFiles(PrintDir).Where(f => !before.Contains(f)).OrderBy(f => f).Select(File.ReadAllLines).ToList();
-        }
-
-        /// <summary>A document of the case, as the main window's tree opens it (功能ID = 100 + its number).</summary>
-        static FrmInstruments Open(int 案件ID, int 功能ID)
-        {
-            var frm = new FrmInstruments();
-            frm.EnforcementID = 案件ID;
-            frm.FunctionID = 功能ID;
-            frm.Show();
-            return frm;
-        }
-
         static T Ctl<T>(FrmInstruments frm, string name)
         {
             return TestEnv.Field<T>(TestEnv.Field<BaseUserControl>(frm, "ctl"), name);
@@ -68,7 +38,7 @@ namespace Enforce.Tests
         /// <summary>Fills and saves the 行政当场处罚决定书 (Excel) in its form; returns its 案号.</summary>
         static string Save028(int 案件ID)
         {
-            using (var frm = Open(案件ID, 128))
+            using (var frm = TestEnv.Open(案件ID, 128))
             {
                 Ctl<TextBox>(frm, "tbx违反规定").Text = "《道路运输条例》第三十四条";
                 Ctl<TextBox>(frm, "tbx处罚依据").Text = "《道路运输条例》第六十八条";
@@ -100,10 +70,10 @@ namespace Enforce.Tests
         {
             TestEnv.SignIn(11);
             int id = TestEnv.NewCase("打印测试人");
-            using (var frm = Open(id, 115))
+            using (var frm = TestEnv.Open(id, 115))
             {
                 string 案号 = Save015(frm);
-                var printed = Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click"));
+                var printed = TestEnv.Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click"));
                 Assert.Empty(Ui.Messages);
                 var lines = Assert.Single(printed);
                 Assert.EndsWith("015_责令改正通知书.docx", lines[1]);
@@ -116,7 +86,7 @@ namespace Enforce.Tests
 
                 SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名 = false;
                 SysConfigInfo.CurrentEnforceOrgan.是否打印单位公章 = false;
-                lines = Assert.Single(Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click")));
+                lines = Assert.Single(TestEnv.Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click")));
                 Assert.Contains("013: ", lines);
                 Assert.Contains("017: ", lines);
             }
@@ -128,9 +98,9 @@ namespace Enforce.Tests
             TestEnv.SignIn(11);
             int id = TestEnv.NewCase("当场测试人");
             string 案号 = Save028(id);
-            using (var frm = Open(id, 128))
+            using (var frm = TestEnv.Open(id, 128))
             {
-                var lines = Assert.Single(Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click")));
+                var lines = Assert.Single(TestEnv.Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click")));
                 Assert.Empty(Ui.Messages);
                 Assert.EndsWith("028_行政当场处罚决定书.xlsx", lines[1]);
                 Assert.Contains("R2C1: " + 案号, lines);
@@ -149,7 +119,7 @@ namespace Enforce.Tests
             int id = TestEnv.NewCase("导出测试人");
             string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "015_责令改正通知书.docx");
             File.Delete(file);
-            using (var frm = Open(id, 115))
+            using (var frm = TestEnv.Open(id, 115))
             {
                 string 案号 = Save015(frm);
                 Ui.Run(() => TestEnv.Call(frm, "btn导出_Click"));
@@ -170,7 +140,7 @@ namespace Enforce.Tests
             bool noPrinter = PrinterSettings.InstalledPrinters.Count == 0;
             System.Data.DataTable data = null;
             int lines = 0;
-            using (var frm = Open(id, 128))
+            using (var frm = TestEnv.Open(id, 128))
                 Ui.Run(() => TestEnv.Call(frm, "btnPrint2_Click"), f =>
                 {
                     data = ((Reports.FrmPrint)f).PrintData;
@@ -259,14 +229,14 @@ namespace Enforce.Tests
             TestEnv.SignIn(11);
             int id = TestEnv.NewCase("卷内测试人");
             string 案号 = Save028(id);
-            using (var frm = Open(id, 136))
+            using (var frm = TestEnv.Open(id, 136))
                 Save(frm);
 
-            using (var frm = Open(id, 199))
+            using (var frm = TestEnv.Open(id, 199))
             {
                 Save(frm);
                 var uc = TestEnv.Field<BaseUserControl>(frm, "ctl");
-                var printed = Printed(() => TestEnv.Call(uc, "btnBatchPrint_Click"), DialogResult.Yes);
+                var printed = TestEnv.Printed(() => TestEnv.Call(uc, "btnBatchPrint_Click"), DialogResult.Yes);
                 // The four documents not made say so; the two made are printed.
                 Assert.Equal(new[] { "没有要打印的现场笔录！", "没有要打印的询问笔录！", "没有要打印的违法行为通知书数据！", "没有要打印的文书送达回证！" },
                     Ui.Messages.Skip(1));
@@ -276,7 +246,7 @@ namespace Enforce.Tests
                 Assert.EndsWith("036_处罚结案报告.docx", printed[1][1]);
                 Assert.Contains("009: 卷内测试人", printed[1]);
 
-                var lines = Assert.Single(Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click")));
+                var lines = Assert.Single(TestEnv.Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click")));
                 Assert.Empty(Ui.Messages);
                 Assert.EndsWith("099_卷内目录.xlsx", lines[1]);
                 Assert.Contains("R4C2: 现场笔录", lines);
@@ -299,7 +269,7 @@ namespace Enforce.Tests
             data[12] = "picImage," + sign + ",60,30";
             data[13] = "picImage," + StartupFile("没有这个签名.png") + ",60,30";
             data[16] = "picImageForSeal," + seal + ",119,119";
-            var lines = Assert.Single(Printed(() => BaseUserControl.PrintWord("015_责令改正通知书.docx", data)));
+            var lines = Assert.Single(TestEnv.Printed(() => BaseUserControl.PrintWord("015_责令改正通知书.docx", data)));
             Assert.Empty(Ui.Messages);
             Assert.Contains("# Printer: (default printer)", lines);
             Assert.Contains("001: 第012号", lines);
@@ -315,7 +285,7 @@ namespace Enforce.Tests
             settings.DefaultPrinter = "办公室打印机";
             try
             {
-                lines = Assert.Single(Printed(() => BaseUserControl.PrintWord("015_责令改正通知书.docx", data)));
+                lines = Assert.Single(TestEnv.Printed(() => BaseUserControl.PrintWord("015_责令改正通知书.docx", data)));
                 Assert.Contains("# Printer: 办公室打印机", lines);
             }
             finally
@@ -323,10 +293,10 @@ namespace Enforce.Tests
                 settings.DefaultPrinter = "";
             }
 
-            Assert.Empty(Printed(() => BaseUserControl.PrintWord("没有这个模板.docx", data)));
+            Assert.Empty(TestEnv.Printed(() => BaseUserControl.PrintWord("没有这个模板.docx", data)));
             Assert.Equal(new[] { "文书模板未找到。" }, Ui.Messages);
             data[12] = "picImage," + sign + ",宽,30";
-            Assert.Empty(Printed(() => BaseUserControl.PrintWord("015_责令改正通知书.docx", data)));
+            Assert.Empty(TestEnv.Printed(() => BaseUserControl.PrintWord("015_责令改正通知书.docx", data)));
             Assert.StartsWith("打印执法文书，请安装微软原版Office2007或Office2010！", Assert.Single(Ui.Messages));
         }
 
@@ -334,13 +304,13 @@ namespace Enforce.Tests
         public void PrintExcelFillsCellsAndDrawsDiagonalsAndLongLines()
         {
             var data = new[] { "5^C^正文", null, "6^D^\\", "7^C^LongLine,8,F" };
-            var lines = Assert.Single(Printed(() => BaseUserControl.PrintExcel("028_行政当场处罚决定书.xlsx", data)));
+            var lines = Assert.Single(TestEnv.Printed(() => BaseUserControl.PrintExcel("028_行政当场处罚决定书.xlsx", data)));
             Assert.Empty(Ui.Messages);
             Assert.Equal(new[] { "R5C3: 正文", "R6C4: xlDiagonalDown xlContinuous", "[line from 108,81 to 324,108]" },
                 lines.Where(l => !l.StartsWith("#")));
 
             data[3] = "7^C^LongLine,8";
-            Assert.Empty(Printed(() => BaseUserControl.PrintExcel("028_行政当场处罚决定书.xlsx", data)));
+            Assert.Empty(TestEnv.Printed(() => BaseUserControl.PrintExcel("028_行政当场处罚决定书.xlsx", data)));
             Assert.StartsWith("打印执法文书，请安装微软原版Office2007或Office2010！", Assert.Single(Ui.Messages));
         }
     }

@@ -23,14 +23,6 @@ namespace Enforce.Tests
             return EnforceInfo._enforcement.案件.Rows.Cast<Enforcement.案件Row>().Select(r => r.案件ID).ToArray();
         }
 
-        static void Select(DataGridView grid, int 案件ID)
-        {
-            grid.ClearSelection();
-            foreach (DataGridViewRow r in grid.Rows)
-                if (Convert.ToInt32(r.Cells["案件ID"].Value) == 案件ID)
-                    r.Selected = true;
-        }
-
         [Fact]
         public void SignsInAutomaticallyUntilTheUserCancelsIt()
         {
@@ -102,7 +94,7 @@ namespace Enforce.Tests
                 Assert.Equal(案件环节.已登记.ToString(), row.案件状态);
                 int id = row.案件ID;
 
-                Select(TestEnv.Field<DataGridView>(main, "dgvEnf"), id);
+                TestEnv.Select(TestEnv.Field<DataGridView>(main, "dgvEnf"), id);
                 Ui.Run(() => TestEnv.Call(main, "Button编辑_Click"), f =>
                 {
                     TestEnv.Field<TextBox>(f, "tbx当事人").Text = "编辑测试人";
@@ -137,7 +129,7 @@ namespace Enforce.Tests
             using (var main = ShowMain())
             {
                 TestEnv.Call(main, "button1_Click");
-                Select(TestEnv.Field<DataGridView>(main, "dgvEnf"), id);
+                TestEnv.Select(TestEnv.Field<DataGridView>(main, "dgvEnf"), id);
                 Ui.Run(() => TestEnv.Call(main, "Button删除_Click"), answer: DialogResult.Yes);
             }
             Assert.Equal(2, Ui.Messages.Count);
@@ -178,13 +170,13 @@ namespace Enforce.Tests
                 TestEnv.Field<RadioButton>(frm, "rbVisible").Checked = true;
                 TestEnv.Call(frm, "btnSearch_Click");
                 var grid = TestEnv.Field<DataGridView>(frm, "dgvEnf");
-                Select(grid, id);
+                TestEnv.Select(grid, id);
                 Ui.Run(() => TestEnv.Call(frm, "btnInvisible_Click"));
                 Assert.False(EnforceInfo._BnsEnforcement.LoadEnforcementByID(id)[0].是否显示);
 
                 TestEnv.Field<RadioButton>(frm, "rbInVisible").Checked = true;
                 TestEnv.Call(frm, "btnSearch_Click");
-                Select(grid, id);
+                TestEnv.Select(grid, id);
                 Ui.Run(() => TestEnv.Call(frm, "btnVisible_Click"));
                 Assert.True(EnforceInfo._BnsEnforcement.LoadEnforcementByID(id)[0].是否显示);
 

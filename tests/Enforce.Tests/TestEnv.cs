@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -89,6 +90,43 @@ namespace Enforce.Tests
                 if (f != null) return (T)f.GetValue(target);
             }
             throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        /// <summary>Opens the document of the case as the tree does (功能ID = 100 + its number); the boxes it shows on opening stay in Ui.Messages.</summary>
+        public static FrmInstruments Open(int 案件ID, int 功能ID)
+        {
+            var frm = new FrmInstruments { EnforcementID = 案件ID };
+            Ui.Run(() => frm.FunctionID = 功能ID);
+            frm.Show();
+            return frm;
+        }
+
+        /// <summary>Selects the case's row of the grid, as the user clicks it.</summary>
+        public static void Select(DataGridView grid, int 案件ID)
+        {
+            grid.ClearSelection();
+            foreach (DataGridViewRow r in grid.Rows)
+                if (Convert.ToInt32(r.Cells["案件ID"].Value) == 案件ID)
+                    r.Selected = true;
+        }
+
+        /// <summary>The Office stand-in's print folder, as the test run sets it.</summary>
+        public static string PrintDir
+        {
+            get
+            {
+                string dir = Environment.GetEnvironmentVariable("OFFICE_PRINT_DIR");
+                return string.IsNullOrEmpty(dir) ? Path.Combine(Path.GetTempPath(), "office-print") : dir;
+            }
+        }
+
+        /// <summary>Runs the step (answering its boxes) and returns the lines of each rendering it printed, in template-name order.</summary>
+        public static List<string[]> Printed(Action step, DialogResult answer = DialogResult.OK)
+        {
+            Directory.CreateDirectory(PrintDir);
+            var before = new HashSet<string>(Directory.GetFiles(PrintDir));
+            Ui.Run(step, answer: answer);
+            return Directory.GetFiles(PrintDir).Where(f => !before.Contains(f)).OrderBy(f => f).Select(File.ReadAllLines).ToList();
         }
     }
 

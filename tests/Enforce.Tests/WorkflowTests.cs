@@ -50,10 +50,7 @@ namespace Enforce.Tests
             main.Show();
             TestEnv.Call(main, "button1_Click");
             TestEnv.Call(main, label + "_Click");
-            var grid = TestEnv.Field<DataGridView>(main, "dgvEnf");
-            grid.ClearSelection();
-            foreach (DataGridViewRow r in grid.Rows)
-                r.Selected = Convert.ToInt32(r.Cells["案件ID"].Value) == id;
+            TestEnv.Select(TestEnv.Field<DataGridView>(main, "dgvEnf"), id);
             return main;
         }
 
@@ -61,13 +58,10 @@ namespace Enforce.Tests
         static void Open(int user, string label, int id, string 功能ID, Action<Form> dialog)
         {
             TestEnv.SignIn(user);
-            var shown = new List<Form>();
             using (var main = ShowMain(label, id))
             {
                 var node = TestEnv.Field<TreeView>(main, "tvMenu").Nodes[0].Nodes[功能ID];
-                Ui.Run(() => TestEnv.Call(main, "tvMenu_NodeMouseClick", null, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0)),
-                    f => { shown.Add(f); dialog(f); });
-                shown.ForEach(f => f.Dispose());   // the program leaves them to the finalizer, which fails under Mono
+                Ui.Run(() => TestEnv.Call(main, "tvMenu_NodeMouseClick", null, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0)), dialog);
             }
         }
 
