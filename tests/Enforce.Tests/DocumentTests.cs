@@ -373,31 +373,41 @@ namespace Enforce.Tests
         {
             TestEnv.SignIn(11);
             int id = TestEnv.NewCase();
-            using (var frm = TestEnv.Open(id, 120))
-            {
-                var doc = Doc(frm);
-                Ui.Run(() => TestEnv.Call(doc, "btnPunish_Click"), f =>
-                {
-                    TestEnv.Field<RadioButton>(f, "rb罚款").Checked = true;
-                    TestEnv.Field<NumericUpDown>(f, "nud罚款金额").Value = 2500;
-                    TestEnv.Call(f, "btnOK_Click");
-                });
-                FillEmptyBoxes(doc);
-                Ui.Run(() => TestEnv.Call(frm, "btnSave_Click"));
-            }
-            Assert.Equal(new[] { "保存成功！" }, Ui.Messages);
-            var c = EnforceInfo._BnsEnforcement.LoadEnforcementByID(id)[0];
-            Assert.Equal(1, c.处罚代码);
-            Assert.Equal(2500, c.应罚金额);
-            Assert.EndsWith("（￥2500.00）", c.处罚决定);
-
             using (var main = new MainForm2())
             {
                 main.Show();
                 TestEnv.Field<RadioButton>(main, "radioButton4").Checked = true;
                 TestEnv.Call(main, "button1_Click");
-                var row = TestEnv.Field<DataGridView>(main, "dgvEnf").Rows.Cast<DataGridViewRow>()
-                    .Single(r => Convert.ToInt32(r.Cells["案件ID"].Value) == id);
+                // The case stays 已登记 outside 新疆: 新案件登记 lists it and opens the 违法行为通知书 of 案情处理.
+                TestEnv.Call(main, "lbl新案件登记_Click");
+                var grid = TestEnv.Field<DataGridView>(main, "dgvEnf");
+                TestEnv.Select(grid, id);
+                var node = TestEnv.Field<TreeView>(main, "tvMenu").Nodes[0].Nodes["120"];
+                Ui.Run(() => TestEnv.Call(main, "tvMenu_NodeMouseClick", null, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0)), f =>
+                {
+                    if (f is FrmInstruments frm)
+                    {
+                        var doc = Doc(frm);
+                        TestEnv.Call(doc, "btnPunish_Click");
+                        FillEmptyBoxes(doc);
+                        TestEnv.Call(frm, "btnSave_Click");
+                        frm.Close();
+                    }
+                    else
+                    {
+                        TestEnv.Field<RadioButton>(f, "rb罚款").Checked = true;
+                        TestEnv.Field<NumericUpDown>(f, "nud罚款金额").Value = 2500;
+                        TestEnv.Call(f, "btnOK_Click");
+                    }
+                });
+                Assert.Equal(new[] { "保存成功！" }, Ui.Messages);
+                var c = EnforceInfo._BnsEnforcement.LoadEnforcementByID(id)[0];
+                Assert.Equal(1, c.处罚代码);
+                Assert.Equal(2500, c.应罚金额);
+                Assert.EndsWith("（￥2500.00）", c.处罚决定);
+
+                TestEnv.Call(main, "button1_Click");
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["案件ID"].Value) == id);
                 Assert.Equal(2500, Convert.ToInt32(row.Cells["应罚金额"].Value));
             }
 
@@ -458,12 +468,14 @@ namespace Enforce.Tests
         }
 
         [Fact]
-        public void PicksTheBankAndAccountFromTheContextMenu()
+        public void NamesTheReviewGovernmentOnceAndPicksTheBankFromTheContextMenu()
         {
             TestEnv.SignIn(11);
             using (var frm = TestEnv.Open(TestEnv.NewCase(), 128))
             {
                 var doc = Doc(frm);
+                // 复议机关: the organ's place, then the label's 人民政府或.
+                Assert.Equal("示例市人民政府或", TestEnv.Field<TextBox>(doc, "tbx人民政府").Text + TestEnv.Field<Label>(doc, "label23").Text);
                 Pick(TestEnv.Field<TextBox>(doc, "tbx缴款银行"), "示例农村信用社营业部 6223000000000002");
                 Assert.Equal("示例农村信用社营业部", TestEnv.Field<TextBox>(doc, "tbx缴款银行").Text);
                 Assert.Equal("6223000000000002", TestEnv.Field<TextBox>(doc, "tbx银行账号").Text);

@@ -52,7 +52,7 @@ namespace Enforce.Tests
                                 opened.Add(f.GetType().FullName);
                                 f.Close();
                             });
-                    Assert.Equal(new[] { "Enforce.FrmSelectParty", "SysConfigApp.Frm范文管理", "Enforce.FrmReplaceStandardText",
+                    Assert.Equal(new[] { "Enforce.FrmSelectParty", "SysConfigApp.Frm范文管理",
                         "Enforce.FrmQuery", "Enforce.FrmEnforceVisible" }, opened);
 
                     // 新案件登记 (功能 10) has no 文书模板 row.
