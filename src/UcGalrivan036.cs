@@ -206,9 +206,10 @@ namespace Enforce
                     if (!SysConfigInfo._currentUserRight[0].案件审核权限)
                     {
                         // A user without review rights cannot stay on the form at this stage. The
-                        // parent form closes and the rest of ShowData is skipped.
+                        // form that holds the control closes as soon as it loads it, and the rest of
+                        // ShowData is skipped.
                         MessageBox.Show("您没有【案件审核权限】，不能进行结案审核，请联系系统管理员。", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        ((Form)this.Parent).Close();
+                        this.Load += delegate { this.ParentForm.Close(); };
                         return;
                     }
                     // Everything else is locked first, then only the reviewer's three controls are
@@ -239,7 +240,7 @@ namespace Enforce
                     else
                     {
                         MessageBox.Show("您没有【案件审批权限】，不能进行结案审批，请联系系统管理员。", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        ((Form)this.Parent).Close();
+                        this.Load += delegate { this.ParentForm.Close(); };
                         return;
                     }
                     break;

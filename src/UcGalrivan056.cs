@@ -135,10 +135,10 @@ namespace Enforce
                 case "等待立案审核":
                     if (!SysConfigInfo._currentUserRight[0].案件审核权限)
                     {
-                        // Closing the host form assumes Parent is a Form. Return right after so no
-                        // more of the form is set up.
+                        // FrmInstruments adds the control only after ShowData, so its form is closed
+                        // once it loads the control. Return right after so no more of the form is set up.
                         MessageBox.Show("您没有【案件审核权限】，不能进行执行审核，请联系系统管理员。", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        ((Form)Parent).Close();
+                        Load += delegate { ParentForm.Close(); };
                         return;
                     }
                     else
@@ -162,7 +162,7 @@ namespace Enforce
                     if (!SysConfigInfo._currentUserRight[0].案件审批权限)
                     {
                         MessageBox.Show("您没有【案件审批权限】，不能进行执行审批，请联系系统管理员。", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        ((Form)Parent).Close();
+                        Load += delegate { ParentForm.Close(); };
                         return;
                     }
                     else

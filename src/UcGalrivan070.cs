@@ -218,7 +218,7 @@ namespace Enforce
                     else
                     {
                         MessageBox.Show("您没有【案件审核权限】，不能进行执行审核，请联系系统管理员。", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        ((Form)this.Parent).Close();
+                        this.Load += delegate { this.ParentForm.Close(); };
                     }
 
                     break;
@@ -239,9 +239,9 @@ namespace Enforce
                     else
                     {
                         // Same as the review branch: without the approval right, the host form is
-                        // closed.
+                        // closed once it loads the control.
                         MessageBox.Show("您没有【案件审批权限】，不能进行执行审批，请联系系统管理员。", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        ((Form)this.Parent).Close();
+                        this.Load += delegate { this.ParentForm.Close(); };
                     }
                     break;
                 default:

@@ -106,11 +106,6 @@ namespace Enforce.Tests
             });
             Assert.Equal("等待立案审核", Stage(id));
 
-            bool opened = false;
-            Open(22, "lbl立案审核", id, "156", f => opened = true);
-            Assert.Equal("您没有【案件审核权限】，不能进行执行审核，请联系系统管理员。", Ui.Messages[0]);
-            Assert.False(opened);
-
             Step(23, "lbl立案审核", id, "156");
             Step(24, "lbl立案审批", id, "156");
             Step(22, "lbl提交执行审核", id, "170", fill: c => TestEnv.Field<RichTextBox>(c, "rtb拟解除行政强制措施的理由依据和内容").Text = "解除理由");
@@ -130,6 +125,17 @@ namespace Enforce.Tests
             Assert.Equal(DateTime.Today, closed.结案日期);
             var report = EnforceInfo._BnsEnforcement.Load036ByID(id)[0];
             Assert.Equal(new[] { "赵振华", "黄红梅" }, new[] { report.审核人签名, report.审批人签名 });
+        }
+
+        [Fact]
+        public void ReviewDocumentRefusesAUserWithoutTheRight()
+        {
+            TestEnv.SignIn(21);
+            int id = CaseAt("等待立案审核");
+            Form shown = null;
+            Open(24, "lbl立案审核", id, "156", f => { shown = f; f.Close(); });
+            Assert.Equal(new[] { "您没有【案件审核权限】，不能进行执行审核，请联系系统管理员。" }, Ui.Messages);
+            Assert.Null(shown);
         }
 
         [Fact]
