@@ -106,7 +106,8 @@ namespace Enforce
                     string str2 = SysConfigInfo._BnsSysConfig.UploadFile(content, filename, 1, this.dr.案件ID.ToString());
                     if (str2 != "OK")
                     {
-                        throw new Exception(str2);
+                        MessageBox.Show("文件上传失败！" + str2, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
                     }
                     this.dr.文件名 = filename;
                 }

@@ -58,7 +58,7 @@ namespace Enforce
                 dr.案件状态 = 案件环节.已登记.ToString();
                 dr.是否显示 = true;
                 dr.创建时间 = DateTime.Now;
-                dr.立案日期 = DateTime.Today;
+                dr.立案日期 = DateTime.Now;
                 dr.创建人ID = SysConfigInfo.CurrentUserID;
                 dr.创建人 = SysConfigInfo.CurrentUser.姓名;
                 dr.处理人ID = SysConfigInfo.CurrentUserID;
@@ -139,7 +139,7 @@ namespace Enforce
             {
                 dr.案由ID = Convert.ToInt32(cbb案由.SelectedValue);
                 dr.案由 = cbb案由.Text;
-                dr.立案日期 = dtp立案日期.Value.Date;
+                dr.立案日期 = dtp立案日期.Value;
                 dr.违章地点 = cbb违章地点.Text.Trim();
                 dr.适用程序 = cbb适用程序.Text;
                 dr.应罚金额 = (int)nud应罚金额.Value;

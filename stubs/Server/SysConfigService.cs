@@ -78,13 +78,14 @@ namespace BLL.WebService
             return ServerStore.Save(_connectionString, changes, null);
         }
 
-        /// <summary>上传文件到 Files/Upload/&lt;案件ID&gt;/&lt;文件名&gt;。</summary>
+        /// <summary>上传文件到 Files/Upload/&lt;案件ID&gt;/&lt;文件名&gt;；已有同名文件时不覆盖，返回错误信息。</summary>
         public string UploadFile(byte[] content, string fileName, int kind, string 案件ID)
         {
             try
             {
                 string folder = Path.Combine(Path.Combine(ServerStore.FilesFolder, "Upload"), 案件ID);
                 Directory.CreateDirectory(folder);
+                if (File.Exists(Path.Combine(folder, fileName))) return "服务器存在同名文件，请先删除原有文件再上传！";
                 File.WriteAllBytes(Path.Combine(folder, fileName), content);
                 return "OK";
             }

@@ -1,12 +1,13 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using BLL;
 using BLL.EnfService;
 using Xunit;
 
 namespace Enforce.Tests
 {
-    /// <summary>Rules of the business layer the documents rest on: 范文, text helpers, the service's save/load contract, the catalogue and bill numbers.</summary>
+    /// <summary>Rules of the business layer the documents rest on: 范文, text helpers, the service's save/load contract, the case's filing time, the catalogue and bill numbers.</summary>
     public class BusinessLayerTests
     {
         static Enforcement.现场笔录Row AddNote(int 案件ID, string 主要内容, int id = 0, Enforcement.现场笔录DataTable t = null)
@@ -114,6 +115,30 @@ namespace Enforce.Tests
             AddNote(id, "重复", kept.现场笔录ID, batch);
             Assert.NotEqual("OK", SaveNotes(batch));
             Assert.Equal(new[] { "甲改" }, EnforceInfo._BnsEnforcement.Load001ByID(id).Rows.Cast<Enforcement.现场笔录Row>().Select(r => r.主要内容).ToArray());
+        }
+
+        [Fact]
+        public void ANewSceneRecordStartsAtTheCaseFilingTime()
+        {
+            TestEnv.SignIn(11);
+            DateTime before = DateTime.Now;
+            // 立案 as MainForm2 opens it.
+            var info = new FrmEnforceInfo { ID = SysConfigInfo._BnsSysConfig.GetCounter(EnforceInfo._enforcement.案件.TableName) };
+            Ui.Run(() => info.ShowDialog(), f =>
+            {
+                TestEnv.Field<ComboBox>(f, "cbb案由").SelectedIndex = 0;
+                TestEnv.Field<TextBox>(f, "tbx当事人").Text = "立案时间测试人";
+                TestEnv.Call(f, "btnOK_Click");
+            });
+            DateTime start = DateTime.MinValue;
+            using (var frm = TestEnv.Open(info.ID, 101))
+                Ui.Run(() => TestEnv.Call(TestEnv.Field<BaseUserControl>(frm, "ctl"), "btnAdd_Click"), f =>
+                {
+                    start = TestEnv.Field<DateTimePicker>(f, "dtp起始时间").Value;
+                    f.Close();
+                });
+            // 起始时间 keeps the minute of 立案日期.
+            Assert.InRange(start, before.AddMinutes(-1), DateTime.Now);
         }
 
         [Fact]

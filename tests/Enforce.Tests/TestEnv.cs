@@ -33,6 +33,9 @@ namespace Enforce.Tests
                 using (var cmd = new NpgsqlCommand("DROP DATABASE IF EXISTS \"" + database + "\"", con))
                     cmd.ExecuteNonQuery();
             }
+            // The files uploaded to an earlier run's cases go with its database: the case IDs come again.
+            string uploads = Path.Combine(ServerStore.FilesFolder, "Upload");
+            if (Directory.Exists(uploads)) Directory.Delete(uploads, true);
             csb.Database = database;
             ConnectionString = csb.ConnectionString;
             Program.Connect(ConnectionString);
