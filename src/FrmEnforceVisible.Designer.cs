@@ -245,7 +245,7 @@ namespace Enforce
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgvEnf.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgvEnf.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvEnf.ColumnHeadersHeight = 30;
             this.dgvEnf.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.是否显示,
             this.创建人ID,
@@ -294,7 +294,7 @@ namespace Enforce
             this.dgvEnf.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.AutoSizeToDisplayedHeaders;
             dataGridViewCellStyle3.ForeColor = System.Drawing.Color.Black;
             this.dgvEnf.RowsDefaultCellStyle = dataGridViewCellStyle3;
-            this.dgvEnf.RowTemplate.Height = 23;
+            this.dgvEnf.RowTemplate.Height = 30;
             this.dgvEnf.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvEnf.Size = new System.Drawing.Size(1036, 422);
             this.dgvEnf.TabIndex = 1;

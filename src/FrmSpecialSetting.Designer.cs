@@ -41,7 +41,7 @@ namespace Enforce
             this.lbl案件.AutoEllipsis = true;
             this.lbl案件.Location = new System.Drawing.Point(78, 20);
             this.lbl案件.Name = "lbl案件";
-            this.lbl案件.Size = new System.Drawing.Size(270, 12);
+            this.lbl案件.Size = new System.Drawing.Size(270, 18);
             this.lbl案件.TabIndex = 11;
             // 
             // label2

@@ -144,9 +144,9 @@ namespace Enforce
             cbb执法机构.ValueMember = "执法机构ID";
             // Set after DataSource and ValueMember so the value is matched against 执法机构ID.
             cbb执法机构.SelectedValue = SysConfigInfo.CurrentOrganID;
-            // The grid is bound to DefaultView, so RowFilter changes in SetDataList and Merge in
-            // LoadEnforcementList show without rebinding. This method does not fill the case table
-            // itself.
+            // The grid is bound to DefaultView, so RowFilter changes in SetDataList show without
+            // rebinding; LoadEnforcementList binds it again after its Merge. This method does not
+            // fill the case table itself.
             dgvEnf.DataSource = EnforceInfo._enforcement.案件.DefaultView;
             #endregion
         }
@@ -197,9 +197,12 @@ namespace Enforce
             }
 
             // Clear before Merge so cases that no longer match the conditions drop out. Merge
-            // alone would keep them.
+            // alone would keep them. Binding the grid again raises DataBindingComplete for the new
+            // rows; the Merge alone does not.
             EnforceInfo._enforcement.案件.Clear();
             EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(dt));
+            dgvEnf.DataSource = null;
+            dgvEnf.DataSource = EnforceInfo._enforcement.案件.DefaultView;
         }
 
         /// <summary>
@@ -508,8 +511,8 @@ namespace Enforce
 
         private void dgvEnf_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
     {
-      // Runs after each binding completion, including every Merge and RowFilter change. The row
-      // headers are numbered from 1.
+      // Runs when the grid is bound: on load and after each 查询. A RowFilter change alone does
+      // not raise it. The row headers are numbered from 1.
       for (int i = 0; i < dgvEnf.Rows.Count; i++)
       {
         dgvEnf.Rows[i].HeaderCell.Value = (i + 1).ToString();
@@ -604,7 +607,14 @@ namespace Enforce
 
         private void btn案件流程_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(Application.StartupPath + @"\模板\100_流程图.jpg");
+            try
+            {
+                System.Diagnostics.Process.Start(Application.StartupPath + @"\模板\100_流程图.jpg");
+            }
+            catch (Exception en)
+            {
+                MessageBox.Show("无法打开JPG格式的案件办理流程图，请确认您电脑上已安装了相应软件！其他信息：" + en.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void lbl新案件登记_Click(object sender, EventArgs e)

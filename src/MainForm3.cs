@@ -105,10 +105,12 @@ namespace Enforce
                     break;
             }
 
-            // Clearing first stops rows from a previous query surviving the Merge. The grid stays
-            // bound to this table's DefaultView, so no rebinding is needed.
+            // Clearing first stops rows from a previous query surviving the Merge. The grid is then
+            // bound again, which raises DataBindingComplete for the new rows; the Merge alone does not.
             BLL.EnforceInfo._enforcement.案件.Clear();
             BLL.EnforceInfo._enforcement.案件.Merge(BLL.EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(dtSQL));
+            this.dgvEnf.DataSource = null;
+            this.dgvEnf.DataSource = BLL.EnforceInfo._enforcement.案件.DefaultView;
         }
 
         private void InitMenu(int iMenuID)
@@ -379,8 +381,8 @@ namespace Enforce
         {
             for (int i = 0; i < dgvEnf.Rows.Count; i++)
             {
-                // This handler runs again after each Clear/Merge into 案件, so the row numbers,
-                // colours and derived cells are rebuilt every time. The numbers start at 1.
+                // This handler runs again after each 查询, which binds the grid again, so the row
+                // numbers, colours and derived cells are rebuilt every time. The numbers start at 1.
                 dgvEnf.Rows[i].HeaderCell.Value = (i + 1).ToString();
 
                 if (dgvEnf["案件状态", i].Value.ToString() == "已登记")
@@ -514,7 +516,15 @@ namespace Enforce
 
         private void btn案件流程_Click(object sender, EventArgs e)
         {
-            Process.Start(Application.StartupPath + "\\模板\\100_流程图.jpg");
+            try
+            {
+                Process.Start(Application.StartupPath + "\\模板\\100_流程图.jpg");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("无法打开JPG格式的案件办理流程图，请确认您电脑上已安装了相应软件！其他信息：" + ex.Message,
+                    "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void SetDataList(string strState)

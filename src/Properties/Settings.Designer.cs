@@ -44,14 +44,11 @@ namespace Enforce.Properties {
         /// <summary>
         /// 主窗口：MainForm2 或 MainForm3。
         /// </summary>
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("MainForm2")]
         public string MainForm {
             get {
                 return ((string)(this["MainForm"]));
-            }
-            set {
-                this["MainForm"] = value;
             }
         }
         

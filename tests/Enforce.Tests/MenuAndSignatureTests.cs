@@ -66,10 +66,10 @@ namespace Enforce.Tests
         {
             TestEnv.SignIn(11);
             var settings = Properties.Settings.Default;
-            settings.MainForm = "MainForm3";
+            settings["MainForm"] = "MainForm3";   // as Enforce.exe.config names it
             Form created;
             try { created = Program.CreateMainForm(); }
-            finally { settings.MainForm = "MainForm2"; }
+            finally { settings["MainForm"] = "MainForm2"; }
             using (var main = Assert.IsType<MainForm3>(created))
             {
                 main.Show();

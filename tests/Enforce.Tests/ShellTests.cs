@@ -31,10 +31,13 @@ namespace Enforce.Tests
             settings.AutoLogin = true;
             settings.LastUserID = 12;
             Assert.Equal(12, Program.ChooseUser());
+            var next = new Properties.Settings();   // what the next start reads
+            Assert.True(next.AutoLogin);
+            Assert.Equal(12, next.LastUserID);
 
             using (var main = ShowMain())
                 TestEnv.Call(main, "Button退出并取消自动登录_Click");
-            Assert.False(settings.AutoLogin);
+            Assert.False(new Properties.Settings().AutoLogin);
 
             int chosen = 0;
             Ui.Run(() => chosen = Program.ChooseUser(), f =>
@@ -51,6 +54,8 @@ namespace Enforce.Tests
         {
             TestEnv.SignIn(11);
             int open = TestEnv.NewCase();
+            EnforceInfo._enforcement.案件.FindBy案件ID(open).处罚代码 = 1;   // a 处罚决定 is made: 实罚金额 is shown
+            Assert.Equal("OK", EnforceInfo._BnsEnforcement.SaveEnforcement((Enforcement.案件DataTable)EnforceInfo._enforcement.案件.GetChanges()));
             int closed = TestEnv.NewCase();
             Assert.Equal("OK", EnforceInfo._BnsEnforcement.SetFinished(closed));
             TestEnv.SignIn(12);
@@ -64,6 +69,8 @@ namespace Enforce.Tests
                 var ids = Ids();
                 Assert.Contains(open, ids);
                 Assert.Contains(closed, ids);
+                var grid = TestEnv.Field<DataGridView>(main, "dgvEnf");
+                Assert.Equal(1000, grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["案件ID"].Value == open).Cells["附加信息"].Value);
                 TestEnv.Field<CheckBox>(main, "cbx未结案").Checked = true;
                 TestEnv.Call(main, "button1_Click");
                 Assert.DoesNotContain(closed, Ids());
