@@ -144,9 +144,8 @@ namespace Enforce
             cbb执法机构.ValueMember = "执法机构ID";
             // Set after DataSource and ValueMember so the value is matched against 执法机构ID.
             cbb执法机构.SelectedValue = SysConfigInfo.CurrentOrganID;
-            // The grid is bound to DefaultView, so RowFilter changes in SetDataList show without
-            // rebinding; LoadEnforcementList binds it again after its Merge. This method does not
-            // fill the case table itself.
+            // The grid is bound to DefaultView; SetDataList and LoadEnforcementList bind it again after
+            // their RowFilter and Merge. This method does not fill the case table itself.
             dgvEnf.DataSource = EnforceInfo._enforcement.案件.DefaultView;
             #endregion
         }
@@ -511,8 +510,8 @@ namespace Enforce
 
         private void dgvEnf_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
     {
-      // Runs when the grid is bound: on load and after each 查询. A RowFilter change alone does
-      // not raise it. The row headers are numbered from 1.
+      // Runs when the grid is bound: on load, after each 查询 and each RowFilter change. The row
+      // headers are numbered from 1.
       for (int i = 0; i < dgvEnf.Rows.Count; i++)
       {
         dgvEnf.Rows[i].HeaderCell.Value = (i + 1).ToString();
@@ -636,6 +635,9 @@ namespace Enforce
                 EnforceInfo._enforcement.案件.DefaultView.RowFilter = "案件状态 = '" + strState + "'";
 
             }
+            // Binding the grid again raises DataBindingComplete for the filtered rows; the RowFilter alone does not.
+            dgvEnf.DataSource = null;
+            dgvEnf.DataSource = EnforceInfo._enforcement.案件.DefaultView;
         }
 
         private void lbl调查取证_Click(object sender, EventArgs e)

@@ -381,8 +381,8 @@ namespace Enforce
         {
             for (int i = 0; i < dgvEnf.Rows.Count; i++)
             {
-                // This handler runs again after each 查询, which binds the grid again, so the row
-                // numbers, colours and derived cells are rebuilt every time. The numbers start at 1.
+                // This handler runs again after each 查询 and each RowFilter change, which bind the grid
+                // again, so the row numbers, colours and derived cells are rebuilt every time. The numbers start at 1.
                 dgvEnf.Rows[i].HeaderCell.Value = (i + 1).ToString();
 
                 if (dgvEnf["案件状态", i].Value.ToString() == "已登记")
@@ -531,11 +531,17 @@ namespace Enforce
         {
             if (strState == "")
             {
-                BLL.EnforceInfo._enforcement.案件.DefaultView.RowFilter = ""; return;
+                BLL.EnforceInfo._enforcement.案件.DefaultView.RowFilter = "";
             }
-            // The state text is placed inside quotes in the filter expression. An empty state
-            // removes the filter.
-            BLL.EnforceInfo._enforcement.案件.DefaultView.RowFilter = "案件状态 = '" + strState + "'"; return;
+            else
+            {
+                // The state text is placed inside quotes in the filter expression. An empty state
+                // removes the filter.
+                BLL.EnforceInfo._enforcement.案件.DefaultView.RowFilter = "案件状态 = '" + strState + "'";
+            }
+            // Binding the grid again raises DataBindingComplete for the filtered rows; the RowFilter alone does not.
+            this.dgvEnf.DataSource = null;
+            this.dgvEnf.DataSource = BLL.EnforceInfo._enforcement.案件.DefaultView;
         }
 
 

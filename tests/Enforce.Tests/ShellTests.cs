@@ -70,7 +70,10 @@ namespace Enforce.Tests
                 Assert.Contains(open, ids);
                 Assert.Contains(closed, ids);
                 var grid = TestEnv.Field<DataGridView>(main, "dgvEnf");
-                Assert.Equal(1000, grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["案件ID"].Value == open).Cells["附加信息"].Value);
+                Func<object> paid = () => grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["案件ID"].Value == open).Cells["附加信息"].Value;
+                Assert.Equal(1000, paid());
+                TestEnv.Call(main, "lbl调查取证_Click");   // a stage label filters the list: 已登记
+                Assert.Equal(1000, paid());
                 TestEnv.Field<CheckBox>(main, "cbx未结案").Checked = true;
                 TestEnv.Call(main, "button1_Click");
                 Assert.DoesNotContain(closed, Ids());
