@@ -87,6 +87,24 @@ namespace Enforce
             }
         }
 
+        //Mono 的窗口叠放次序与 Controls 的顺序不一致：窗口建好后按 Controls 的顺序重新叠放，表格中的文本框才不会被方框盖住
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            BringToFrontInOrder(panel1);
+        }
+
+        private static void BringToFrontInOrder(Control parent)
+        {
+            var children = new Control[parent.Controls.Count];
+            parent.Controls.CopyTo(children, 0);
+            for (int i = children.Length - 1; i >= 0; i--)
+            {
+                children[i].BringToFront();
+                BringToFrontInOrder(children[i]);
+            }
+        }
+
 	    /// <summary>
 	    /// Overrides the template's visibility for these two buttons, so set it after FunctionID;
 	    /// otherwise the FunctionID setter overwrites it.
