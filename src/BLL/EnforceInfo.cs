@@ -114,6 +114,19 @@ namespace BLL
         }
 
         /// <summary>
+        /// 文号中第一个open与其后第一个close之间的文字，例如“豫交〔2013〕15号”中'〔'与'〕'之间为“2013”，
+        /// '〕'与'号'之间为“15”；缺少其中一个标记或close不在open之后时返回""。
+        /// </summary>
+        public static string TextBetween(string text, char open, char close)
+        {
+            int start = text.IndexOf(open);
+            int end = text.IndexOf(close);
+            if (start < 0 || end <= start)
+                return "";
+            return text.Substring(start + 1, end - start - 1);
+        }
+
+        /// <summary>
         /// 按身份证号（15位或18位）计算周岁，号码不完整或无效时返回""。
         /// </summary>
         public static string GetAgeByIDCard(string 身份证号)
