@@ -104,10 +104,10 @@ namespace Enforce
             dtp日期.Value = dr.日期;
             lbl当事人.Text = dr.案件Row.当事人;
 
-            // The current amount changes only through the auto-fill or the relief dialog, and the
-            // remaining amount is computed, so neither is typed in.
+            // The current amount changes only through the auto-fill or the relief dialog, so it is
+            // not typed in; the remaining amount is computed but can be corrected by hand.
             nud本期缴款金额.Enabled = false;
-            nud未缴纳罚款金额.Enabled = false;
+            nud未缴纳罚款金额.Enabled = true;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -131,7 +131,8 @@ namespace Enforce
             }
 
             //当修改了第几期的金额的时候
-            if (cbx分期.Checked && (int)nud本期缴款金额.Value != dr.本期缴款金额)
+            if (cbx分期.Checked && dr.HasVersion(DataRowVersion.Original)
+                && !object.Equals(dr["本期缴款金额", DataRowVersion.Original], (int)nud本期缴款金额.Value))
             {
                 // Counts the later instalment notices whose stored remaining amounts were worked
                 // out from this instalment's amount.
@@ -245,11 +246,11 @@ namespace Enforce
                     "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // Assigning Value raises ValueChanged again; the second pass passes the check and
                 // sets the remaining amount.
-                nud本期缴款金额.Value = decUnpaid;
+                nud本期缴款金额.Value = Math.Max(decUnpaid, nud本期缴款金额.Minimum);
             }
 
             //自动计算剩余未缴纳罚款金额
-            nud未缴纳罚款金额.Value = decUnpaid - nud本期缴款金额.Value; 
+            nud未缴纳罚款金额.Value = Math.Max(decUnpaid - nud本期缴款金额.Value, nud未缴纳罚款金额.Minimum); 
         }
 
         private void nud未缴纳罚款金额_ValueChanged(object sender, EventArgs e)
