@@ -88,8 +88,8 @@ namespace Enforce
             tbx单位及职务.Text = dr.工作单位及职务;
             tbx联系地址.Text = dr.联系地址;
             tbx身份证号.Text = dr.身份证号;
-            // Whenever the list offers "驾驶员", that value is shown instead of the stored relation.
-            if (cbb与案件关系.Items.Contains("驾驶员"))
+            // When no relation is stored and the list offers "驾驶员", that value is shown.
+            if (string.IsNullOrEmpty(dr.与案件关系) && cbb与案件关系.Items.Contains("驾驶员"))
                 cbb与案件关系.Text = "驾驶员"; 
             else
                 cbb与案件关系.Text = dr.与案件关系;
