@@ -242,6 +242,19 @@ namespace Enforce
                     case BLL.案件环节.罚没款处理:
                         this.alterStep = BLL.案件环节.处罚决定送达;
                         break;
+                    case BLL.案件环节.上级部门审核:
+                        this.alterStep = BLL.案件环节.罚没款处理;
+                        break;
+                    case BLL.案件环节.上级部门审批:
+                        if (arrExtend[0].Substring(0, 1) == "1")
+                        {
+                            this.alterStep = BLL.案件环节.上级部门审核;
+                        }
+                        else
+                        {
+                            this.alterStep = BLL.案件环节.罚没款处理;
+                        }
+                        break;
                     // With either flag on, the stage before sign-off could be 罚没款处理 or a review
                     // stage, so going back from here is blocked and alterStep is left unset.
                     case BLL.案件环节.办案人核查签章:
