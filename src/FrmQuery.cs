@@ -220,6 +220,10 @@ namespace Enforce
                 if (cbb部门名称.Items.Count > 0)
                     cbb部门名称.SelectedIndex = 0;
             }
+            else
+            {
+                cbb部门名称.DataSource = null;
+            }
         }
 
         /// <summary>
