@@ -58,10 +58,11 @@ namespace Enforce
             }
             else
             {
-                // Re-runs the check so the date, person and penalty text are set even if the
-                // amount was never changed. With an amount of 0 this still records the current
-                // user.
-                this.tbx减免金额_ValueChanged(sender, e);
+                // Re-runs the check for a fine (codes 1 and 6) so the date, person and penalty
+                // text are set even if the amount was never changed. With an amount of 0 this
+                // still records the current user. Other codes can't be relieved and keep what the
+                // caller set, ExtInfo included.
+                if ((this.iPunishCode == 1) || (this.iPunishCode == 6)) this.tbx减免金额_ValueChanged(sender, e);
                 base.DialogResult = DialogResult.OK;
             }
         }
@@ -336,7 +337,7 @@ namespace Enforce
         {
             int maxRelief = (this.iShouldBeFined * this.iMaxRelievePct) / 100;
             this.iRelieve = (int)this.tbx减免金额.Value;
-            if ((this.iRelieve > maxRelief) || (this.iRelieve >= this.iShouldBeFined))
+            if ((this.iRelieve > maxRelief) || ((this.iRelieve > 0) && (this.iRelieve >= this.iShouldBeFined)))
             {
                 MessageBox.Show("本次减免金额应当小于应处罚金，并且不能超过您的最大减免权限！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this.tbx减免金额.Text = "0";
