@@ -54,11 +54,17 @@ namespace Enforce
             frm.Text = "立案";
             if (frm.ShowDialog() == DialogResult.OK)
             {
-                // The dialog is expected to have added the new case to the bound table; selecting
-                // the last grid row highlights it.
-                int n = dgvEnf.RowCount;
-                dgvEnf.Rows[n - 1].Selected = true;
-                dgvEnf.CurrentCell = dgvEnf.Rows[n - 1].Cells[0];
+                // The dialog is expected to have added the new case to the bound table; the grid
+                // row carrying its 案件ID, if shown, is highlighted.
+                foreach (DataGridViewRow row in dgvEnf.Rows)
+                {
+                    if (!row.IsNewRow && Convert.ToInt32(row.Cells["案件ID"].Value) == Convert.ToInt32(frm.ID))
+                    {
+                        row.Selected = true;
+                        dgvEnf.CurrentCell = row.Cells[0];
+                        break;
+                    }
+                }
             }
         }
 
