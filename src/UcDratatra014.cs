@@ -252,12 +252,10 @@ namespace Enforce
             //数据集每行的数据 
             Reports.PrintDataSet.解除行政强制措施决定书_河南Row dr = table.New解除行政强制措施决定书_河南Row();
             dr.字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            // The case number must contain 〔, 〕 and 号 in that order. The year is the text between
-            // the brackets and the number is the text between 〕 and 号. For example, "豫交〔2013〕15号"
-            // gives 年 "2013" and 号 "15". If any of these marks is missing, IndexOf returns -1 and
-            // Substring gets a bad start or length and throws.
-            dr.年 = EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.Substring(EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('〔') + 1, EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('〕') - EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('〔') - 1);
-            dr.号 = EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.Substring(EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('〕') + 1, EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('号') - EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('〕') - 1);
+            // The year is the text between the brackets and the number the text between 〕 and 号:
+            // "豫交〔2013〕15号" gives 年 "2013" and 号 "15". A part whose marks are missing prints empty.
+            dr.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.解除行政强制措施通知书[0].案号, '〔', '〕');
+            dr.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.解除行政强制措施通知书[0].案号, '〕', '号');
             dr.当事人 = EnforceInfo._enforcement.解除行政强制措施通知书[0].案件Row.当事人;
             dr.案由 = EnforceInfo._enforcement.解除行政强制措施通知书[0].案件Row.案由;
             dr.强制措施日期_年 = EnforceInfo._enforcement.解除行政强制措施通知书[0].强制日期.Year.ToString();
