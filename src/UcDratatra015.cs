@@ -319,11 +319,11 @@ namespace Enforce
             Reports.PrintDataSet.责令改正通知书_河南Row drPrint = dtPrint.New责令改正通知书_河南Row();
 
             drPrint.字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            // The case number must contain '〔', then '〕', then '号', in that order, or Substring
-            // throws. The year is the text between the two brackets and the number is the text
-            // between '〕' and '号': for "…〔13〕37号" this gives 年 "13" and 号 "37".
-            drPrint.年 = EnforceInfo._enforcement.责令改正通知书[0].案号.Substring(EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('〔') + 1, EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('〕') - EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('〔') - 1);
-            drPrint.号 = EnforceInfo._enforcement.责令改正通知书[0].案号.Substring(EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('〕') + 1, EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('号') - EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('〕') - 1);
+            // The year is the text between the two brackets and the number is the text between '〕'
+            // and '号': for "…〔13〕37号" this gives 年 "13" and 号 "37". A part whose marks are missing
+            // prints empty.
+            drPrint.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.责令改正通知书[0].案号, '〔', '〕');
+            drPrint.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.责令改正通知书[0].案号, '〕', '号');
 
             // Only a party whose type is "公民" fills the citizen fields. Any other type fills the
             // organisation fields, and the other set is printed as empty.
