@@ -317,18 +317,10 @@ namespace Enforce
 
             dr.字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
             // The year is the text between '〔' and '〕' of the stored case number, e.g.
-            // "豫交〔2015〕12号" gives "2015". A case number without both brackets, or with '〕' before
-            // '〔', makes the length negative and Substring throws.
-            dr.年 = EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.Substring(
-                EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('〔') + 1,
-                EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('〕') -
-                EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('〔') - 1);
-            // The number is the text between '〕' and '号', e.g. "豫交〔2015〕12号" gives "12"; a case
-            // number lacking '号' makes the length negative and Substring throws.
-            dr.号 = EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.Substring(
-                EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('〕') + 1,
-                EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('号') -
-                EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('〕') - 1);
+            // "豫交〔2015〕12号" gives "2015"; a case number without both brackets in order gives "".
+            dr.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号, '〔', '〕');
+            // The number is the text between '〕' and '号', e.g. "豫交〔2015〕12号" gives "12"; without them it is "".
+            dr.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号, '〕', '号');
 
             if (EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案件Row.当事人类别 == "公民")
             {
