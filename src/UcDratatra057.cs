@@ -103,10 +103,11 @@ namespace Enforce
                 tbx上级机关.Text = SysConfigInfo.CurrentOrgan.上级机关;
                 tbx执法机关.Text = SysConfigInfo.CurrentOrgan.文书落款;
 
-                // A new record defaults to a 30-day period. The end date is the start date plus
-                // these days, for example 30 days from the 1st of a 31-day month lands on the
-                // 31st.
-                nup扣押财物期限.Value = 30;
+                // A new record takes the template's period and defaults to 30 days when the
+                // template gives none (0). The end date is the start date plus these days, for
+                // example 30 days from the 1st of a 31-day month lands on the 31st.
+                if (nup扣押财物期限.Value == 0)
+                    nup扣押财物期限.Value = 30;
                 dtp扣押财物截止日期.Value = dtp扣押财物起始日期.Value.AddDays((int)nup扣押财物期限.Value);
             }
             else
