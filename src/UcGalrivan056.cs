@@ -415,15 +415,13 @@ namespace Enforce
                 columns[14] = string.Format("{0}^{1}^{2}", 11, "I", dr.执法人签名时间.ToString("yyyy年MM月dd日"));
 
                 ls临时文件 = Application.StartupPath + "\\Signature4Print_3.png";
-                s = BLL.SysConfigInfo.GetRemoteSignPicture(dr.扩展2, ls临时文件);
+                s = BLL.SysConfigInfo.GetRemoteSignPicture(dr.审核人签名, ls临时文件);
                 if (s == "OK")
                     columns[16] = string.Format("{0}^{1}^{2}", 14, "G", "picImage," + ls临时文件 + ",60,30");
                 else
                     columns[16] = null;
-                // 扩展3 is parsed as a date. Save always writes "" to it, and Convert.ToDateTime("")
-                // throws FormatException, so this branch fails for rows saved from this form
-                // unless something else fills 扩展3.
-                columns[17] = string.Format("{0}^{1}^{2}", 14, "I", Convert.ToDateTime(dr.扩展3).ToString("yyyy年MM月dd日"));
+                //打印审核人签名日期
+                columns[17] = string.Format("{0}^{1}^{2}", 14, "I", dr.审核人签名时间.ToString("yyyy年MM月dd日"));
 
                 ls临时文件 = Application.StartupPath + "\\Signature4Print_4.png";
                 s = BLL.SysConfigInfo.GetRemoteSignPicture(dr.负责人签名, ls临时文件);
@@ -435,7 +433,7 @@ namespace Enforce
                 columns[19] = string.Format("{0}^{1}^{2}", 17, "I", dr.负责人签名时间.ToString("yyyy年MM月dd日"));
             }
 
-            columns[20] = string.Format("{0}^{1}^{2}", 13, "A", dr.扩展1);
+            columns[20] = string.Format("{0}^{1}^{2}", 13, "A", dr.法制工作机构审核意见);
             columns[21] = string.Format("{0}^{1}^{2}", 16, "A", dr.负责人审批意见);
             return columns;
         }
