@@ -146,8 +146,8 @@ namespace Enforce
                 lbl单位电话.Text = cs.当事人联系电话;
             }
 
-            lbl执法人1签名.Text = cs.执法人3姓名;
-            lbl执法人2签名.Text = cs.执法人4姓名;
+            lbl执法人1签名.Text = cs.执法人1姓名;
+            lbl执法人2签名.Text = cs.执法人2姓名;
 
             // Clear before Merge so that rows for a previously shown case cannot survive in the
             // shared table. Count then reflects only this case.
