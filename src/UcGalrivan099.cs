@@ -107,6 +107,7 @@ namespace Enforce
 					System.Windows.Forms.MessageBox.Show("保存失败！错误信息为：【" + rst + "】", "出错提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
 					return;
 				}
+				BLL.EnforceInfo._enforcement.卷内目录.AcceptChanges();
 				System.Windows.Forms.MessageBox.Show("保存成功！", "提示信息", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 			}
 			catch (Exception ex)
@@ -610,6 +611,7 @@ namespace Enforce
 			if (rst != DialogResult.Yes) return;
 			foreach (BLL.EnfService.Enforcement.卷内目录Row aRow in BLL.EnforceInfo._enforcement.卷内目录)
 			{
+				if (aRow.RowState == DataRowState.Deleted) continue;
 				// Rows with 文书ID 0 were added by hand and have no document behind them, so there
 				// is nothing to print.
 				if (aRow.文书ID == 0) continue;
@@ -823,8 +825,8 @@ namespace Enforce
 			int iOrder = Convert.ToInt32(aRow.Cells["序号"].Value);
 			aRow.Cells["序号"].Value = dgvList.Rows[iIndex - 1].Cells["序号"].Value;
 			dgvList.Rows[iIndex - 1].Cells["序号"].Value = iOrder;
-			// AcceptChanges marks every row of the table as unchanged, including the swapped ones.
-			BLL.EnforceInfo._enforcement.卷内目录.AcceptChanges();
+			// EndEdit commits the swapped values while keeping them pending for saving.
+			foreach (DataRow r in BLL.EnforceInfo._enforcement.卷内目录.Rows) r.EndEdit();
 			dgvList.Rows[iIndex].Selected = false;
 			dgvList.Rows[iIndex - 1].Selected = true;
 		}
@@ -842,11 +844,11 @@ namespace Enforce
 			DataGridViewRow aRow = dgvList.SelectedRows[0];
 			int iIndex = aRow.Index;
 			// The last row cannot move down.
-			if (iIndex == BLL.EnforceInfo._enforcement.卷内目录.Count - 1) return;
+			if (iIndex == BLL.EnforceInfo._enforcement.卷内目录.DefaultView.Count - 1) return;
 			int iOrder = Convert.ToInt32(aRow.Cells["序号"].Value);
 			aRow.Cells["序号"].Value = dgvList.Rows[iIndex + 1].Cells["序号"].Value;
 			dgvList.Rows[iIndex + 1].Cells["序号"].Value = iOrder;
-			BLL.EnforceInfo._enforcement.卷内目录.AcceptChanges();
+			foreach (DataRow r in BLL.EnforceInfo._enforcement.卷内目录.Rows) r.EndEdit();
 			dgvList.Rows[iIndex].Selected = false;
 			dgvList.Rows[iIndex + 1].Selected = true;
 		}
