@@ -104,7 +104,7 @@ namespace Enforce
             // 改正内容和要求 packs four '$'-separated parts: deadline requirements, immediate
             // requirements, the deadline checkbox (checkBox2), then the immediate checkbox
             // (checkBox1). Missing trailing parts fall back to empty or false. A '$' typed into
-            // either requirement text shifts the later parts.
+            // either requirement text is saved as a full-width '＄' so the parts stay in place.
             string[] ary改正内容和要求 = dr.改正内容和要求.Split('$');
             this.rtb限期改正项要求.Text = ary改正内容和要求[0];
             this.rtb立即改正项要求.Text = ary改正内容和要求.Length > 1 ? ary改正内容和要求[1] : "";
@@ -157,7 +157,7 @@ namespace Enforce
             dr.限期改正项 = this.tbx限期改正项.Text;
             dr.改正期限 = this.dtp改正期限.Value.ToString("yyyy年MM月dd日");
             // Must keep the part order that ShowData and BuildPrintData read back.
-            dr.改正内容和要求 = this.rtb限期改正项要求.Text + "$" + this.rtb立即改正项要求.Text + "$" +
+            dr.改正内容和要求 = this.rtb限期改正项要求.Text.Replace("$", "＄") + "$" + this.rtb立即改正项要求.Text.Replace("$", "＄") + "$" +
                 (this.checkBox2.Checked ? "true" : "false") + "$" + (this.checkBox1.Checked ? "true" : "false");
             dr.被责令改正人签名 = this.tbx被责令改正人签名.Text;
             dr.被责令改正人签名时间 = this.dtp被责令改正人签名时间.Value;
