@@ -21,7 +21,6 @@ namespace Enforce
         {
             lbl标题.Text = "行政处罚决定书";
             btnPunish.Tag = "减免";
-            contextMenuStrip2.Enabled = false;
             BLL.EnfService.Enforcement.行政处罚决定书DataTable dt = BLL.EnforceInfo._BnsEnforcement.Load029ByID(iEnforcement);
             if (dt.Count == 0)
             {
@@ -479,7 +478,7 @@ namespace Enforce
 
         private void contextMenuStrip2_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // InitControls disables the menu, so the handler cancels opening while that lasts.
+            // The handler cancels opening while the menu is disabled.
             if (!contextMenuStrip2.Enabled)
             {
                 e.Cancel = true;
