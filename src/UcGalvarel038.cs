@@ -317,7 +317,7 @@ namespace Enforce
                 }
                 // The reviewer date comes from the text field 扩展3 and is parsed here. The other
                 // two dates are already DateTime values.
-                print[14] = String.Format("{0}^{1}^{2}", 14, "I", Convert.ToDateTime(dr.扩展3).ToString("yyyy年MM月dd日"));
+                print[14] = String.Format("{0}^{1}^{2}", 14, "I", dr.扩展3.Trim() == "" ? BLL.EnforceInfo._emptyString : Convert.ToDateTime(dr.扩展3).ToString("yyyy年MM月dd日"));
                 string localFile_4 = Application.StartupPath + @"\Signature4Print_4.png";
                 string result_4 = BLL.SysConfigInfo.GetRemoteSignPicture(dr.负责人签名, localFile_4);
                 if (result_4 == "OK")
