@@ -181,7 +181,7 @@ namespace Enforce
                 string[] arrField;
                 Enforcement.扣押财物退还收据Row dr = EnforceInfo._enforcement.扣押财物退还收据[0];
                 // 扩展1 holds "文书名称,文号" joined by one comma in SaveData; index 1 exists only if that
-                // join was kept, and a comma typed into either box shifts the fields read here.
+                // join was kept. SaveData stores a comma typed into either box as a full-width '，'.
                 arrField = dr.扩展1.Split(',');
                 tbx文书名称.Text = arrField[0];
                 tbx文号.Text = arrField[1];
@@ -189,7 +189,7 @@ namespace Enforce
                 tbx领取地点.Text = dr.扩展2;
                 // 退还财务清单 is 15 comma-joined fields grouped by column, not by row: 序号 at 0–2, 名称 at
                 // 3–5, 规格 at 6–8, 数量 at 9–11, 备注 at 12–14. For example, 数量2 is at index 10. A
-                // comma inside any item text adds a field and shifts every later index.
+                // comma inside any item text is stored as a full-width '，', so the indices hold.
                 arrField = dr.退还财务清单.Split(',');
                 tbx序号1.Text = arrField[0];
                 tbx序号2.Text = arrField[1];
@@ -278,41 +278,41 @@ namespace Enforce
             // BuildPrintData; reordering here scrambles the fields of every receipt saved
             // afterwards.
             StringBuilder sb = new StringBuilder();
-            sb.Append(tbx序号1.Text);
+            sb.Append(tbx序号1.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx序号2.Text);
+            sb.Append(tbx序号2.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx序号3.Text);
+            sb.Append(tbx序号3.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx退还物品名称1.Text);
+            sb.Append(tbx退还物品名称1.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx退还物品名称2.Text);
+            sb.Append(tbx退还物品名称2.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx退还物品名称3.Text);
+            sb.Append(tbx退还物品名称3.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx规格1.Text);
+            sb.Append(tbx规格1.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx规格2.Text);
+            sb.Append(tbx规格2.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx规格3.Text);
+            sb.Append(tbx规格3.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx数量1.Text);
+            sb.Append(tbx数量1.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx数量2.Text);
+            sb.Append(tbx数量2.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx数量3.Text);
+            sb.Append(tbx数量3.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx备注1.Text);
+            sb.Append(tbx备注1.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx备注2.Text);
+            sb.Append(tbx备注2.Text.Replace(",", "，"));
             sb.Append(',');
-            sb.Append(tbx备注3.Text);
+            sb.Append(tbx备注3.Text.Replace(",", "，"));
             dr.退还财务清单 = sb.ToString();
             dr.领取人签名 = tbx当事人签名.Text;
             dr.领取人签名日期 = dtp当事人签名日期.Value;
             dr.交付经手人签名 = tbx第三人签名.Text;
             dr.交付经手人签名日期 = dtp第三人签名日期.Value;
-            dr.扩展1 = tbx文书名称.Text + "," + tbx文号.Text;
+            dr.扩展1 = tbx文书名称.Text.Replace(",", "，") + "," + tbx文号.Text.Replace(",", "，");
             dr.扩展2 = tbx领取地点.Text;
             dr.扩展3 = dtp行政执法人员签名日期.Value.ToString();
             // The unused extension columns are reset to empty strings on every save.
