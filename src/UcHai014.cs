@@ -187,9 +187,10 @@ namespace Enforce {
             Reports.PrintDataSet.解除行政强制措施决定书_海南Row dr = dt.New解除行政强制措施决定书_海南Row();
             dr.字 = BLL.SysConfigInfo.CurrentEnforceOrgan.机构简称;
             // Takes the text between '〔' and '〕' as the year and the text between '〕' and '号' as
-            // the number. For example, "X〔2013〕15号" gives "2013" and "15".
-            dr.年 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.Substring((BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('〔') + 1), (BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('〕') - BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('〔') - 1));
-            dr.号 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.Substring((BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('〕') + 1), (BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('号') - BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案号.IndexOf('〕') - 1));
+            // the number. For example, "X〔2013〕15号" gives "2013" and "15"; a part whose marks are
+            // missing prints empty.
+            dr.年 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案号, '〔', '〕');
+            dr.号 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案号, '〕', '号');
             dr.当事人 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案件Row.当事人;
             dr.车牌号码 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].案件Row.违章车号;
             dr.强制措施日期_年 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].强制日期.Year.ToString();
@@ -197,8 +198,8 @@ namespace Enforce {
             dr.强制措施日期_日 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].强制日期.Day.ToString();
             dr.车牌号码2 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].财物;
             dr.强制措施决定书文号_字 = BLL.SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            dr.强制措施决定书文号_年 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].文号.Substring((BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].文号.IndexOf('〔') + 1), (BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].文号.IndexOf('〕') - BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].文号.IndexOf('〔') - 1));
-            dr.强制措施决定书文号_号 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].文号.Substring((BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].文号.IndexOf('〕') + 1), (BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].文号.IndexOf('号') - BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].文号.IndexOf('〕') - 1));
+            dr.强制措施决定书文号_年 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].文号, '〔', '〕');
+            dr.强制措施决定书文号_号 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].文号, '〕', '号');
             dr.解除强制措施日期_年 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].解除日期.Year.ToString();
             dr.解除强制措施日期_月 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].解除日期.Month.ToString();
             dr.解除强制措施日期_日 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].解除日期.Day.ToString();
@@ -272,8 +273,8 @@ namespace Enforce {
             strFiledValues[6] = dr.财物;
             // The organ abbreviation comes from the current configuration, not from the row.
             strFiledValues[7] = BLL.SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            strFiledValues[8] = dr.文号.Substring((dr.文号.IndexOf('〔') + 1), (dr.文号.IndexOf('〕') - dr.文号.IndexOf('〔') - 1));
-            strFiledValues[9] = dr.文号.Substring((dr.文号.IndexOf('〕') + 1), (dr.文号.IndexOf('号') - dr.文号.IndexOf('〕') - 1));
+            strFiledValues[8] = BLL.EnforceInfo.TextBetween(dr.文号, '〔', '〕');
+            strFiledValues[9] = BLL.EnforceInfo.TextBetween(dr.文号, '〕', '号');
             strFiledValues[10] = dr.解除日期.Year.ToString();
             strFiledValues[11] = dr.解除日期.Month.ToString();
             strFiledValues[12] = dr.解除日期.Day.ToString();
