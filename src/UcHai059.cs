@@ -101,7 +101,7 @@ namespace Enforce
                 else
                 {
                     // This placeholder satisfies the non-empty check on save but has no 〔〕
-                    // brackets, so printing a notice saved with it fails.
+                    // brackets, so a notice saved with it prints an empty year and number.
                     tbx文号.Text = "<无扣押车辆行政强制措施决定书>";
                 }
 
@@ -230,27 +230,14 @@ namespace Enforce
             Reports.PrintDataSet.延长扣押期限告知书_海南Row dr = dtPrint.New延长扣押期限告知书_海南Row();
             dr.字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
             // The case number is expected to hold a year between 〔 and 〕 followed by a number
-            // ending in 号; if a bracket is absent IndexOf returns -1 and Substring gets a wrong
-            // start or a negative length and throws, so printing needs a number in that shape.
-            dr.年 = EnforceInfo._enforcement.延长扣押期限告知书[0].案号.Substring(
-                 EnforceInfo._enforcement.延长扣押期限告知书[0].案号.IndexOf('〔') + 1,
-                 EnforceInfo._enforcement.延长扣押期限告知书[0].案号.IndexOf('〕') -
-                 EnforceInfo._enforcement.延长扣押期限告知书[0].案号.IndexOf('〔') - 1);
-            dr.号 = EnforceInfo._enforcement.延长扣押期限告知书[0].案号.Substring(
-                EnforceInfo._enforcement.延长扣押期限告知书[0].案号.IndexOf('〕') + 1,
-                EnforceInfo._enforcement.延长扣押期限告知书[0].案号.IndexOf('号') -
-                EnforceInfo._enforcement.延长扣押期限告知书[0].案号.IndexOf('〕') - 1);
+            // ending in 号; a part whose marks are missing prints empty.
+            dr.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.延长扣押期限告知书[0].案号, '〔', '〕');
+            dr.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.延长扣押期限告知书[0].案号, '〕', '号');
             dr.当事人 = EnforceInfo._enforcement.延长扣押期限告知书[0].案件Row.当事人;
 
             dr.扣押车辆行政强制措施决定书文号_字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            dr.扣押车辆行政强制措施决定书文号_年 = EnforceInfo._enforcement.延长扣押期限告知书[0].文号.Substring(
-                 EnforceInfo._enforcement.延长扣押期限告知书[0].文号.IndexOf('〔') + 1,
-                 EnforceInfo._enforcement.延长扣押期限告知书[0].文号.IndexOf('〕') -
-                 EnforceInfo._enforcement.延长扣押期限告知书[0].文号.IndexOf('〔') - 1);
-            dr.扣押车辆行政强制措施决定书文号_号 = EnforceInfo._enforcement.延长扣押期限告知书[0].文号.Substring(
-                 EnforceInfo._enforcement.延长扣押期限告知书[0].文号.IndexOf('〕') + 1,
-                 EnforceInfo._enforcement.延长扣押期限告知书[0].文号.IndexOf('号') -
-                 EnforceInfo._enforcement.延长扣押期限告知书[0].文号.IndexOf('〕') - 1);
+            dr.扣押车辆行政强制措施决定书文号_年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.延长扣押期限告知书[0].文号, '〔', '〕');
+            dr.扣押车辆行政强制措施决定书文号_号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.延长扣押期限告知书[0].文号, '〕', '号');
 
             dr.行政强制起始日期_年 = EnforceInfo._enforcement.延长扣押期限告知书[0].强制措施日期.Year.ToString();
             dr.行政强制起始日期_月 = EnforceInfo._enforcement.延长扣押期限告知书[0].强制措施日期.Month.ToString();
@@ -340,11 +327,10 @@ namespace Enforce
             strData[0] = dr.案号;
             strData[1] = dr.当事人;
             strData[2] = SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            // The decision number must have the same 〔year〕number号 shape as the case number, or
-            // Substring throws; a text such as the "<无扣押车辆行政强制措施决定书>" placeholder has no brackets
-            // and fails here.
-            strData[3] = dr.文号.Substring(dr.文号.IndexOf('〔') + 1, dr.文号.IndexOf('〕') - dr.文号.IndexOf('〔') - 1);
-            strData[4] = dr.文号.Substring(dr.文号.IndexOf('〕') + 1, dr.文号.IndexOf('号') - dr.文号.IndexOf('〕') - 1);
+            // The decision number's year is the text between 〔 and 〕, its number the text between 〕
+            // and 号; the "<无扣押车辆行政强制措施决定书>" placeholder has no such marks, so both are empty.
+            strData[3] = EnforceInfo.TextBetween(dr.文号, '〔', '〕');
+            strData[4] = EnforceInfo.TextBetween(dr.文号, '〕', '号');
             strData[5] = dr.强制措施日期.Year.ToString();
             strData[6] = dr.强制措施日期.Month.ToString();
             strData[7] = dr.强制措施日期.Day.ToString();
