@@ -263,19 +263,18 @@ namespace Enforce
             Reports.PrintDataSet.行政强制措施期限法定除外时间通知书Row dr = dt.New行政强制措施期限法定除外时间通知书Row();
             dr.字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
             // The year is the text between '〔' and '〕', and the number is the text between '〕' and
-            // '号'. For example, "A〔Y〕15号" gives "Y" and "15". If any of these marks is missing,
-            // IndexOf returns -1 and Substring throws.
-            dr.年 = EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.Substring(EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('〔') + 1, EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('〕') - EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('〔') - 1);
-            dr.号 = EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.Substring(EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('〕') + 1, EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('号') - EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('〕') - 1);
+            // '号'. For example, "A〔Y〕15号" gives "Y" and "15". A part whose marks are missing or out
+            // of order is left empty.
+            dr.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号, '〔', '〕');
+            dr.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号, '〕', '号');
             dr.当事人 = EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案件Row.当事人;
             dr.行政强制日期_年 = EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].强制措施日期.Year.ToString();
             dr.行政强制日期_月 = EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].强制措施日期.Month.ToString();
             dr.行政强制日期_日 = EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].强制措施日期.Day.ToString();
             dr.扣押车辆行政强制措施决定书文号_字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            // The decision number is split the same way as the case number above, so 文号 must
-            // contain '〔', '〕' and '号' in that order.
-            dr.扣押车辆行政强制措施决定书文号_年 = EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.Substring(EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('〔') + 1, EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('〕') - EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('〔') - 1);
-            dr.扣押车辆行政强制措施决定书文号_号 = EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.Substring(EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('〕') + 1, EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('号') - EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('〕') - 1);
+            // The decision number is split the same way as the case number above.
+            dr.扣押车辆行政强制措施决定书文号_年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号, '〔', '〕');
+            dr.扣押车辆行政强制措施决定书文号_号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号, '〕', '号');
             dr.车牌号码 = EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案件Row.违章车号;
             dr.法律依据 = EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].法律依据;
 
@@ -352,11 +351,11 @@ namespace Enforce
             strs[3] = dr.强制措施日期.Month.ToString();
             strs[4] = dr.强制措施日期.Day.ToString();
             strs[5] = SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            // 文号 must contain '〔', '〕' and '号' in that order. For example, "A〔Y〕7号" gives "Y" here
-            // and "7" on the next line. The placeholder text written by ShowData when no decision
-            // exists has none of these marks, so Substring would throw.
-            strs[6] = dr.文号.Substring(dr.文号.IndexOf('〔') + 1, dr.文号.IndexOf('〕') - dr.文号.IndexOf('〔') - 1);
-            strs[7] = dr.文号.Substring(dr.文号.IndexOf('〕') + 1, dr.文号.IndexOf('号') - dr.文号.IndexOf('〕') - 1);
+            // 文号 is expected to contain '〔', '〕' and '号' in that order. For example, "A〔Y〕7号"
+            // gives "Y" here and "7" on the next line. The placeholder text written by ShowData
+            // when no decision exists has none of these marks, so both parts are left empty.
+            strs[6] = EnforceInfo.TextBetween(dr.文号, '〔', '〕');
+            strs[7] = EnforceInfo.TextBetween(dr.文号, '〕', '号');
             strs[8] = dr.案件Row.违章车号;
             strs[9] = dr.法律依据;
 
