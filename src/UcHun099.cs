@@ -163,11 +163,17 @@ namespace Enforce
         {
             if (MessageBox.Show("请您确认是否要重新生成卷内目录？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
             {
-                // Stored rows are deleted first and the local table is cleared next, so AutoCalc
-                // rebuilds from an empty index and does not add its rows beside the old ones.
-                BLL.EnforceInfo._BnsEnforcement.Delete099ByEnfID(this.iEnforcement);
+                // The local table is cleared first, so AutoCalc rebuilds from an empty index and
+                // does not add its rows beside the old ones. Stored rows are deleted only once
+                // the template has given rows; otherwise the stored index is loaded again.
                 BLL.EnforceInfo._enforcement.卷内目录.Clear();
                 this.AutoCalc();
+                if (BLL.EnforceInfo._enforcement.卷内目录.Count == 0)
+                {
+                    BLL.EnforceInfo._enforcement.卷内目录.Merge(BLL.EnforceInfo._BnsEnforcement.Load099ByID(this.iEnforcement));
+                    return;
+                }
+                BLL.EnforceInfo._BnsEnforcement.Delete099ByEnfID(this.iEnforcement);
                 MessageBox.Show("已重新生成卷内目录！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -288,8 +294,13 @@ namespace Enforce
             Enforcement.卷内目录Row row = dataTable.New卷内目录Row();
             // A custom entry gets zero or a negative ID from the row count, which keeps it apart
             // from the positive IDs that system documents use. For example, with 3 rows already
-            // present the new ID is -3.
-            row.卷内目录ID = -dataTable.Count;
+            // present the new ID is -3. An ID already in use is stepped past downwards.
+            int newId = -dataTable.Count;
+            while (dataTable.FindBy卷内目录ID(newId) != null)
+            {
+                newId--;
+            }
+            row.卷内目录ID = newId;
             row.案件ID = 0;
             row.文书ID = 0;
             row.对象ID = 0;
