@@ -213,9 +213,8 @@ namespace Enforce
 
             sTemplate = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, 5, "第一段");
             dr.扩展9 = EnforceInfo.ReplEnvVariable(sTemplate, dr.案件Row);
-            // Only a null result triggers this default. An empty string from the template is kept
-            // as it is.
-            if (dr.Is扩展9Null())
+            // A null or empty result from the template triggers this default.
+            if (dr.Is扩展9Null() || dr.扩展9 == "")
             {
                 dr.扩展9 = "我们是" + dr.执法单位 + "行政执法人员，这是我们的执法身份证件，请你看清。有几个问题要向你进行询问，请你如实回答。";
             }
