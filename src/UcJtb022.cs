@@ -67,7 +67,7 @@ namespace Enforce
             dr.听证员2职务 = "";
             dr.书记员姓名 = "";
             dr.书记员职务 = "";
-            dr.执法机关联系地址 = dr.案件Row.执法机关;
+            dr.执法机关联系地址 = SysConfigInfo.CurrentOrgan.联系地址;
             dr.邮编 = SysConfigInfo.CurrentOrgan.邮编;
             dr.联系人 = SysConfigInfo.CurrentOrgan.联系人;
             dr.联系电话 = SysConfigInfo.CurrentOrgan.联系电话;
