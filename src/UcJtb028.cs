@@ -207,7 +207,7 @@ namespace Enforce {
         // must not be added twice.
         if (dr028.RowState == DataRowState.Detached) EnforceInfo._enforcement.行政当场处罚决定书.Add行政当场处罚决定书Row(dr028);
 
-        string[] arg = this.tbx处罚决定.Tag.ToString().Split(',');
+        string[] arg = this.tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
         // Case penalty fields are written back only when the tag splits into exactly six parts.
         // Otherwise the case row keeps its previous penalty data.
         if (arg.Length == 6) {
@@ -261,10 +261,10 @@ namespace Enforce {
       PrintDataSet.行政当场处罚决定书DataTable dt = new PrintDataSet.行政当场处罚决定书DataTable();
       PrintDataSet.行政当场处罚决定书Row drPrint = dt.New行政当场处罚决定书Row();
       drPrint.字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
-      // The case number has the shape 字〔年〕号. For "X〔Y〕12号", 〔 is at 1 and 〕 at 3, so 年 is
-      // Substring(2, 3-1-1) = "Y". Then 号 is Substring(4, 6-3-1) = "12".
-      drPrint.年 = EnforceInfo._enforcement.行政当场处罚决定书[0].案号.Substring(EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('〔') + 1, EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('〕') - EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('〔') - 1);
-      drPrint.号 = EnforceInfo._enforcement.行政当场处罚决定书[0].案号.Substring(EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('〕') + 1, EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('号') - EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('〕') - 1);
+      // The case number has the shape 字〔年〕号: "X〔Y〕12号" gives 年 "Y" and 号 "12". A part whose
+      // marks are missing prints empty.
+      drPrint.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.行政当场处罚决定书[0].案号, '〔', '〕');
+      drPrint.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.行政当场处罚决定书[0].案号, '〕', '号');
 
       if (EnforceInfo._enforcement.行政当场处罚决定书[0].案件Row.当事人类别 == "公民") {
         drPrint.公民姓名 = EnforceInfo._enforcement.行政当场处罚决定书[0].案件Row.当事人;
@@ -318,7 +318,7 @@ namespace Enforce {
     private void btnPunish_Click(object sender, EventArgs e) {
       if (this.btnPunish.Tag.ToString() == "处罚") {
         FrmPunish frm = new FrmPunish();
-        string[] strTag = this.tbx处罚决定.Tag.ToString().Split(',');
+        string[] strTag = this.tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
         // Fewer than six parts means no packed penalty data. The dialog then starts with code 1
         // and zero amounts.
         if (strTag.Length < 6) {
@@ -350,7 +350,7 @@ namespace Enforce {
       // This is a separate check, not an else branch. Only one of the two tag values can match.
       if (this.btnPunish.Tag.ToString() == "减免") {
         FrmRelieve frm = new FrmRelieve();
-        string[] strTag = this.tbx处罚决定.Tag.ToString().Split(',');
+        string[] strTag = this.tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
         if (strTag.Length < 6) {
           frm.PunishCode = 1;
           frm.ShouldBeFined = 0;
