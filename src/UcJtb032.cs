@@ -102,7 +102,7 @@ namespace Enforce
                 if (SysConfigInfo._fileformat == 执法文书系统文书格式.海南省)
                 {
                     PrintWord(@"032_同意分期延期缴纳罚款通知书_海南省.docx", PrintData);
-                    return;
+                    continue;
                 }
                 else
                 {
@@ -130,7 +130,7 @@ namespace Enforce
                 if (SysConfigInfo._fileformat == 执法文书系统文书格式.海南省)
                 {
                     SaveAsWord(@"032_同意分期延期缴纳罚款通知书_海南省.docx", PrintData);
-                    return;
+                    continue;
                 }
                 else
                 {
