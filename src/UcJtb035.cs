@@ -205,7 +205,7 @@ namespace Enforce
             EnforceInfo._enforcement.询问笔录.Merge(EnforceInfo._BnsEnforcement.Load005ByID(iEnforcement));
             if (EnforceInfo._enforcement.询问笔录.Count > 0)
             {
-                if ((DateTime.Now - EnforceInfo._enforcement.询问笔录[0].截止时间).Minutes < 25)
+                if ((DateTime.Now - EnforceInfo._enforcement.询问笔录[0].截止时间).TotalMinutes < 25)
                     dtHearingEnd = EnforceInfo._enforcement.询问笔录[0].截止时间.AddMinutes(25);
             }
 
