@@ -121,8 +121,8 @@ namespace Enforce
                 }
                 else
                 {
-                    // This placeholder text has no 〔, 〕 or 号, so printing or exporting it as a
-                    // document number would not split as the print code expects.
+                    // This placeholder text has no 〔, 〕 or 号, so printing or exporting it gives an
+                    // empty year and number.
                     this.tbx文号.Text = "<无行政强制措施决定书>";
                 }
                 this.tbx执法机关.Text = BLL.SysConfigInfo.CurrentOrgan.文书落款;
@@ -289,17 +289,17 @@ namespace Enforce
             Reports.PrintDataSet.行政强制措施期限法定除外时间通知书DataTable dt = new Reports.PrintDataSet.行政强制措施期限法定除外时间通知书DataTable();
             Reports.PrintDataSet.行政强制措施期限法定除外时间通知书Row drp = dt.New行政强制措施期限法定除外时间通知书Row();
             drp.字 = BLL.SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            // The year is the text between 〔 and 〕, the number the text between 〕 and 号; if either
-            // bracket or 号 is missing, IndexOf gives -1 and Substring throws.
-            drp.年 = BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.Substring(BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('〔') + 1, BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('〕') - BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('〔') - 1);
-            drp.号 = BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.Substring(BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('〕') + 1, BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('号') - BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号.IndexOf('〕') - 1);
+            // The year is the text between 〔 and 〕, the number the text between 〕 and 号; a part
+            // whose marks are missing prints empty.
+            drp.年 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号, '〔', '〕');
+            drp.号 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案号, '〕', '号');
             drp.当事人 = BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案件Row.当事人;
             drp.行政强制日期_年 = BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].强制措施日期.Year.ToString();
             drp.行政强制日期_月 = BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].强制措施日期.Month.ToString();
             drp.行政强制日期_日 = BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].强制措施日期.Day.ToString();
             drp.扣押车辆行政强制措施决定书文号_字 = BLL.SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            drp.扣押车辆行政强制措施决定书文号_年 = BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.Substring(BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('〔') + 1, BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('〕') - BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('〔') - 1);
-            drp.扣押车辆行政强制措施决定书文号_号 = BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.Substring(BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('〕') + 1, BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('号') - BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号.IndexOf('〕') - 1);
+            drp.扣押车辆行政强制措施决定书文号_年 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号, '〔', '〕');
+            drp.扣押车辆行政强制措施决定书文号_号 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].文号, '〕', '号');
             drp.车牌号码 = BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].案件Row.违章车号;
             drp.法律依据 = BLL.EnforceInfo._enforcement.行政强制措施期限法定除外时间通知书[0].法律依据;
   
@@ -404,10 +404,9 @@ namespace Enforce
             printData[4] = dr.强制措施日期.Day.ToString();
             //扣押车辆行政强制措施决定书文号
             printData[5] = BLL.SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            // Splits the document number on 〔, 〕 and 号 in the same way as template printing; a
-            // number without them throws here.
-            printData[6] = dr.文号.Substring(dr.文号.IndexOf('〔') + 1, dr.文号.IndexOf('〕') - dr.文号.IndexOf('〔') - 1);
-            printData[7] = dr.文号.Substring(dr.文号.IndexOf('〕') + 1, dr.文号.IndexOf('号') - dr.文号.IndexOf('〕') - 1);
+            // Splits the document number on 〔, 〕 and 号 in the same way as template printing.
+            printData[6] = BLL.EnforceInfo.TextBetween(dr.文号, '〔', '〕');
+            printData[7] = BLL.EnforceInfo.TextBetween(dr.文号, '〕', '号');
             //车牌号码
             printData[8] = dr.案件Row.违章车号;
             //法律依据
