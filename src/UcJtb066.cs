@@ -228,9 +228,8 @@ namespace Enforce
                 // Convert.ToDateTime being able to read this format.
                 drCurrent.签收人签收时间 = dtp签收人签收时间.Value.ToString("yyyy年MM月dd日HH时mm分");
                 drCurrent.签收人联系电话 = tbx签收人联系电话.Text.Trim();
-                // The remark is always saved as EnforceInfo._emptyString, whatever is typed in
-                // tbx备注.
-                drCurrent.备注 = EnforceInfo._emptyString;
+                // The remark is saved as typed in tbx备注.
+                drCurrent.备注 = tbx备注.Text.Trim();
                 drCurrent.扩展1 = "";
                 drCurrent.扩展2 = "";
                 drCurrent.扩展3 = "";
