@@ -467,7 +467,9 @@ namespace Enforce
             // A non-system entry gets a key of zero or below, so it cannot clash with system
             // entries, whose key is the positive document type value. 文书ID = 0 marks it as not
             // produced by this system, and batch make, batch print and 查看文书 skip it.
-            r.卷内目录ID = -dt.Count;
+            int iKey = -dt.Count;
+            while (dt.FindBy卷内目录ID(iKey) != null) iKey--;
+            r.卷内目录ID = iKey;
             r.案件ID = 0;
             r.文书ID = 0;
             r.对象ID = 0;
