@@ -370,11 +370,10 @@ namespace Enforce
             PrintData[4] = dr.违反规定;
             PrintData[5] = dr.处罚依据;
             PrintData[6] = dr.处罚决定;
-            // A held right leaves the cell null and an absent one prints "◇", so the mark appears
-            // only where the party does not have the right. PrintWithTemplate uses the opposite
-            // convention and prints "√" for a held right.
-            PrintData[7] = dr.是否有陈述申辩权 ? null : "◇";
-            PrintData[8] = dr.是否有听证权 ? null : "◇";
+            // A held right prints "◇" and an absent one leaves the cell null, so the mark appears
+            // only where the party has the right, as PrintWithTemplate marks a held right with "√".
+            PrintData[7] = dr.是否有陈述申辩权 ? "◇" : null;
+            PrintData[8] = dr.是否有听证权 ? "◇" : null;
             PrintData[9] = dr.执法机关;
             PrintData[10] = SysConfigInfo.Date2String(dr.日期);
             // Cell 11 is filled only when the agency prints its seal and the seal picture is
