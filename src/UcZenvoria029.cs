@@ -325,11 +325,8 @@ namespace Enforce
             Reports.PrintDataSet_ZENVORIA.行政处罚决定书Row _row = _dt.New行政处罚决定书Row();
 
             // The year is the text between the full-width brackets of the case number. For
-            // example, "某〔2015〕12号" gives "2015". This expects both 〔 and 〕 to be present, with 〔
-            // before 〕.
-            _row.年 = BLL.EnforceInfo._enforcement.行政处罚决定书[0].案号.Substring(
-                BLL.EnforceInfo._enforcement.行政处罚决定书[0].案号.IndexOf('〔') + 1,
-                BLL.EnforceInfo._enforcement.行政处罚决定书[0].案号.IndexOf('〕') - BLL.EnforceInfo._enforcement.行政处罚决定书[0].案号.IndexOf('〔') - 1);
+            // example, "某〔2015〕12号" gives "2015"; without both brackets in order it is empty.
+            _row.年 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.行政处罚决定书[0].案号, '〔', '〕');
 
             if (BLL.EnforceInfo._enforcement.行政处罚决定书[0].案件Row.当事人类别 == "公民")
             {
