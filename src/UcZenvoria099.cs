@@ -434,8 +434,9 @@ namespace Enforce
 
         private void btnReCalc2_Click(object sender, EventArgs e)
         {
-            // Both counters are bytes, so 序号 and page numbers are computed in byte arithmetic.
-            byte iCurrent = 1;
+            // 序号 is a byte like the column it fills; the page counter is an int, so page numbers
+            // past 255 do not wrap.
+            int iCurrent = 1;
             byte i = 1;
 
             //用目前分组视图中的数据来自动计算
