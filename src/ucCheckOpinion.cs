@@ -71,9 +71,10 @@ namespace Enforce
             if (this.cbb文件名.SelectedIndex < 0)
                 return;
 
-            if (this.cbb文件名.SelectedIndex == 1)
+            if (this.cbb文件名.SelectedIndex == 0)
                 this.pictureBox1.ImageLocation = "";
-            this.pictureBox1.ImageLocation = BLL.SysConfigInfo.GetCheckOpinionPictureUrl(this.OrganID,this.cbb文件名.SelectedValue.ToString());
+            else
+                this.pictureBox1.ImageLocation = BLL.SysConfigInfo.GetCheckOpinionPictureUrl(this.OrganID,this.cbb文件名.SelectedValue.ToString());
 
         }
 
