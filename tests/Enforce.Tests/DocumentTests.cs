@@ -257,6 +257,64 @@ namespace Enforce.Tests
             Assert.Empty(messages.Where(m => !m.StartsWith("保存成功") && (accepted == null || !accepted.Contains(m))));
         }
 
+        [Fact]
+        public void ReopensACorrectionNoticeWhoseRequirementsHoldADollarSign()
+        {
+            TestEnv.SignIn(31);   // 重庆市: UcGalvarel015 packs both requirements and two ticks with '$'
+            int id = NewDecidedCase();
+            using (var frm = TestEnv.Open(id, 115))
+            {
+                TestEnv.Field<Control>(Doc(frm), "rtb限期改正项要求").Text = "补缴$200元";
+                FillEmptyBoxes(Doc(frm));
+                Ui.Run(() => TestEnv.Call(frm, "btnSave_Click"));
+            }
+            Assert.Equal(new[] { "保存成功！" }, Ui.Messages);
+            using (var frm = TestEnv.Open(id, 115))
+            {
+                Assert.Equal("补缴＄200元", TestEnv.Field<Control>(Doc(frm), "rtb限期改正项要求").Text);
+                Assert.Equal("1", TestEnv.Field<Control>(Doc(frm), "rtb立即改正项要求").Text);
+            }
+        }
+
+        [Fact]
+        public void KeepsTheReturnedItemsInTheirColumnsWhenAnItemHoldsAComma()
+        {
+            TestEnv.SignIn(91);   // 广西区: UcGxq061 packs the item cells with ','
+            int id = NewDecidedCase();
+            using (var frm = TestEnv.Open(id, 161))
+            {
+                TestEnv.Field<Control>(Doc(frm), "tbx退还物品名称1").Text = "钢管,铁板";
+                FillEmptyBoxes(Doc(frm));
+                Ui.Run(() => TestEnv.Call(frm, "btnSave_Click"));
+            }
+            Assert.Equal(new[] { "保存成功！" }, Ui.Messages);
+            using (var frm = TestEnv.Open(id, 161))
+            {
+                Assert.Equal("钢管，铁板", TestEnv.Field<Control>(Doc(frm), "tbx退还物品名称1").Text);
+                Assert.Equal("1", TestEnv.Field<Control>(Doc(frm), "tbx退还物品名称2").Text);
+            }
+        }
+
+        [Fact]
+        public void ANewSeizureDecisionTakesThePeriodOfItsTemplate()
+        {
+            TestEnv.SignIn(51);   // 河南省: UcDratatra057
+            int id = NewDecidedCase();
+            int 案由ID = EnforceInfo._enforcement.案件.FindBy案件ID(id).案由ID;
+            SysConfigInfo.SetTemplateText(案由ID, 57, "扣押财物期限", "15");
+            using (var frm = TestEnv.Open(id, 157))
+            {
+                FillEmptyBoxes(Doc(frm));
+                Ui.Run(() => TestEnv.Call(frm, "btnSave_Click"));
+            }
+            Assert.Equal(new[] { "保存成功！" }, Ui.Messages);
+            Assert.Equal(15, Stored("UcDratatra057", id).Rows[0]["扣押财物期限"]);
+            // A template saved without a period holds 0: the new decision keeps its 30 days.
+            SysConfigInfo.SetTemplateText(案由ID, 57, "扣押财物期限", "0");
+            using (var frm = TestEnv.Open(NewDecidedCase(), 157))
+                Assert.Equal(30, TestEnv.Field<NumericUpDown>(Doc(frm), "nup扣押财物期限").Value);
+        }
+
         #region list documents: one per dialog class
 
         [Fact]
