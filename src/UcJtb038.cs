@@ -392,7 +392,7 @@ namespace Enforce
                 if (rslt == "OK")
                     binfo[13] = string.Format("{0}^{1}^{2}", "14", "G", "picImage," + dest + ",60,30");
                 else binfo[13] = null;
-                binfo[14] = string.Format("{0}^{1}^{2}", "14", "I", Convert.ToDateTime(dr.扩展3).ToString("yyyy年MM月dd日"));
+                binfo[14] = string.Format("{0}^{1}^{2}", "14", "I", dr.扩展3.Trim() == "" ? BLL.EnforceInfo._emptyString : Convert.ToDateTime(dr.扩展3).ToString("yyyy年MM月dd日"));
 
                 //二、案件承办单位集体讨论或机构负责人意见 负责人//插入签名图片
                 dest = Application.StartupPath + "\\Signature4Print_4.png";
