@@ -113,6 +113,84 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void PrintsTheReviewOfTheCoercionApprovalSheetAsSaved()
+        {
+            TestEnv.SignIn(21);   // 新疆: 审核 right, handwritten signatures printed
+            int id = TestEnv.NewCase("审批表测试人");
+            var t = EnforceInfo._enforcement.案件;
+            t.FindBy案件ID(id).案件状态 = "等待立案审核";
+            Assert.Equal("OK", EnforceInfo._BnsEnforcement.SaveEnforcement((BLL.EnfService.Enforcement.案件DataTable)t.GetChanges()));
+            t.AcceptChanges();
+            using (var frm = TestEnv.Open(id, 156))
+            {
+                Ctl<RichTextBox>(frm, "rtb案件基本情况").Text = "案件基本情况";
+                Ctl<RichTextBox>(frm, "rtb拟采取的强制措施及依据").Text = "强制措施及依据";
+                Ctl<TextBox>(frm, "tbx审核人审核意见").Text = "同意扣押";
+                Save(frm);
+                var lines = Assert.Single(TestEnv.Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click")));
+                Assert.Empty(Ui.Messages);
+                Assert.EndsWith("056_道路运输行政强制措施审批表_新疆.xlsx", lines[1]);
+                Assert.Contains("R13C1: 同意扣押", lines);
+                Assert.Contains("R14C9: " + DateTime.Today.ToString("yyyy年MM月dd日"), lines);
+                Assert.Contains(lines, l => l.StartsWith("[picture ") && l.Contains("Signature4Print_3.png"));
+            }
+        }
+
+        [Fact]
+        public void PrintsEveryInstalmentNoticeInTheHainanFormat()
+        {
+            TestEnv.SignIn(71);   // 海南省
+            int id = TestEnv.NewCase("分期测试人");
+            var t = EnforceInfo._enforcement.同意分期延期缴纳罚款通知书;
+            foreach (string 大写 in new[] { "壹仟元整", "伍佰元整" })
+            {
+                var dr = t.New同意分期延期缴纳罚款通知书Row();
+                dr.同意分期延期缴纳罚款通知书ID = SysConfigInfo._BnsSysConfig.GetCounter(t.TableName);
+                dr.案件ID = id;
+                dr.分期延期 = "延期";
+                dr.延期日期大写 = "二〇二四年三月五日";
+                dr.罚款金额大写 = 大写;
+                dr.日期 = DateTime.Today;
+                t.Add同意分期延期缴纳罚款通知书Row(dr);
+            }
+            Assert.Equal("OK", EnforceInfo._BnsEnforcement.Save032((BLL.EnfService.Enforcement.同意分期延期缴纳罚款通知书DataTable)t.GetChanges()));
+            t.Clear();
+            using (var frm = TestEnv.Open(id, 132))
+            {
+                var printed = TestEnv.Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click"));
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(2, printed.Count);
+                Assert.All(printed, lines => Assert.EndsWith("032_同意分期延期缴纳罚款通知书_海南省.docx", lines[1]));
+                Assert.Equal(new[] { "006: 伍佰元整", "006: 壹仟元整" }, printed.SelectMany(l => l).Where(l => l.StartsWith("006: ")).OrderBy(l => l));
+            }
+        }
+
+        [Fact]
+        public void PrintsTheRightsMarkWhereThePartyHasTheRight()
+        {
+            TestEnv.SignIn(41);   // UcZenvoria020
+            int id = TestEnv.NewCase("权利测试人");
+            using (var frm = TestEnv.Open(id, 120))
+            {
+                Ctl<TextBox>(frm, "tbx违反规定").Text = "《道路运输条例》第三十四条";
+                Ctl<TextBox>(frm, "tbx处罚依据").Text = "《道路运输条例》第六十八条";
+                Ctl<TextBox>(frm, "tbx处罚决定").Text = "罚款200元";
+                Ctl<TextBox>(frm, "tbx执法机构联系地址").Text = "示例路1号";
+                Ctl<CheckBox>(frm, "cbx陈述申辩权").Checked = true;
+                Ctl<CheckBox>(frm, "cbx听证权").Checked = false;
+                Save(frm);
+                var printed = TestEnv.Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click"));
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(2, printed.Count);
+                Assert.All(printed, lines =>
+                {
+                    Assert.Contains("008: ◇", lines);
+                    Assert.Contains("009: ", lines);
+                });
+            }
+        }
+
+        [Fact]
         public void ExportsADocumentToTheDesktop()
         {
             TestEnv.SignIn(11);
