@@ -173,10 +173,17 @@ namespace Enforce
             frmInfo.Text = "立案";
             if (frmInfo.ShowDialog() == DialogResult.OK)
             {
-                // This selects the last grid row and makes it current.
-                int count = dgvEnf.RowCount;
-                dgvEnf.Rows[count - 1].Selected = true;
-                dgvEnf.CurrentCell = dgvEnf.Rows[count - 1].Cells[0];
+                // The grid row carrying the new case's 案件ID, if shown, is selected and made
+                // current.
+                foreach (DataGridViewRow row in dgvEnf.Rows)
+                {
+                    if (Convert.ToInt32(row.Cells["案件ID"].Value) == frmInfo.ID)
+                    {
+                        row.Selected = true;
+                        dgvEnf.CurrentCell = row.Cells[0];
+                        break;
+                    }
+                }
             }
         }
 
