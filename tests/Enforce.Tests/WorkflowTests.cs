@@ -241,6 +241,28 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void HigherLevelStagesStepBackToTheStageBeforeThem()
+        {
+            TestEnv.SignIn(21);
+            var setting = SysConfigInfo._sysdb.执法机构设置.FindBy执法机构ID(200002);
+            int reviewed = CaseAt("上级部门审核", 5000);
+            int approved = CaseAt("上级部门审批", 5000);
+            using (var frm = Dialog(reviewed, false))
+            {
+                Assert.Equal("罚没款处理", Target(frm));
+                Ui.Run(() => TestEnv.Call(frm, "btnOK_Click"));
+            }
+            Assert.Equal(new[] { "罚没款处理" }, History(reviewed));
+            Assert.Equal("罚没款处理", Stage(reviewed));
+
+            Func<string> back = () => { using (var frm = Dialog(approved, false)) return Target(frm); };
+            // "11…": approval follows review; "01…": approval alone follows 罚没款处理.
+            Assert.Equal("上级部门审核", back());
+            setting.扩展5 = "0100000000,5000";
+            Assert.Equal("罚没款处理", back());
+        }
+
+        [Fact]
         public void StatusOutsideTheChainsCannotMove()
         {
             TestEnv.SignIn(21);
