@@ -392,6 +392,34 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void CoercionSceneRecordKeepsItsRelationWhenEdited()
+        {
+            TestEnv.SignIn(11);
+            int id = TestEnv.NewCase();
+            string shown = null;
+            using (var frm = TestEnv.Open(id, 145))
+            {
+                var doc = Doc(frm);
+                Ui.Run(() => TestEnv.Call(doc, "btnAdd_Click"), f =>
+                {
+                    Find<ComboBox>(f, "cbb与案件关系").Text = "车主";
+                    FillEmptyBoxes(f);
+                    Find<Button>(f, "btnOK").PerformClick();
+                    if (f.Visible) f.DialogResult = DialogResult.Cancel;
+                });
+                Grid(doc).Rows[0].Selected = true;
+                Ui.Run(() => TestEnv.Call(doc, "btnEdit_Click"), f =>
+                {
+                    shown = Find<ComboBox>(f, "cbb与案件关系").Text;
+                    Find<Button>(f, "btnOK").PerformClick();
+                    if (f.Visible) f.DialogResult = DialogResult.Cancel;
+                });
+            }
+            Assert.Equal("车主", shown);
+            Assert.Equal("车主", Stored("UcJtb045", id).Rows[0]["与案件关系"]);
+        }
+
+        [Fact]
         public void AddsAndDeletesCoercionStatements()
         {
             AddReloadDelete<FrmEdit064>(11, 164, "tbx陈述申辩人", "陈述申辩人");
