@@ -120,6 +120,28 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void RegisteringSelectsTheNewCaseInASortedList()
+        {
+            TestEnv.SignIn(11);
+            TestEnv.NewCase("排序在前人");
+            using (var main = ShowMain())
+            {
+                TestEnv.Call(main, "button1_Click");
+                TestEnv.Call(main, "lbl新案件登记_Click");
+                var grid = TestEnv.Field<DataGridView>(main, "dgvEnf");
+                grid.Sort(grid.Columns["当事人"], System.ComponentModel.ListSortDirection.Descending);
+                // "龟" sorts first, descending, so the new case is not the last row.
+                Ui.Run(() => TestEnv.Call(main, "Button立案_Click"), f =>
+                {
+                    TestEnv.Field<ComboBox>(f, "cbb案由").SelectedIndex = 0;
+                    TestEnv.Field<TextBox>(f, "tbx当事人").Text = "龟排序登记人";
+                    TestEnv.Call(f, "btnOK_Click");
+                });
+                Assert.Equal("龟排序登记人", grid.SelectedRows.Cast<DataGridViewRow>().Single().Cells["当事人"].Value);
+            }
+        }
+
+        [Fact]
         public void DeletingACaseDeletesItsDocumentsAfterTheReceiptCheck()
         {
             TestEnv.SignIn(11);
