@@ -227,16 +227,9 @@ namespace Enforce
             printRow.字 = BLL.SysConfigInfo.CurrentEnforceOrgan.机构简称;
             // The case number is expected in the form prefix〔year〕number号. Year is the text
             // between 〔 and 〕, number is the text between 〕 and 号. Example: "X〔2020〕15号" gives
-            // year "2020" and number "15". Any missing bracket or 号 leaves a negative index or
-            // length and Substring throws.
-            printRow.年 = BLL.EnforceInfo._enforcement.违法行为通知书[0].案号.Substring(
-                BLL.EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〔') + 1,
-                BLL.EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〕') -
-                BLL.EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〔') - 1);
-            printRow.号 = BLL.EnforceInfo._enforcement.违法行为通知书[0].案号.Substring(
-                BLL.EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〕') + 1,
-                BLL.EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('号') -
-                BLL.EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〕') - 1);
+            // year "2020" and number "15". A part whose marks are missing prints empty.
+            printRow.年 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.违法行为通知书[0].案号, '〔', '〕');
+            printRow.号 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.违法行为通知书[0].案号, '〕', '号');
             printRow.当事人 = BLL.EnforceInfo._enforcement.违法行为通知书[0].案件Row.当事人;
             printRow.案由 = BLL.EnforceInfo._enforcement.违法行为通知书[0].案件Row.案由;
             printRow.违反规定 = BLL.EnforceInfo._enforcement.违法行为通知书[0].违反规定;
