@@ -336,11 +336,10 @@ namespace Enforce
             行政当场处罚决定书_河南DataTable dt = new 行政当场处罚决定书_河南DataTable();
             行政当场处罚决定书_河南Row dr = dt.New行政当场处罚决定书_河南Row();
             dr.字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            // The case number must contain 〔, 〕 and 号 in that order. For "甲〔12〕34号", 年 is "12" and
-            // 号 is "34". If any mark is missing, IndexOf returns -1, Substring gets a negative
-            // length and throws ArgumentOutOfRangeException.
-            dr.年 = EnforceInfo._enforcement.行政当场处罚决定书[0].案号.Substring(EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('〔') + 1, EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('〕') - EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('〔') - 1);
-            dr.号 = EnforceInfo._enforcement.行政当场处罚决定书[0].案号.Substring(EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('〕') + 1, EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('号') - EnforceInfo._enforcement.行政当场处罚决定书[0].案号.IndexOf('〕') - 1);
+            // The case number holds 〔, 〕 and 号 in that order: for "甲〔12〕34号", 年 is "12" and 号 is
+            // "34". A part whose marks are missing prints empty.
+            dr.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.行政当场处罚决定书[0].案号, '〔', '〕');
+            dr.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.行政当场处罚决定书[0].案号, '〕', '号');
             if (EnforceInfo._enforcement.行政当场处罚决定书[0].案件Row.当事人类别 == "公民")
             {
                 dr.公民姓名 = EnforceInfo._enforcement.行政当场处罚决定书[0].案件Row.当事人;
