@@ -425,14 +425,9 @@ namespace Enforce
             Reports.PrintDataSet.行政强制措施决定书_河南Row dr = dt.New行政强制措施决定书_河南Row();
             dr.字 = BLL.SysConfigInfo.CurrentEnforceOrgan.机构简称;
             // 案号 is split around '〔', '〕' and '号'. For example "X〔2015〕12号" gives 年 "2015" and 号
-            // "12". A case number without these marks gives a negative length and Substring
-            // throws.
-            dr.年 = EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.Substring(
-                EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('〔') + 1,
-                EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('〕') - EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('〔') - 1);
-            dr.号 = EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.Substring(
-                EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('〕') + 1,
-                EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('号') - EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('〕') - 1);
+            // "12"; a part whose marks are missing prints empty.
+            dr.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号, '〔', '〕');
+            dr.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号, '〕', '号');
 
             // Citizen fields and organisation fields are mutually exclusive. The branch that does
             // not apply is blanked so the printed form shows only one party block.
