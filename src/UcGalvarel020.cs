@@ -216,12 +216,11 @@ namespace Enforce
                 Reports.PrintDataSet.违法行为通知书Row drP = dT.New违法行为通知书Row();
                 drP.字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
                 // The year is the text between 〔 and 〕 in the case number. For example,
-                // "某〔2015〕12号" gives "2015". If either bracket is missing, IndexOf returns -1 and
-                // Substring throws.
-                drP.年 = EnforceInfo._enforcement.违法行为通知书[0].案号.Substring(EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〔') + 1, EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〕') - EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〔') - 1);
-                // The serial number is the text between 〕 and 号. For "某〔2015〕12号" that is "12". It
-                // has the same dependence on both characters being present.
-                drP.号 = EnforceInfo._enforcement.违法行为通知书[0].案号.Substring(EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〕') + 1, EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('号') - EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〕') - 1);
+                // "某〔2015〕12号" gives "2015". If either bracket is missing, it is empty.
+                drP.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.违法行为通知书[0].案号, '〔', '〕');
+                // The serial number is the text between 〕 and 号. For "某〔2015〕12号" that is "12";
+                // without both characters it is empty.
+                drP.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.违法行为通知书[0].案号, '〕', '号');
                 drP.当事人 = EnforceInfo._enforcement.违法行为通知书[0].案件Row.当事人;
                 drP.案由 = EnforceInfo._enforcement.违法行为通知书[0].Is扩展1Null() ? EnforceInfo._enforcement.违法行为通知书[0].案件Row.案由 : EnforceInfo._enforcement.违法行为通知书[0].扩展1;
                 drP.违反规定 = EnforceInfo._enforcement.违法行为通知书[0].违反规定;
