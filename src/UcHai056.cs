@@ -261,11 +261,11 @@ namespace Enforce
             Reports.PrintDataSet.行政强制措施审批表_海南DataTable dataTable = new Reports.PrintDataSet.行政强制措施审批表_海南DataTable();
             Reports.PrintDataSet.行政强制措施审批表_海南Row dr = dataTable.New行政强制措施审批表_海南Row();
             dr.字 = BLL.SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            // 案号 must hold 〔 before 〕 and 〕 before 号; the text between them becomes 年 and the text
+            // 案号 holds 〔 before 〕 and 〕 before 号; the text between them becomes 年 and the text
             // between 〕 and 号 becomes 号. For "X〔2015〕12号", 年 is "2015" and 号 is "12". If a mark is
-            // missing or out of order, the Substring length goes negative and this throws.
-            dr.年 = BLL.EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.Substring(BLL.EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('〔') + 1, BLL.EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('〕') - BLL.EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('〔') - 1);
-            dr.号 = BLL.EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.Substring(BLL.EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('〕') + 1, BLL.EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('号') - BLL.EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号.IndexOf('〕') - 1);
+            // missing or out of order, that part is empty.
+            dr.年 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号, '〔', '〕');
+            dr.号 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案号, '〕', '号');
             dr.案由 = BLL.EnforceInfo._enforcement.道路运输行政强制措施审批表[0].案由;
             // As on screen, a party of type 公民 fills the citizen fields and blanks the
             // organisation fields; any other type does the reverse.
