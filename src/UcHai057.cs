@@ -573,10 +573,9 @@ namespace Enforce
                 pdr.字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
                 // The case number is cut by its brackets. The year is the text between '〔' and
                 // '〕', and the serial is the text between '〕' and '号'. For example, "字〔15〕7号"
-                // gives 年 "15" and 号 "7". A number without these three characters makes Substring
-                // fail.
-                pdr.年 = EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.Substring(EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('〔') + 1, EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('〕') - EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('〔') - 1);
-                pdr.号 = EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.Substring(EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('〕') + 1, EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('号') - EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号.IndexOf('〕') - 1);
+                // gives 年 "15" and 号 "7". A part whose marks are missing prints empty.
+                pdr.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号, '〔', '〕');
+                pdr.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案号, '〕', '号');
 
                 if (EnforceInfo._enforcement.道路运输行政强制措施决定书[0].案件Row.当事人类别 == "公民")
                 {
