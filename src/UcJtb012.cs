@@ -299,11 +299,10 @@ namespace Enforce
 
             printdr.字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
             // The case number is cut up by its brackets. 年 is the text between 〔 and 〕, and 号 is
-            // the text between 〕 and 号. For example, "某字〔2015〕12号" gives 年 "2015" and 号 "12". If
-            // 〔, 〕 or 号 is missing, IndexOf returns -1 and Substring throws, so a saved 案号 must
-            // keep this shape before template printing.
-            printdr.年 = EnforceInfo._enforcement.车辆暂扣凭证[0].案号.Substring(EnforceInfo._enforcement.车辆暂扣凭证[0].案号.IndexOf('〔') + 1, EnforceInfo._enforcement.车辆暂扣凭证[0].案号.IndexOf('〕') - EnforceInfo._enforcement.车辆暂扣凭证[0].案号.IndexOf('〔') - 1);
-            printdr.号 = EnforceInfo._enforcement.车辆暂扣凭证[0].案号.Substring(EnforceInfo._enforcement.车辆暂扣凭证[0].案号.IndexOf('〕') + 1, EnforceInfo._enforcement.车辆暂扣凭证[0].案号.IndexOf('号') - EnforceInfo._enforcement.车辆暂扣凭证[0].案号.IndexOf('〕') - 1);
+            // the text between 〕 and 号. For example, "某字〔2015〕12号" gives 年 "2015" and 号 "12". A
+            // part whose marks are missing prints empty.
+            printdr.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.车辆暂扣凭证[0].案号, '〔', '〕');
+            printdr.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.车辆暂扣凭证[0].案号, '〕', '号');
             printdr.号牌号码 = EnforceInfo._enforcement.车辆暂扣凭证[0].号牌号码;
             printdr.厂牌型号 = EnforceInfo._enforcement.车辆暂扣凭证[0].厂牌型号;
             printdr.公民姓名 = EnforceInfo._enforcement.车辆暂扣凭证[0].所有人姓名;
