@@ -262,10 +262,10 @@ namespace Enforce
             Reports.PrintDataSet.责令改正通知书DataTable dt = new Reports.PrintDataSet.责令改正通知书DataTable();
             Reports.PrintDataSet.责令改正通知书Row drP = dt.New责令改正通知书Row();
             drP.字 =SysConfigInfo.CurrentEnforceOrgan.机构简称;
-            // 案号 must contain 〔, then 〕, then 号, in that order. Otherwise Substring throws. For
+            // 案号 holds 〔, then 〕, then 号; a part whose marks are missing prints empty. For
             // example, "〔12〕345号" gives 年 "12" here and 号 "345" on the next line.
-            drP.年 = EnforceInfo._enforcement.责令改正通知书[0].案号.Substring(EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('〔') + 1, EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('〕') - EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('〔') - 1);
-            drP.号 = EnforceInfo._enforcement.责令改正通知书[0].案号.Substring(EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('〕') + 1, EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('号') - EnforceInfo._enforcement.责令改正通知书[0].案号.IndexOf('〕') - 1);
+            drP.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.责令改正通知书[0].案号, '〔', '〕');
+            drP.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.责令改正通知书[0].案号, '〕', '号');
 
             drP.当事人 = EnforceInfo._enforcement.责令改正通知书[0].案件Row.当事人;
             drP.违法事实 = EnforceInfo._enforcement.责令改正通知书[0].违法事实;
