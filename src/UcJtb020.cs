@@ -292,10 +292,10 @@ namespace Enforce
 			Reports.PrintDataSet.违法行为通知书DataTable table=new Reports.PrintDataSet.违法行为通知书DataTable();
 			Reports.PrintDataSet.违法行为通知书Row newRow=table.New违法行为通知书Row();
 			newRow.字=SysConfigInfo.CurrentEnforceOrgan.机构简称;
-			// 案号 must contain 〔, 〕 and 号 in that order. If one is missing, IndexOf returns -1 and
-			// Substring throws. For "〔12〕34号", 年 is "12" and 号 is "34".
-			newRow.年=EnforceInfo._enforcement.违法行为通知书[0].案号.Substring(EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〔')+1,EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〕')-EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〔')-1);
-			newRow.号=EnforceInfo._enforcement.违法行为通知书[0].案号.Substring(EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〕')+1,EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('号')-EnforceInfo._enforcement.违法行为通知书[0].案号.IndexOf('〕')-1);
+			// 案号 holds 〔, 〕 and 号 in that order; a part whose marks are missing prints empty.
+			// For "〔12〕34号", 年 is "12" and 号 is "34".
+			newRow.年=EnforceInfo.TextBetween(EnforceInfo._enforcement.违法行为通知书[0].案号,'〔','〕');
+			newRow.号=EnforceInfo.TextBetween(EnforceInfo._enforcement.违法行为通知书[0].案号,'〕','号');
 			newRow.当事人=EnforceInfo._enforcement.违法行为通知书[0].案件Row.当事人;
 			newRow.案由=EnforceInfo._enforcement.违法行为通知书[0].案件Row.案由;
 			newRow.违反规定=EnforceInfo._enforcement.违法行为通知书[0].违反规定;
