@@ -286,9 +286,9 @@ namespace Enforce
             dr.字 = SysConfigInfo.CurrentEnforceOrgan.机构简称;
             // Takes the text between '〔' and '〕' of the case number as the year part. For "〔A〕B号"
             // this gives "A".
-            dr.年 = EnforceInfo._enforcement.行政强制措施通知书[0].案号.Substring(EnforceInfo._enforcement.行政强制措施通知书[0].案号.IndexOf('〔') + 1, EnforceInfo._enforcement.行政强制措施通知书[0].案号.IndexOf('〕') - EnforceInfo._enforcement.行政强制措施通知书[0].案号.IndexOf('〔') - 1);
+            dr.年 = EnforceInfo.TextBetween(EnforceInfo._enforcement.行政强制措施通知书[0].案号, '〔', '〕');
             // Takes the text between '〕' and '号' as the serial part. For "〔A〕B号" this gives "B".
-            dr.号 = EnforceInfo._enforcement.行政强制措施通知书[0].案号.Substring(EnforceInfo._enforcement.行政强制措施通知书[0].案号.IndexOf('〕') + 1, EnforceInfo._enforcement.行政强制措施通知书[0].案号.IndexOf('号') - EnforceInfo._enforcement.行政强制措施通知书[0].案号.IndexOf('〕') - 1);
+            dr.号 = EnforceInfo.TextBetween(EnforceInfo._enforcement.行政强制措施通知书[0].案号, '〕', '号');
             dr.当事人 = EnforceInfo._enforcement.行政强制措施通知书[0].案件Row.当事人;
             dr.监督检查日期_年 = EnforceInfo._enforcement.行政强制措施通知书[0].监督检查日期.Year.ToString();
             dr.监督检查日期_月 = EnforceInfo._enforcement.行政强制措施通知书[0].监督检查日期.Month.ToString();
