@@ -303,9 +303,9 @@ namespace Enforce
                 dr.字 = BLL.SysConfigInfo.CurrentEnforceOrgan.机构简称;
                 // The year is the text between '〔' and '〕' in the case number, and the number is
                 // the text between '〕' and '号'. Example: "X〔2014〕15号" gives year "2014" and number
-                // "15". A case number without these marks makes Substring throw.
-                dr.年 = BLL.EnforceInfo._enforcement.扣押车辆行政强制措施决定书[0].案号.Substring(BLL.EnforceInfo._enforcement.扣押车辆行政强制措施决定书[0].案号.IndexOf('〔') + 1, BLL.EnforceInfo._enforcement.扣押车辆行政强制措施决定书[0].案号.IndexOf('〕') - BLL.EnforceInfo._enforcement.扣押车辆行政强制措施决定书[0].案号.IndexOf('〔') - 1);
-                dr.号 = BLL.EnforceInfo._enforcement.扣押车辆行政强制措施决定书[0].案号.Substring(BLL.EnforceInfo._enforcement.扣押车辆行政强制措施决定书[0].案号.IndexOf('〕') + 1, BLL.EnforceInfo._enforcement.扣押车辆行政强制措施决定书[0].案号.IndexOf('号') - BLL.EnforceInfo._enforcement.扣押车辆行政强制措施决定书[0].案号.IndexOf('〕') - 1);
+                // "15". A part whose marks are missing prints empty.
+                dr.年 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.扣押车辆行政强制措施决定书[0].案号, '〔', '〕');
+                dr.号 = BLL.EnforceInfo.TextBetween(BLL.EnforceInfo._enforcement.扣押车辆行政强制措施决定书[0].案号, '〕', '号');
                 //判断是否法人并套用相应的套打数据格式
                 if (BLL.EnforceInfo._enforcement.扣押车辆行政强制措施决定书[0].案件Row.当事人类别 == "公民")
                 {
