@@ -210,6 +210,26 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void ExportsANoticeSavedWithoutADecisionLeavingTheDecisionsYearAndNumberEmpty()
+        {
+            TestEnv.SignIn(11);
+            int id = TestEnv.NewCase("无决定书测试人");
+            string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "065_行政强制措施期限法定除外时间通知书.docx");
+            File.Delete(file);
+            using (var frm = TestEnv.Open(id, 165))
+            {
+                Assert.Equal("<无行政强制措施决定书>", Ctl<TextBox>(frm, "tbx文号").Text);
+                Save(frm);
+                Ui.Run(() => TestEnv.Call(frm, "btn导出_Click"));
+                Assert.Equal(new[] { "已导出到桌面！" }, Ui.Messages);
+                var lines = File.ReadAllLines(file);
+                Assert.Contains("002: 无决定书测试人", lines);
+                Assert.Contains("007: ", lines);
+                Assert.Contains("008: ", lines);
+            }
+        }
+
+        [Fact]
         public void TemplatePrintPreviewsTheDocumentsFieldsAndSaysWhenThereIsNoPrinter()
         {
             TestEnv.SignIn(11);
