@@ -80,9 +80,8 @@ namespace Enforce
             }
 
             // The six comma-separated fields are read back by position in SaveData and
-            // btnPunish_Click, so this order must match both. A comma inside 减免人, 减免时间 or 附加信息
-            // adds parts, the count is no longer six, and SaveData then skips copying the penalty
-            // back to the case.
+            // btnPunish_Click, so this order must match both. They split into at most six parts,
+            // so a comma inside 附加信息, the last field, stays in it.
             tbx处罚决定.Tag = drEnfCase.处罚代码 + ","
                 + drEnfCase.应罚金额 + ","
                 + drEnfCase.减免金额 + ","
@@ -225,7 +224,7 @@ namespace Enforce
             // Only a Tag with exactly six parts updates the case row. In template mode the Tag is
             // an empty string, which splits into one part, so the case is left unchanged. Parts 0
             // to 2 must be whole numbers, or Convert.ToInt32 throws.
-            string[] aa = tbx处罚决定.Tag.ToString().Split(',');
+            string[] aa = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
             if (aa.Length == 6)
             {
                 drNew.案件Row.处罚代码 = Convert.ToInt32(aa[0]);
@@ -400,7 +399,7 @@ namespace Enforce
         {
             FrmPunish frm = new FrmPunish();
 
-            string[] aa = tbx处罚决定.Tag.ToString().Split(',');
+            string[] aa = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
             // When the Tag is missing or malformed, the dialog opens with code 1, zero amounts and
             // empty relief fields, keeping only the current penalty text.
             if (aa.Length < 6)
