@@ -158,10 +158,9 @@ namespace Enforce
 
                 // The Tag holds six comma-joined fields: code, fine due, amount waived, waiver
                 // person, waiver time, extra info. The case row is updated only when the split
-                // gives exactly six parts, so a comma inside the waiver person, time or extra info
-                // adds parts and silently skips the case update. Example: "2,500,100,X,T,note"
-                // splits into six parts and is applied.
-                string[] strTag1 = tbx处罚决定.Tag.ToString().Split(',');
+                // gives exactly six parts; it stops at six, so a comma inside the extra info stays
+                // in it. Example: "2,500,100,X,T,note" splits into six parts and is applied.
+                string[] strTag1 = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
                 if (strTag1.Length == 6)
                 {
                     dr.案件Row.处罚代码 = Convert.ToInt32(strTag1[0]);
@@ -375,7 +374,7 @@ namespace Enforce
 
             // Fewer than six parts, as with the empty Tag left by a template screen, falls back to
             // defaults: code 1, zero amounts and the current decision text.
-            string[] strTag1 = tbx处罚决定.Tag.ToString().Split(',');
+            string[] strTag1 = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
             if (strTag1.Length < 6)
             {
                 frm.PunishCode = 1;
