@@ -106,8 +106,8 @@ namespace Enforce
             tbx处罚决定.Text = drCase.处罚决定;
             // The tag packs six comma-separated fields in this order: penalty code, amount due,
             // relieved amount, relieving person, relieving time, extra info. For example,
-            // "1,500,100,a,b,c" splits back into six parts. A comma inside any field gives more
-            // than six parts, and the save below then skips all of them.
+            // "1,500,100,a,b,c" splits back into six parts. The split stops at six parts, so a
+            // comma inside the extra info stays in it.
             tbx处罚决定.Tag = drCase.处罚代码 + "," + drCase.应罚金额 + "," + drCase.减免金额 + "," + drCase.减免人 + ","
                             + drCase.减免时间 + "," + drCase.附加信息;
             // Clearing before the merge keeps only this case's decision in the table. The code
@@ -272,7 +272,7 @@ namespace Enforce
             // Only a newly created row is added. An existing row is already in the table.
             if (dr.RowState == DataRowState.Detached) EnforceInfo._enforcement.行政当场处罚决定书.Add行政当场处罚决定书Row(dr);
 
-            string[] strPunish = tbx处罚决定.Tag.ToString().Split(',');
+            string[] strPunish = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
             // This block runs only when the tag splits into exactly six parts. An empty tag, as
             // set in template mode, gives one part, so the penalty fields and the three text boxes
             // are not copied to the case row. Parts 0 to 2 must be integers, or Convert.ToInt32
@@ -411,7 +411,7 @@ namespace Enforce
             {
                 #region 处罚
                 FrmPunish fr = new FrmPunish();
-                string[] strPunish = tbx处罚决定.Tag.ToString().Split(',');
+                string[] strPunish = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
                 // With fewer than six parts the dialog starts from code 1 and zero amounts. Only
                 // the text of the decision is carried over.
                 if (strPunish.Length < 6)
@@ -453,7 +453,7 @@ namespace Enforce
             {
                 #region 减免
                 FrmRelieve fr = new FrmRelieve();
-                string[] strPunish = tbx处罚决定.Tag.ToString().Split(',');
+                string[] strPunish = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
                 if (strPunish.Length < 6)
                 {
                     fr.PunishCode = 1;
