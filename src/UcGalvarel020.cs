@@ -149,10 +149,10 @@ namespace Enforce
                 if (dr.RowState == DataRowState.Detached) EnforceInfo._enforcement.违法行为通知书.Add违法行为通知书Row(dr);
 
                 //更改案件表中的相关处罚结果 
-                string[] strPunish = tbx处罚决定.Tag.ToString().Split(',');//处罚代码,应罚金额,减免金额,减免人,减免时间,附加信息
+                string[] strPunish = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);//处罚代码,应罚金额,减免金额,减免人,减免时间,附加信息
                 // The Tag holds six comma-separated fields. Any other count skips every update to
-                // the case row, including the rule, basis and decision texts. A comma inside 附加信息
-                // or 减免人 adds a field and causes this skip.
+                // the case row, including the rule, basis and decision texts. The split stops at
+                // six fields, so a comma inside 附加信息 stays in it.
                 if (strPunish.Length == 6)
                 {
                     // Convert.ToInt32 throws on non-numeric text. The Tag is built only by
@@ -339,7 +339,7 @@ namespace Enforce
         private void btnPunish_Click(object sender, EventArgs e)
         {
             FrmPunish myFrmPunish = new FrmPunish();
-            string[] strPunish = tbx处罚决定.Tag.ToString().Split(',');//处罚代码,应罚金额,减免金额,减免人,减免时间,附加信息
+            string[] strPunish = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);//处罚代码,应罚金额,减免金额,减免人,减免时间,附加信息
             // When the Tag has fewer than six fields, the dialog opens with defaults: code 1 and
             // zero amounts.
             if (strPunish.Length < 6)
