@@ -214,9 +214,9 @@ namespace Enforce
             // The Tag carries six comma-separated fields in a fixed order: penalty code, amount
             // due, amount relieved, relieving person, relief time, extra info. With any other
             // count, the 案件 penalty fields, including the three text boxes, are left unchanged.
-            // Example: "1,500,100,张,2020-01-01,备注" splits into 6 parts. A comma inside the person,
-            // time or extra-info text adds a part, so the whole block is skipped.
-            String[] s = tbx处罚决定.Tag.ToString().Split(',');
+            // Example: "1,500,100,张,2020-01-01,备注" splits into 6 parts. The split stops at six
+            // parts, so a comma inside the extra-info text stays in it.
+            String[] s = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
             if (s.Length == 6)
             {
                 dr029.案件Row.处罚代码 = Convert.ToInt32(s[0]);
@@ -290,7 +290,7 @@ namespace Enforce
             if (btnPunish.Tag.ToString() == "处罚")
             {
                 FrmPunish frmPunish = new FrmPunish();
-                String[] s = tbx处罚决定.Tag.ToString().Split(',');
+                String[] s = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
                 // With fewer than six fields, the dialog starts from code 1 and zero amounts.
                 if (s.Length < 6)
                 {
@@ -329,7 +329,7 @@ namespace Enforce
             if (btnPunish.Tag.ToString() == "减免")
             {
                 FrmRelieve frmRelieve = new FrmRelieve();
-                String[] s = tbx处罚决定.Tag.ToString().Split(',');
+                String[] s = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
                 if (s.Length < 6)
                 {
                     frmRelieve.PunishCode = 1;
