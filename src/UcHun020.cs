@@ -113,8 +113,8 @@ namespace Enforce
 
             // The Tag holds the penalty as six comma-separated fields: code, amount due, amount
             // relieved, relieving person, relief time, extra info. SaveData and btnPunish_Click
-            // split it back by position, so a comma inside the person, time or extra info shifts
-            // the fields and the count no longer matches six.
+            // split it back by position into at most six parts, so a comma inside the extra info
+            // stays in it.
             this.tbx处罚决定.Tag = row.处罚代码.ToString() + "," + row.应罚金额.ToString() + "," + row.减免金额.ToString() + "," + row.减免人 + "," + row.减免时间 + "," + row.附加信息;
             // Clearing before merging keeps only the notice for this case in the shared table, so
             // the count below and index 0 refer to this case.
@@ -230,7 +230,7 @@ namespace Enforce
             // Only a Tag that splits into exactly six parts is written back to the case row; in
             // template mode the Tag is an empty string, which splits into one part, so the case
             // row keeps its values.
-            string[] punishParts = tbx处罚决定.Tag.ToString().Split(',');
+            string[] punishParts = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
             if (punishParts.Length == 6)
             {
                 row.案件Row.处罚代码 = Convert.ToInt32(punishParts[0]);
@@ -383,7 +383,7 @@ namespace Enforce
         private void btnPunish_Click(object sender, EventArgs e)
         {
             FrmPunish frmPunish = new FrmPunish();
-            string[] punishParts = tbx处罚决定.Tag.ToString().Split(',');
+            string[] punishParts = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
             // A Tag with fewer than six parts opens the dialog with code 1 and zero amounts,
             // keeping the current decision text.
             if (punishParts.Length < 6)
