@@ -240,11 +240,10 @@ namespace Enforce
             // to be fined, amount relieved, relieving person, relief time, extra info. Example:
             // "1,500,200,Zhang,2020年1月1日," splits into six parts, the last being empty.
             string tagValue = this.tbx处罚决定.Tag.ToString();
-            string[] sv = tagValue.Split(',');
-            // Only a Tag with exactly six parts is copied back onto the case row, so a comma
-            // inside any text field makes more than six parts and the penalty fields and the three
-            // rule texts are then left unsaved. The empty Tag set by InitTemplateControls splits
-            // into one part and is skipped the same way.
+            string[] sv = tagValue.Split(new char[] { ',' }, 6);
+            // Only a Tag with exactly six parts is copied back onto the case row; the split stops
+            // at six, so a comma inside the extra info stays in it. The empty Tag set by
+            // InitTemplateControls splits into one part and is skipped.
             if (sv.Length == 6)
             {
                 rowCasePunish.案件Row.处罚代码 = Convert.ToInt32(sv[0]);
@@ -310,7 +309,7 @@ namespace Enforce
             if (this.btnPunish.Tag.ToString() == "处罚")
             {
                 FrmPunish frm = new FrmPunish();
-                string[] sv = this.tbx处罚决定.Tag.ToString().Split(',');
+                string[] sv = this.tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
                 // A Tag with fewer than six parts means no penalty type has been chosen yet, so
                 // the dialog opens on code 1 with zero amounts.
                 if (sv.Length < 6)
@@ -347,7 +346,7 @@ namespace Enforce
             if (this.btnPunish.Tag.ToString() == "减免")
             {
                 FrmRelieve frm = new FrmRelieve();
-                string[] sv = this.tbx处罚决定.Tag.ToString().Split(',');
+                string[] sv = this.tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
                 if (sv.Length < 6)
                 { //尚未定义处罚类型，缺省是罚款，非减免
                     frm.PunishCode = 1;
