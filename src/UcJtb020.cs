@@ -120,8 +120,8 @@ namespace Enforce
 			lbl案由.Text = drCase.案由;
 
 			// Packs six penalty fields into the Tag, comma-separated, in the order SaveData and
-			// btnPunish_Click split them back. A comma inside any field changes the part count,
-			// and both readers then treat the Tag as absent.
+			// btnPunish_Click split them back into at most six parts, so a comma inside the
+			// extra info stays in it.
 			tbx处罚决定.Tag = drCase.处罚代码 + "," +
 						drCase.应罚金额 + "," +
 						drCase.减免金额 + "," +
@@ -226,7 +226,7 @@ namespace Enforce
 				EnforceInfo._enforcement.违法行为通知书.Add违法行为通知书Row(dr);
 
 			//如果能分解成6个字段，说明是原来的数据。否则认定为是手动输入
-			string[] s = tbx处罚决定.Tag.ToString().Split(new char[] { ',' });
+			string[] s = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
 			// Only a six-part Tag is copied back to the case row. Anything else, including the
 			// empty Tag set for template mode, leaves the case's penalty fields untouched. Parts 0
 			// to 2 must parse as integers or Convert.ToInt32 throws.
@@ -446,7 +446,7 @@ namespace Enforce
 		private void btnPunish_Click(object sender, EventArgs e)
 		{
 			FrmPunish dlg = new FrmPunish();
-			string[] s = tbx处罚决定.Tag.ToString().Split(new char[] { ',' });
+			string[] s = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
 			// With fewer than six parts, the dialog starts from defaults and keeps the typed
 			// penalty text.
 			if (s.Length < 6)
