@@ -181,9 +181,9 @@ namespace Enforce
 
                 // The tag holds six comma-separated fields: code, amount due, amount waived,
                 // waiver person, waiver time, extra info. Case penalty fields are copied only when
-                // exactly six parts come back. An empty tag (template mode), or a value that
-                // itself contains a comma, leaves the case row untouched.
-                string[] s = tbx处罚决定.Tag.ToString().Split(',');
+                // exactly six parts come back; the split stops at six, so a comma inside the extra
+                // info stays in it. An empty tag (template mode) leaves the case row untouched.
+                string[] s = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
                 if (s.Length == 6)
                 {
                     // Convert.ToInt32 throws if the first three fields are not whole numbers.
@@ -335,9 +335,9 @@ namespace Enforce
         private void btnPunish_Click(object sender, EventArgs e)
         {
             FrmPunish f = new FrmPunish();
-            string[] s = tbx处罚决定.Tag.ToString().Split(',');
+            string[] s = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
             // A tag with fewer than six parts opens the dialog with penalty code 1, zero amounts
-            // and empty waiver fields. Six or more parts use the first six.
+            // and empty waiver fields.
             if (s.Length < 6)
             {
                 f.PunishCode = 1;
