@@ -198,11 +198,11 @@ namespace Enforce
             // The Tag holds six comma-separated penalty fields: code, amount due, amount relieved,
             // relieving person, relief time and extra info. For example "1,200,0,,," splits into
             // six parts. The case row is updated only when there are exactly six parts. An empty
-            // Tag from template mode splits into one part, so the case is left untouched. A comma
-            // inside any text field breaks the count.
+            // Tag from template mode splits into one part, so the case is left untouched. The
+            // split stops at six parts, so a comma inside the extra info stays in it.
             string tmpStr = tbx处罚决定.Tag.ToString();
 
-            string[] sArray = tmpStr.Split(',');
+            string[] sArray = tmpStr.Split(new char[] { ',' }, 6);
             if (sArray.Length == 6)
             {
                 // Convert.ToInt32 throws if the code or either amount is not numeric. That would
@@ -406,7 +406,7 @@ namespace Enforce
         {
             FrmPunish frmP = new FrmPunish();
             string tmpStr = tbx处罚决定.Tag.ToString();
-            string[] sArray = tmpStr.Split(',');
+            string[] sArray = tmpStr.Split(new char[] { ',' }, 6);
             // A Tag with fewer than six parts, such as an empty one, falls back to code 1 with
             // zero amounts. The current decision text is still passed through.
             if(sArray.Length <6)
