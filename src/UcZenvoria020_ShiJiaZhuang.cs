@@ -168,9 +168,8 @@ namespace Enforce
                 #endregion
 
                 #region 处罚决定
-                // A field that itself contains a comma adds parts to the split. Then the length is
-                // no longer 6 and the case row's punishment fields are left unchanged.
-                string[] arrPunish = this.tbx处罚决定.Tag.ToString().Split(','); // 记录处罚代码，罚款金额，减免金额，减免人，减免日期（数据保护），附加信息
+                // The split stops at six parts, so a comma inside the extra info stays in it.
+                string[] arrPunish = this.tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6); // 记录处罚代码，罚款金额，减免金额，减免人，减免日期（数据保护），附加信息
                 // Only an exact six-part tag is written back. The empty tag set in template mode
                 // splits into a single element and skips this block.
                 if (arrPunish.Length == 6)
@@ -385,7 +384,7 @@ namespace Enforce
         private void btnPunish_Click(object sender, EventArgs e)
         {
             FrmPunish frm = new FrmPunish(); //Create the child form
-            string[] arrPunish = this.tbx处罚决定.Tag.ToString().Split(','); // 判断用
+            string[] arrPunish = this.tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6); // 判断用
             // A tag with fewer than six parts, such as the empty one in template mode, opens the
             // dialog with default values instead of parsed ones.
             if (arrPunish.Length < 6)
