@@ -504,6 +504,46 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void SavesAPenaltyWhoseTextHoldsAComma()
+        {
+            // An 其他 decision keeps its text in 附加信息, the last of the six packed fields.
+            const string decision = "罚款1,000元并责令停业整顿";
+            const string basis = "《道路运输条例》第六十八条";
+            TestEnv.SignIn(11);
+            int id = TestEnv.NewCase();
+            using (var frm = TestEnv.Open(id, 120))
+            {
+                var doc = Doc(frm);
+                Ui.Run(() => TestEnv.Call(doc, "btnPunish_Click"), f =>
+                {
+                    TestEnv.Field<RadioButton>(f, "rb其他").Checked = true;
+                    TestEnv.Field<TextBox>(f, "tbx其他").Text = decision;
+                    TestEnv.Call(f, "btnOK_Click");
+                });
+                FillEmptyBoxes(doc);
+                Ui.Run(() => TestEnv.Call(frm, "btnSave_Click"));
+            }
+            Assert.Equal(new[] { "保存成功！" }, Ui.Messages);
+            var c = EnforceInfo._BnsEnforcement.LoadEnforcementByID(id)[0];
+            Assert.Equal(decision, c.处罚决定);
+            Assert.Equal(decision, c.附加信息);
+
+            // The 行政当场处罚决定书 of that case saves its edited basis.
+            using (var frm = TestEnv.Open(id, 128))
+            {
+                var doc = Doc(frm);
+                TestEnv.Field<TextBox>(doc, "tbx处罚依据").Text = basis;
+                TestEnv.Field<CheckBox>(doc, "cbx当场").Checked = true;
+                FillEmptyBoxes(doc);
+                Ui.Run(() => TestEnv.Call(frm, "btnSave_Click"));
+            }
+            Assert.Equal(new[] { "保存成功！" }, Ui.Messages);
+            c = EnforceInfo._BnsEnforcement.LoadEnforcementByID(id)[0];
+            Assert.Equal(basis, c.处罚依据);
+            Assert.Equal(decision, c.附加信息);
+        }
+
+        [Fact]
         public void RelievesTheFineWithinTheUsersRight()
         {
             TestEnv.SignIn(11);   // 处罚减免权限 30%
