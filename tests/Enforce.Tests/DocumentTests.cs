@@ -315,6 +315,22 @@ namespace Enforce.Tests
                 Assert.Equal(30, TestEnv.Field<NumericUpDown>(Doc(frm), "nup扣押财物期限").Value);
         }
 
+        [Fact]
+        public void SavesTheTypedRemarkOfACoercionNotice()
+        {
+            TestEnv.SignIn(11);
+            int id = NewDecidedCase();
+            using (var frm = TestEnv.Open(id, 166))
+            {
+                var doc = Doc(frm);
+                TestEnv.Field<TextBox>(doc, "tbx备注").Text = "车辆停放于示例停车场";
+                FillEmptyBoxes(doc);
+                Ui.Run(() => TestEnv.Call(frm, "btnSave_Click"));
+            }
+            Assert.Equal(new[] { "保存成功！" }, Ui.Messages);
+            Assert.Equal("车辆停放于示例停车场", EnforceInfo._BnsEnforcement.Load066ByID(id)[0].备注);
+        }
+
         #region list documents: one per dialog class
 
         [Fact]
