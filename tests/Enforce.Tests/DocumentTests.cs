@@ -393,6 +393,38 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void InstalmentAfterAReliefBelowThePaidAmountLeavesNothingUnpaid()
+        {
+            TestEnv.SignIn(11);
+            int id = NewDecidedCase();
+            // 未取得道路运输经营许可擅自从事道路运输经营: instalments of 1000.
+            SaveCase(id, c => c.案由ID = 2);
+            Exception failed = null;
+            Action addInstalment = () =>
+            {
+                using (var frm = TestEnv.Open(id, 132))
+                    Ui.Run(() => TestEnv.Call(Doc(frm), "btnAdd_Click"), f =>
+                    {
+                        try
+                        {
+                            TestEnv.Field<CheckBox>(f, "cbx分期").Checked = true;
+                            Find<Button>(f, "btnOK").PerformClick();
+                        }
+                        catch (Exception e) { failed = e; }
+                        if (f.Visible) f.DialogResult = DialogResult.Cancel;
+                    });
+            };
+            addInstalment();
+            // The fine of 1000, paid by the first instalment, is then relieved to 700.
+            SaveCase(id, c => c.减免金额 = 300);
+            addInstalment();
+            Assert.Null(failed);
+            var second = EnforceInfo._BnsEnforcement.Load032ByID(id).Cast<Enforcement.同意分期延期缴纳罚款通知书Row>().Single(n => n.第几期 == 2);
+            Assert.Equal(0, second.本期缴款金额);
+            Assert.Equal(0, second.未缴纳罚款金额);
+        }
+
+        [Fact]
         public void AddsAndDeletesServiceReceipts()
         {
             AddReloadDelete<FrmEdit035>(11, 135, "tbx受送达人", "受送达人");
