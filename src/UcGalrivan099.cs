@@ -882,7 +882,7 @@ namespace Enforce
 		/// </summary>
 		private void ReCalcOrderAndPage()
 		{
-			byte page = 1;
+			int page = 1;
 			byte order = 1;
 			//按排列顺序逐行计算页码
 			
@@ -892,10 +892,10 @@ namespace Enforce
 				aRow.序号 = order;	//重新计算序号
 				// Pages run on from the previous row. A row with 份数 3 starting at page 1 gets
 				// "1—3", and the next row then starts at page 4. A row with 份数 1 gets just the
-				// single page number. Both counters are bytes.
+				// single page number. 序号's counter is a byte like its column; the page counter is an int.
 				aRow.页码范围 = aRow.份数 > 1 ? string.Format("{0}—{1}", page, page + aRow.份数 - 1) : page.ToString();
 				order++;
-				page = (byte)(page + aRow.份数);
+				page += aRow.份数;
 			}
 		}
 
