@@ -317,7 +317,7 @@ namespace Enforce
 
         private void btnReCalc_Click(object sender, EventArgs e)
         {
-            byte num = 1;
+            int num = 1;
             byte num2 = 1;
             // In template mode the grid is bound to the table itself, and in case mode it is bound
             // to its DefaultView, so both bindings are handled here.
@@ -337,7 +337,7 @@ namespace Enforce
                 // start page.
                 row.页码范围 = (row.份数 > 1) ? string.Format("{0}—{1}", num, (num + row.份数) - 1) : num.ToString();
                 num2 = (byte) (num2 + 1);
-                num = (byte) (num + row.份数);
+                num += row.份数;
             }
         }
 
