@@ -618,7 +618,7 @@ namespace Enforce
         /// <param name="e"></param>
         private void btnReCalc_Click(object sender, EventArgs e)
         {
-            Byte iPageStart = 1;
+            int iPageStart = 1;
             Byte iOrder = 1;
             DataView dvSource = dgvList.DataSource as DataView;
             // The grid may be bound to the table itself (template mode) or to its DefaultView
