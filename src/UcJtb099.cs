@@ -663,11 +663,17 @@ namespace Enforce
             DialogResult dr = MessageBox.Show("请您确认是否要重新生成卷内目录？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             if (dr != DialogResult.Yes) return;
 
-            // Stored entries are deleted at once, before regeneration. If no template exists,
-            // AutoCalc shows a warning and the case is left with an empty list.
-            EnforceInfo._BnsEnforcement.Delete099ByEnfID(iEnforcement);
+            // The local list is cleared first, so AutoCalc rebuilds from an empty list. Stored
+            // entries are deleted only once the template has given entries; if no template
+            // exists, AutoCalc shows a warning and the stored list is loaded again.
             EnforceInfo._enforcement.卷内目录.Clear();
             AutoCalc();
+            if (EnforceInfo._enforcement.卷内目录.Count == 0)
+            {
+                EnforceInfo._enforcement.卷内目录.Merge(EnforceInfo._BnsEnforcement.Load099ByID(iEnforcement));
+                return;
+            }
+            EnforceInfo._BnsEnforcement.Delete099ByEnfID(iEnforcement);
 
             MessageBox.Show("已重新生成卷内目录！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
