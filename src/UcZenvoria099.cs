@@ -144,21 +144,21 @@ namespace Enforce
             if (MessageBox.Show("每次自动计算将清除所有人工填写的信息。请确认是否需要自动计算？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No) return;
 
             //先清空原有的卷内目录
-            if (EnforceInfo._enforcement.卷内目录.Count > 0)
-            {
-                // Stored rows are deleted before regenerating. If the delete fails, the local
-                // table is left as it was and nothing is regenerated.
-                string LastError = EnforceInfo._BnsEnforcement.Delete099ByEnfID(iEnforcement);
-                if (LastError != "OK")
-                {
-                    MessageBox.Show("卷内目录删除失败！错误信息为：【" + LastError + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                EnforceInfo._enforcement.卷内目录.Clear();
-            }
+            EnforceInfo._enforcement.卷内目录.Clear();
 
             //重新进行自动计算
             AutoCalc();
+
+            // Stored rows are deleted only once the template has given rows. Without rows, or if
+            // the delete fails, the stored index is loaded again and nothing is regenerated.
+            string LastError = EnforceInfo._enforcement.卷内目录.Count == 0 ? "" : EnforceInfo._BnsEnforcement.Delete099ByEnfID(iEnforcement);
+            if (LastError != "OK")
+            {
+                if (LastError != "") MessageBox.Show("卷内目录删除失败！错误信息为：【" + LastError + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                EnforceInfo._enforcement.卷内目录.Clear();
+                EnforceInfo._enforcement.卷内目录.Merge(EnforceInfo._BnsEnforcement.Load099ByID(iEnforcement));
+                return;
+            }
 
             MessageBox.Show("已重新生成卷内目录！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
