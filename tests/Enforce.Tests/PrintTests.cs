@@ -355,6 +355,60 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void CatalogueSavesAndPrintsTheOrderItsRowsWereMovedTo()
+        {
+            TestEnv.SignIn(21);   // 新疆区: UcGalrivan099 moves its rows with 上移/下移
+            int id = TestEnv.NewCase();
+            using (var frm = TestEnv.Open(id, 199))
+            {
+                var uc = TestEnv.Field<BaseUserControl>(frm, "ctl");
+                var grid = Ctl<DataGridView>(frm, "dgvList");
+                foreach (string name in new[] { "甲", "乙", "丙" })
+                {
+                    TestEnv.Call(uc, "btnInsert_Click");
+                    grid.Rows[grid.Rows.Count - 1].Cells["材料名称"].Value = name;
+                }
+                Save(frm);
+                grid.ClearSelection();
+                grid.Rows[2].Selected = true;
+                TestEnv.Call(uc, "btnUp_Click");
+                Save(frm);
+                Ui.Run(() => TestEnv.Call(frm, "btnPrintExcel_Click"));
+                Assert.Empty(Ui.Messages);
+            }
+            Assert.Equal(new[] { "甲", "丙", "乙" }, EnforceInfo._BnsEnforcement.Load099ByID(id).Select("", "序号").Select(r => (string)r["材料名称"]));
+        }
+
+        [Fact]
+        public void CatalogueMovesAndBatchPrintsPastADeletedRow()
+        {
+            TestEnv.SignIn(21);
+            int id = TestEnv.NewCase();
+            using (var frm = TestEnv.Open(id, 199))
+            {
+                var uc = TestEnv.Field<BaseUserControl>(frm, "ctl");
+                TestEnv.Call(uc, "btnInsert_Click");
+                TestEnv.Call(uc, "btnInsert_Click");
+                Save(frm);
+            }
+            using (var frm = TestEnv.Open(id, 199))
+            {
+                var uc = TestEnv.Field<BaseUserControl>(frm, "ctl");
+                var grid = Ctl<DataGridView>(frm, "dgvList");
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                TestEnv.Call(uc, "btnDelete_Click");
+                // The row left is the last one: 下移 does nothing, and 一键打印 has no system document to print.
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                TestEnv.Call(uc, "btnDown_Click");
+                Assert.Empty(TestEnv.Printed(() => TestEnv.Call(uc, "btnBatchPrint_Click"), DialogResult.Yes));
+                Save(frm);
+            }
+            Assert.Single(EnforceInfo._BnsEnforcement.Load099ByID(id));
+        }
+
+        [Fact]
         public void PrintWordFillsPlaceholdersByNumberBlanksNullSlotsAndPlacesPictures()
         {
             string sign = StartupFile("Server", "Files", "Sign", "王建国.png");
