@@ -502,6 +502,27 @@ namespace Enforce.Tests
 
         #endregion
 
+        [Theory]
+        [InlineData(11, "btnAutoCalc_Click")]   // UcJtb099
+        [InlineData(41, "btnRefresh_Click")]    // UcZenvoria099
+        [InlineData(61, "btnAutoCalc_Click")]   // UcHun099
+        public void RegeneratingTheCatalogueWithoutATemplateKeepsTheStoredOne(int 人员ID, string regenerate)
+        {
+            TestEnv.SignIn(人员ID);
+            int id = TestEnv.NewCase();
+            using (var frm = TestEnv.Open(id, 199))
+            {
+                // Opened empty, it is built from the 案由's 范文 (six documents) and saved.
+                Ui.Run(() => TestEnv.Call(frm, "btnSave_Click"));
+                Assert.Equal(new[] { "保存成功！" }, Ui.Messages);
+                // The 范文 is gone in this sign-in only; the next one reads it again.
+                SysConfigInfo.SetTemplateText(EnforceInfo._enforcement.案件.FindBy案件ID(id).案由ID, 99, "卷内目录", "");
+                Ui.Run(() => TestEnv.Call(Doc(frm), regenerate), answer: DialogResult.Yes);
+                Assert.Equal("请先到范文管理里面设置“卷内目录”的范文！", Ui.Messages.Last());
+            }
+            Assert.Equal(6, EnforceInfo._BnsEnforcement.Load099ByID(id).Count);
+        }
+
         [Fact]
         public void DecidesThePenaltyFromTheViolationNotice()
         {
