@@ -74,6 +74,29 @@ namespace Enforce.Tests
             Assert.Equal("超限测试人驾驶鄂A12345超限运输。|已卸载。", started);
         }
 
+        [Theory]
+        [InlineData(11)]   // UcJtb099
+        [InlineData(61)]   // UcHun099
+        public void CatalogueTemplateTakesACustomEntryAfterOneWasDeleted(int admin)
+        {
+            TestEnv.SignIn(admin);
+            using (var frm = new FrmEditTemplate { dr案由 = SysConfigInfo._sysdb.案由[0] })
+            {
+                frm.Show();
+                TestEnv.Call(frm, "Button_Click", frm.Controls.Find("btn卷内目录", true).Single(), EventArgs.Empty);
+                var editor = TestEnv.Field<Panel>(frm, "panel1").Controls[0];
+                var grid = TestEnv.Field<DataGridView>(editor, "dgvList");
+                // The seed's 范文 lists six documents; two custom entries follow, the first is deleted, one more comes.
+                TestEnv.Call(editor, "btnInsert_Click");
+                TestEnv.Call(editor, "btnInsert_Click");
+                grid.ClearSelection();
+                grid.Rows[6].Selected = true;
+                TestEnv.Call(editor, "btnDelete_Click");
+                TestEnv.Call(editor, "btnInsert_Click");
+                Assert.Equal(8, ((System.Data.DataTable)grid.DataSource).Rows.Count);
+            }
+        }
+
         [Fact]
         public void EveryButtonShowsAnEditorInEachSeedFormat()
         {
