@@ -58,7 +58,7 @@ namespace Enforce
                 // row carrying its 案件ID, if shown, is highlighted.
                 foreach (DataGridViewRow row in dgvEnf.Rows)
                 {
-                    if (!row.IsNewRow && Convert.ToInt32(row.Cells["案件ID"].Value) == Convert.ToInt32(frm.ID))
+                    if (!row.IsNewRow && Convert.ToInt32(row.Cells["案件ID"].Value) == frm.ID)
                     {
                         row.Selected = true;
                         dgvEnf.CurrentCell = row.Cells[0];
