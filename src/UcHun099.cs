@@ -71,20 +71,20 @@ namespace Enforce
 
         private void AutoCalc()
         {
-            BLL.EnfService.Enforcement.案件Row row = BLL.EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement);
-            string templateText = BLL.SysConfigInfo.GetTemplateText(row.案由ID, 0x63, "卷内目录");
+            BLL.EnfService.Enforcement.案件Row dr案件 = BLL.EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement);
+            string templateText = BLL.SysConfigInfo.GetTemplateText(dr案件.案由ID, 0x63, "卷内目录");
             TextReader textReader = new StringReader(templateText);
-            Enforcement.卷内目录DataTable table = new Enforcement.卷内目录DataTable();
+            Enforcement.卷内目录DataTable dt范文 = new Enforcement.卷内目录DataTable();
             try
             {
                 // Read errors are swallowed on purpose, so an unreadable or empty template ends up
                 // as an empty table and reaches the message below instead of an exception.
-                table.ReadXml(textReader);
+                dt范文.ReadXml(textReader);
             }
             catch
             {
             }
-            if (table.Count == 0)
+            if (dt范文.Count == 0)
             {
                 MessageBox.Show("请先到范文管理里面设置“卷内目录”的范文！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
@@ -92,41 +92,41 @@ namespace Enforce
             {
                 object[] args = new object[] { this.iEnforcement };
                 Type type = BLL.EnforceInfo._BnsEnforcement.GetType();
-                foreach (Enforcement.卷内目录Row row2 in table)
+                foreach (Enforcement.卷内目录Row dr范文 in dt范文)
                 {
-                    Enforcement.卷内目录Row row3 = BLL.EnforceInfo._enforcement.卷内目录.New卷内目录Row();
+                    Enforcement.卷内目录Row dr目录 = BLL.EnforceInfo._enforcement.卷内目录.New卷内目录Row();
                     // Each generated row takes a fresh ID from the shared counter, so rows built
                     // from the same template never collide across cases.
-                    row3.卷内目录ID = BLL.SysConfigInfo._BnsSysConfig.GetCounter(BLL.EnforceInfo._enforcement.卷内目录.TableName);
-                    row3.案件ID = this.iEnforcement;
-                    row3.文书ID = row2.文书ID;
-                    row3.对象ID = row2.对象ID;
-                    row3.序号 = row2.序号;
-                    row3.文号 = row2.文号;
-                    row3.责任人 = row2.责任人;
-                    row3.材料名称 = row2.材料名称;
-                    row3.日期 = row2.日期;
-                    row3.份数 = row2.份数;
-                    row3.页码范围 = row2.页码范围;
-                    row3.备注 = row2.备注;
-                    if ((row2.文书ID > 0) && (row2.文书ID < 0x63))
+                    dr目录.卷内目录ID = BLL.SysConfigInfo._BnsSysConfig.GetCounter(BLL.EnforceInfo._enforcement.卷内目录.TableName);
+                    dr目录.案件ID = this.iEnforcement;
+                    dr目录.文书ID = dr范文.文书ID;
+                    dr目录.对象ID = dr范文.对象ID;
+                    dr目录.序号 = dr范文.序号;
+                    dr目录.文号 = dr范文.文号;
+                    dr目录.责任人 = dr范文.责任人;
+                    dr目录.材料名称 = dr范文.材料名称;
+                    dr目录.日期 = dr范文.日期;
+                    dr目录.份数 = dr范文.份数;
+                    dr目录.页码范围 = dr范文.页码范围;
+                    dr目录.备注 = dr范文.备注;
+                    if (dr范文.文书ID > 0 && dr范文.文书ID < 0x63)
                     {
                         // The loader name is built from the document ID padded to three digits, so
                         // ID 5 calls "LoadCatalog005ByID" on the business object. Only IDs from 1
                         // to 98 are looked up this way; other IDs keep the template's values
                         // unchanged.
-                        Enforcement.卷内目录DataTable table2 = (Enforcement.卷内目录DataTable) type.InvokeMember("LoadCatalog" + row2.文书ID.ToString("000") + "ByID", BindingFlags.InvokeMethod, null, BLL.EnforceInfo._BnsEnforcement, args);
+                        Enforcement.卷内目录DataTable dt文书目录 = (Enforcement.卷内目录DataTable) type.InvokeMember("LoadCatalog" + dr范文.文书ID.ToString("000") + "ByID", BindingFlags.InvokeMethod, null, BLL.EnforceInfo._BnsEnforcement, args);
                         // When the document already exists for the case, its number, responsible
                         // person and date replace the template's placeholders. An empty result
                         // keeps the template values.
-                        if (table2.Count > 0)
+                        if (dt文书目录.Count > 0)
                         {
-                            row3.文号 = table2[0].文号;
-                            row3.责任人 = table2[0].责任人;
-                            row3.日期 = table2[0].日期;
+                            dr目录.文号 = dt文书目录[0].文号;
+                            dr目录.责任人 = dt文书目录[0].责任人;
+                            dr目录.日期 = dt文书目录[0].日期;
                         }
                     }
-                    BLL.EnforceInfo._enforcement.卷内目录.Add卷内目录Row(row3);
+                    BLL.EnforceInfo._enforcement.卷内目录.Add卷内目录Row(dr目录);
                 }
             }
         }
@@ -135,26 +135,26 @@ namespace Enforce
         {
             if (this.cbb文书名称.SelectedIndex >= 0)
             {
-                Enforcement.卷内目录DataTable dataTable = (Enforcement.卷内目录DataTable) this.dgvList.DataSource;
-                if (dataTable.FindBy卷内目录ID(Convert.ToInt32(this.cbb文书名称.ComboBox.SelectedValue)) == null)
+                Enforcement.卷内目录DataTable dt目录 = (Enforcement.卷内目录DataTable) this.dgvList.DataSource;
+                if (dt目录.FindBy卷内目录ID(Convert.ToInt32(this.cbb文书名称.ComboBox.SelectedValue)) == null)
                 {
-                    Enforcement.卷内目录Row row = dataTable.New卷内目录Row();
+                    Enforcement.卷内目录Row dr目录 = dt目录.New卷内目录Row();
                     // A system document uses its type value as its row ID, so the lookup above
                     // lets each system document be added only once per template.
-                    row.卷内目录ID = Convert.ToInt32(this.cbb文书名称.ComboBox.SelectedValue);
-                    row.案件ID = 0;
-                    row.文书ID = Convert.ToInt32(this.cbb文书名称.ComboBox.SelectedValue);
-                    row.对象ID = 0;
+                    dr目录.卷内目录ID = Convert.ToInt32(this.cbb文书名称.ComboBox.SelectedValue);
+                    dr目录.案件ID = 0;
+                    dr目录.文书ID = Convert.ToInt32(this.cbb文书名称.ComboBox.SelectedValue);
+                    dr目录.对象ID = 0;
                     // 序号 is a byte. A new row goes to the end, one past the current row count.
-                    row.序号 = (byte) (dataTable.Count + 1);
-                    row.文号 = "";
-                    row.责任人 = "";
-                    row.材料名称 = this.cbb文书名称.Text;
-                    row.日期 = DateTime.Now;
-                    row.份数 = 1;
-                    row.页码范围 = "";
-                    row.备注 = "";
-                    dataTable.Add卷内目录Row(row);
+                    dr目录.序号 = (byte) (dt目录.Count + 1);
+                    dr目录.文号 = "";
+                    dr目录.责任人 = "";
+                    dr目录.材料名称 = this.cbb文书名称.Text;
+                    dr目录.日期 = DateTime.Now;
+                    dr目录.份数 = 1;
+                    dr目录.页码范围 = "";
+                    dr目录.备注 = "";
+                    dt目录.Add卷内目录Row(dr目录);
                 }
             }
         }
@@ -182,27 +182,27 @@ namespace Enforce
         {
             if (MessageBox.Show("请您确认是否立即制作卷内目录中所包含的全部系统文书？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
             {
-                foreach (Enforcement.卷内目录Row row in BLL.EnforceInfo._enforcement.卷内目录)
+                foreach (Enforcement.卷内目录Row dr目录 in BLL.EnforceInfo._enforcement.卷内目录)
                 {
-                    if (row.文书ID != 0)
+                    if (dr目录.文书ID != 0)
                     {
                         // The filter wants a template in the current document format whose class
                         // name starts with "Enforce.Uc" and ends in the three-digit ID, so ID 7
                         // matches a class name ending in "007".
-                        DataRow[] rowArray = SysConfigInfo._sysdb.文书模板.Select("文书格式='" + SysConfigInfo._fileformat.ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + row.文书ID.ToString().PadLeft(3, '0') + "'");
+                        DataRow[] drs模板 = SysConfigInfo._sysdb.文书模板.Select("文书格式='" + SysConfigInfo._fileformat.ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + dr目录.文书ID.ToString().PadLeft(3, '0') + "'");
                         // If the current format has no match, the search is repeated with the
                         // enum's default format before giving up.
-                        if (rowArray.Length == 0)
+                        if (drs模板.Length == 0)
                         {
-                            rowArray = SysConfigInfo._sysdb.文书模板.Select("文书格式='" + default(执法文书系统文书格式).ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + row.文书ID.ToString().PadLeft(3, '0') + "'");
+                            drs模板 = SysConfigInfo._sysdb.文书模板.Select("文书格式='" + default(执法文书系统文书格式).ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + dr目录.文书ID.ToString().PadLeft(3, '0') + "'");
                         }
-                        if (rowArray.Length == 0)
+                        if (drs模板.Length == 0)
                         {
                             // Throwing here stops the loop, so the documents listed after the
                             // missing one are not made. The ones already made stay saved.
-                            throw new Exception("查找文书模板出错：没有找到" + row.材料名称);
+                            throw new Exception("查找文书模板出错：没有找到" + dr目录.材料名称);
                         }
-                        string typeName = rowArray[0]["文书类名"].ToString();
+                        string typeName = drs模板[0]["文书类名"].ToString();
                         Type type = Type.GetType(typeName);
                         Assembly assembly = Assembly.GetAssembly(type);
                         BaseUserControl control = (BaseUserControl) assembly.CreateInstance(typeName);
@@ -222,20 +222,20 @@ namespace Enforce
         {
             if (MessageBox.Show("请您确认是否直接打印所选文书？如果点“是”，所选文书会直接打印到纸上，不会显示预览界面；如果点“否”，则取消本次打印操作。", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
             {
-                foreach (Enforcement.卷内目录Row row in BLL.EnforceInfo._enforcement.卷内目录)
+                foreach (Enforcement.卷内目录Row dr目录 in BLL.EnforceInfo._enforcement.卷内目录)
                 {
-                    if (row.文书ID != 0)
+                    if (dr目录.文书ID != 0)
                     {
-                        DataRow[] rowArray = SysConfigInfo._sysdb.文书模板.Select("文书格式='" + SysConfigInfo._fileformat.ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + row.文书ID.ToString().PadLeft(3, '0') + "'");
-                        if (rowArray.Length == 0)
+                        DataRow[] drs模板 = SysConfigInfo._sysdb.文书模板.Select("文书格式='" + SysConfigInfo._fileformat.ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + dr目录.文书ID.ToString().PadLeft(3, '0') + "'");
+                        if (drs模板.Length == 0)
                         {
-                            rowArray = SysConfigInfo._sysdb.文书模板.Select("文书格式='" + default(执法文书系统文书格式).ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + row.文书ID.ToString().PadLeft(3, '0') + "'");
+                            drs模板 = SysConfigInfo._sysdb.文书模板.Select("文书格式='" + default(执法文书系统文书格式).ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + dr目录.文书ID.ToString().PadLeft(3, '0') + "'");
                         }
-                        if (rowArray.Length == 0)
+                        if (drs模板.Length == 0)
                         {
-                            throw new Exception("查找文书模板出错：没有找到" + row.材料名称);
+                            throw new Exception("查找文书模板出错：没有找到" + dr目录.材料名称);
                         }
-                        string typeName = rowArray[0]["文书类名"].ToString();
+                        string typeName = drs模板[0]["文书类名"].ToString();
                         Type type = Type.GetType(typeName);
                         Assembly assembly = Assembly.GetAssembly(type);
                         BaseUserControl control = (BaseUserControl) assembly.CreateInstance(typeName);
@@ -254,8 +254,8 @@ namespace Enforce
             }
             else
             {
-                DataRowView boundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
-                boundItem.Row.Delete();
+                DataRowView drv选中 = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                drv选中.Row.Delete();
             }
         }
 
@@ -267,22 +267,21 @@ namespace Enforce
             }
             else
             {
-                DataGridViewRow row = this.dgvList.SelectedRows[0];
-                DataRowView dataBoundItem = (DataRowView) row.DataBoundItem;
-                Enforcement.卷内目录Row row2 = (Enforcement.卷内目录Row) dataBoundItem.Row;
-                byte num = row2.序号;
+                DataGridViewRow dgvr选中 = this.dgvList.SelectedRows[0];
+                DataRowView drv选中 = (DataRowView) dgvr选中.DataBoundItem;
+                Enforcement.卷内目录Row dr选中 = (Enforcement.卷内目录Row) drv选中.Row;
+                byte i选中序号 = dr选中.序号;
                 // The last row has no row below it, so moving it down does nothing. The first row
                 // is treated the same way when moving up.
-                if (row.Index != (this.dgvList.Rows.Count - 1))
+                if (dgvr选中.Index != this.dgvList.Rows.Count - 1)
                 {
-                    DataGridViewRow row3 = this.dgvList.Rows[row.Index + 1];
-                    DataRowView view2 = (DataRowView) row3.DataBoundItem;
-                    Enforcement.卷内目录Row row4 = (Enforcement.卷内目录Row) view2.Row;
-                    byte num2 = row4.序号;
+                    DataGridViewRow dgvr下一行 = this.dgvList.Rows[dgvr选中.Index + 1];
+                    DataRowView drv下一行 = (DataRowView) dgvr下一行.DataBoundItem;
+                    Enforcement.卷内目录Row dr下一行 = (Enforcement.卷内目录Row) drv下一行.Row;
                     // Only the two 序号 values are swapped. The sorted view then redraws the rows in
                     // their new order.
-                    row2.序号 = num2;
-                    row4.序号 = num;
+                    dr选中.序号 = dr下一行.序号;
+                    dr下一行.序号 = i选中序号;
                     ((Enforcement.卷内目录DataTable) this.dgvList.DataSource).AcceptChanges();
                 }
             }
@@ -290,54 +289,54 @@ namespace Enforce
 
         private void btnInsert_Click(object sender, EventArgs e)
         {
-            Enforcement.卷内目录DataTable dataTable = (Enforcement.卷内目录DataTable) this.dgvList.DataSource;
-            Enforcement.卷内目录Row row = dataTable.New卷内目录Row();
+            Enforcement.卷内目录DataTable dt目录 = (Enforcement.卷内目录DataTable) this.dgvList.DataSource;
+            Enforcement.卷内目录Row dr目录 = dt目录.New卷内目录Row();
             // A custom entry gets zero or a negative ID from the row count, which keeps it apart
             // from the positive IDs that system documents use. For example, with 3 rows already
             // present the new ID is -3. An ID already in use is stepped past downwards.
-            int newId = -dataTable.Count;
-            while (dataTable.FindBy卷内目录ID(newId) != null)
+            int newId = -dt目录.Count;
+            while (dt目录.FindBy卷内目录ID(newId) != null)
             {
                 newId--;
             }
-            row.卷内目录ID = newId;
-            row.案件ID = 0;
-            row.文书ID = 0;
-            row.对象ID = 0;
-            row.序号 = (byte) (dataTable.Count + 1);
-            row.文号 = "";
-            row.责任人 = "";
-            row.材料名称 = "";
-            row.日期 = DateTime.Now;
-            row.份数 = 1;
-            row.页码范围 = "";
-            row.备注 = "";
-            dataTable.Add卷内目录Row(row);
+            dr目录.卷内目录ID = newId;
+            dr目录.案件ID = 0;
+            dr目录.文书ID = 0;
+            dr目录.对象ID = 0;
+            dr目录.序号 = (byte) (dt目录.Count + 1);
+            dr目录.文号 = "";
+            dr目录.责任人 = "";
+            dr目录.材料名称 = "";
+            dr目录.日期 = DateTime.Now;
+            dr目录.份数 = 1;
+            dr目录.页码范围 = "";
+            dr目录.备注 = "";
+            dt目录.Add卷内目录Row(dr目录);
         }
 
         private void btnReCalc_Click(object sender, EventArgs e)
         {
-            int num = 1;
-            byte num2 = 1;
+            int iPage = 1;
+            byte i序号 = 1;
             // In template mode the grid is bound to the table itself, and in case mode it is bound
             // to its DefaultView, so both bindings are handled here.
-            Enforcement.卷内目录DataTable dataTable = this.dgvList.DataSource as Enforcement.卷内目录DataTable;
-            if (dataTable == null)
+            Enforcement.卷内目录DataTable dt目录 = this.dgvList.DataSource as Enforcement.卷内目录DataTable;
+            if (dt目录 == null)
             {
-                dataTable = (Enforcement.卷内目录DataTable) ((DataView) this.dgvList.DataSource).Table;
+                dt目录 = (Enforcement.卷内目录DataTable) ((DataView) this.dgvList.DataSource).Table;
             }
             // Walking the view sorted by 序号 numbers the rows in the order shown, which is why
             // reordering has to come before recalculating.
-            foreach (DataRowView view in dataTable.DefaultView)
+            foreach (DataRowView drv in dt目录.DefaultView)
             {
-                Enforcement.卷内目录Row row = (Enforcement.卷内目录Row) view.Row;
-                row.序号 = num2;
+                Enforcement.卷内目录Row dr目录 = (Enforcement.卷内目录Row) drv.Row;
+                dr目录.序号 = i序号;
                 // Pages run on from one entry to the next. If entry 1 has 3 copies it gets "1—3",
                 // and an entry of 1 copy after it gets "4". An entry with 1 copy gets just its
                 // start page.
-                row.页码范围 = (row.份数 > 1) ? string.Format("{0}—{1}", num, (num + row.份数) - 1) : num.ToString();
-                num2 = (byte) (num2 + 1);
-                num += row.份数;
+                dr目录.页码范围 = dr目录.份数 > 1 ? string.Format("{0}—{1}", iPage, iPage + dr目录.份数 - 1) : iPage.ToString();
+                i序号++;
+                iPage += dr目录.份数;
             }
         }
 
@@ -349,18 +348,17 @@ namespace Enforce
             }
             else
             {
-                DataGridViewRow row = this.dgvList.SelectedRows[0];
-                DataRowView dataBoundItem = (DataRowView) row.DataBoundItem;
-                Enforcement.卷内目录Row row2 = (Enforcement.卷内目录Row) dataBoundItem.Row;
-                byte num = row2.序号;
-                if (row.Index != 0)
+                DataGridViewRow dgvr选中 = this.dgvList.SelectedRows[0];
+                DataRowView drv选中 = (DataRowView) dgvr选中.DataBoundItem;
+                Enforcement.卷内目录Row dr选中 = (Enforcement.卷内目录Row) drv选中.Row;
+                byte i选中序号 = dr选中.序号;
+                if (dgvr选中.Index != 0)
                 {
-                    DataGridViewRow row3 = this.dgvList.Rows[row.Index - 1];
-                    DataRowView view2 = (DataRowView) row3.DataBoundItem;
-                    Enforcement.卷内目录Row row4 = (Enforcement.卷内目录Row) view2.Row;
-                    byte num2 = row4.序号;
-                    row2.序号 = num2;
-                    row4.序号 = num;
+                    DataGridViewRow dgvr上一行 = this.dgvList.Rows[dgvr选中.Index - 1];
+                    DataRowView drv上一行 = (DataRowView) dgvr上一行.DataBoundItem;
+                    Enforcement.卷内目录Row dr上一行 = (Enforcement.卷内目录Row) drv上一行.Row;
+                    dr选中.序号 = dr上一行.序号;
+                    dr上一行.序号 = i选中序号;
                     ((Enforcement.卷内目录DataTable) this.dgvList.DataSource).AcceptChanges();
                 }
             }
@@ -376,32 +374,32 @@ namespace Enforce
                 }
                 else
                 {
-                    int num = Convert.ToInt32(this.dgvList.SelectedRows[0].Cells["文书ID"].Value);
+                    int i文书ID = Convert.ToInt32(this.dgvList.SelectedRows[0].Cells["文书ID"].Value);
                     // A 文书ID of 0 marks a custom entry that has no system document to open.
-                    if (num == 0)
+                    if (i文书ID == 0)
                     {
                         MessageBox.Show("非系统定义文书，无法查看文书内容。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     else
                     {
-                        DataRow[] rowArray = SysConfigInfo._sysdb.功能.Select("文书ID = " + num.ToString());
-                        if (rowArray.Length == 0)
+                        DataRow[] drs功能 = SysConfigInfo._sysdb.功能.Select("文书ID = " + i文书ID.ToString());
+                        if (drs功能.Length == 0)
                         {
-                            MessageBox.Show(string.Format("所选文书【ID = {0}】没有找到对应系统功能。", num), "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(string.Format("所选文书【ID = {0}】没有找到对应系统功能。", i文书ID), "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         else
                         {
-                            int functionID = Convert.ToInt32(rowArray[0]["功能ID"]);
+                            int functionID = Convert.ToInt32(drs功能[0]["功能ID"]);
                             // If the user lacks rights to the function, nothing is shown and no
                             // message is given.
                             if (SysConfigInfo.IsHaveFuncRight(functionID))
                             {
-                                FrmInstruments instruments = new FrmInstruments();
-                                instruments.EnforcementID = this.iEnforcement;
-                                instruments.Text = rowArray[0]["显示文本"].ToString();
-                                instruments.FunctionID = functionID;
-                                instruments.ShowStepButtons = false;
-                                instruments.ShowDialog();
+                                FrmInstruments frmInstruments = new FrmInstruments();
+                                frmInstruments.EnforcementID = this.iEnforcement;
+                                frmInstruments.Text = drs功能[0]["显示文本"].ToString();
+                                frmInstruments.FunctionID = functionID;
+                                frmInstruments.ShowStepButtons = false;
+                                frmInstruments.ShowDialog();
                             }
                         }
                     }
@@ -415,10 +413,10 @@ namespace Enforce
 
         private void btnViewLogs_Click(object sender, EventArgs e)
         {
-            FrmLogs logs = new FrmLogs();
-            logs.TableName = "案件";
-            logs.ID = this.iEnforcement;
-            logs.ShowDialog();
+            FrmLogs frmLogs = new FrmLogs();
+            frmLogs.TableName = "案件";
+            frmLogs.ID = this.iEnforcement;
+            frmLogs.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)
@@ -770,48 +768,48 @@ namespace Enforce
 
         private void Print()
         {
-            DateTime now = DateTime.Now;
+            DateTime dt立卷时间 = DateTime.Now;
             // The cover is reloaded so that its filing time can stand in for the current time. The
             // current time is used only when the case has no cover row.
             BLL.EnforceInfo._enforcement.卷宗封面.Clear();
             BLL.EnforceInfo._enforcement.卷宗封面.Merge(BLL.EnforceInfo._BnsEnforcement.Load090ByID(this.iEnforcement));
             if (BLL.EnforceInfo._enforcement.卷宗封面.Count > 0)
             {
-                now = BLL.EnforceInfo._enforcement.卷宗封面[0].立卷时间;
+                dt立卷时间 = BLL.EnforceInfo._enforcement.卷宗封面[0].立卷时间;
             }
-            string str = Application.StartupPath + @"\模板\099_卷内目录_湖南省.xlsx";
+            string str模板 = Application.StartupPath + @"\模板\099_卷内目录_湖南省.xlsx";
             Microsoft.Office.Interop.Excel.ApplicationClass excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
             try
             {
                 excelApp.Visible = false;
                 excelApp.AlertBeforeOverwriting = false;
                 excelApp.DisplayAlerts = false;
-                Microsoft.Office.Interop.Excel.Workbook workbook = excelApp.Workbooks.Open(str, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                Microsoft.Office.Interop.Excel.Worksheet sheet1 = (Microsoft.Office.Interop.Excel.Worksheet) workbook.Worksheets[1];
-                int num = 0;
+                Microsoft.Office.Interop.Excel.Workbook workbook = excelApp.Workbooks.Open(str模板, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet) workbook.Worksheets[1];
+                int iRow = 0;
                 // The rows are sorted by 序号 so the printed order matches the order shown on
                 // screen.
                 BLL.EnforceInfo._enforcement.卷内目录.DefaultView.Sort = "序号";
-                foreach (DataRowView view in BLL.EnforceInfo._enforcement.卷内目录.DefaultView)
+                foreach (DataRowView drv in BLL.EnforceInfo._enforcement.卷内目录.DefaultView)
                 {
-                    Enforcement.卷内目录Row row = (Enforcement.卷内目录Row) view.Row;
+                    Enforcement.卷内目录Row dr目录 = (Enforcement.卷内目录Row) drv.Row;
                     // Data starts on sheet row 4, so entry 0 goes to row 4. The template is used
                     // as laid out for entries 0 to 18 (rows 4 to 22). From the 20th entry onward,
                     // a bordered row is inserted at the target position before it is filled.
-                    if (num > 0x12)
+                    if (iRow > 0x12)
                     {
-                        Microsoft.Office.Interop.Excel.Range range = (Microsoft.Office.Interop.Excel.Range) sheet1.Rows[(int) (num + 4), Type.Missing];
+                        Microsoft.Office.Interop.Excel.Range range = (Microsoft.Office.Interop.Excel.Range) sheet.Rows[iRow + 4, Type.Missing];
                         range.EntireRow.Insert(Microsoft.Office.Interop.Excel.XlInsertShiftDirection.xlShiftDown, Type.Missing);
-                        range = (Microsoft.Office.Interop.Excel.Range) sheet1.Rows[(int) (num + 4), Type.Missing];
+                        range = (Microsoft.Office.Interop.Excel.Range) sheet.Rows[iRow + 4, Type.Missing];
                         range.Borders.LineStyle = 1;
                     }
-                    sheet1.Cells[num + 4, "A"] = row.序号;
-                    sheet1.Cells[num + 4, "B"] = row.材料名称;
-                    sheet1.Cells[num + 4, "C"] = row.文号;
-                    sheet1.Cells[num + 4, "D"] = row.日期.ToString("yyyy-MM-dd");
-                    sheet1.Cells[num + 4, "E"] = row.页码范围;
-                    sheet1.Cells[num + 4, "F"] = row.备注;
-                    num++;
+                    sheet.Cells[iRow + 4, "A"] = dr目录.序号;
+                    sheet.Cells[iRow + 4, "B"] = dr目录.材料名称;
+                    sheet.Cells[iRow + 4, "C"] = dr目录.文号;
+                    sheet.Cells[iRow + 4, "D"] = dr目录.日期.ToString("yyyy-MM-dd");
+                    sheet.Cells[iRow + 4, "E"] = dr目录.页码范围;
+                    sheet.Cells[iRow + 4, "F"] = dr目录.备注;
+                    iRow++;
                 }
                 object printer = Type.Missing;
                 // An empty printer setting leaves the argument as Type.Missing, so Excel prints to
@@ -820,7 +818,7 @@ namespace Enforce
                 {
                     printer = Settings.Default.DefaultPrinter;
                 }
-                sheet1.PrintOut(Type.Missing, Type.Missing, Type.Missing, false, printer, Type.Missing, Type.Missing, Type.Missing);
+                sheet.PrintOut(Type.Missing, Type.Missing, Type.Missing, false, printer, Type.Missing, Type.Missing, Type.Missing);
             }
             catch (Exception exception)
             {
@@ -840,21 +838,21 @@ namespace Enforce
             {
                 // Only the changed rows, including deletions, are sent to be saved. The whole
                 // table is not resent.
-                Enforcement.卷内目录DataTable table = (Enforcement.卷内目录DataTable) BLL.EnforceInfo._enforcement.卷内目录.GetChanges();
-                if (table == null)
+                Enforcement.卷内目录DataTable dt改动 = (Enforcement.卷内目录DataTable) BLL.EnforceInfo._enforcement.卷内目录.GetChanges();
+                if (dt改动 == null)
                 {
                     MessageBox.Show("没有改动卷内目录，无需保存！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
-                    string str = BLL.EnforceInfo._BnsEnforcement.Save099(table);
+                    string strResult = BLL.EnforceInfo._BnsEnforcement.Save099(dt改动);
                     // Any reply other than the exact text "OK" counts as a failure.
-                    if (str != "OK")
+                    if (strResult != "OK")
                     {
                         // On failure every pending edit in the index is thrown away, so the grid
                         // goes back to the last loaded or saved state.
                         BLL.EnforceInfo._enforcement.卷内目录.RejectChanges();
-                        MessageBox.Show("保存失败！错误信息为：【" + str + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show("保存失败！错误信息为：【" + strResult + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                     else
                     {
@@ -876,8 +874,8 @@ namespace Enforce
             try
             {
                 TextWriter writer = new StringWriter();
-                Enforcement.卷内目录DataTable dataSource = (Enforcement.卷内目录DataTable) this.dgvList.DataSource;
-                dataSource.WriteXml(writer);
+                Enforcement.卷内目录DataTable dt目录 = (Enforcement.卷内目录DataTable) this.dgvList.DataSource;
+                dt目录.WriteXml(writer);
                 writer.Flush();
                 // This key triple must match the one AutoCalc and ShowTemplateData read with, or
                 // the saved template will not be found.
@@ -912,27 +910,27 @@ namespace Enforce
             try
             {
                 this.lblMessage.Text = "操作说明：（1）对于本系统制作的文书，请务必从列表中选择并“添加系统文书”按钮！\r\n（2）对于非本系统制作的文书，请使用“添加自定义文书”按钮来添加。\r\n（3）选中目录中的某一项，点击“上移”、“下移”即可改变位置，点击“删除”按钮可以删除当前选中项。\r\n（4）卷内目录信息及顺序调整后，点“重算页码”按钮可自动重算页码。\r\n（5）对卷内目录做了增、删、改、重算页码等操作之后，别忘了点击最上方的“保存”按钮使数据存盘。";
-                DataTable table = new DataTable();
-                table.Columns.Add("NAME");
-                table.Columns.Add("TEXT");
+                DataTable dt类型 = new DataTable();
+                dt类型.Columns.Add("NAME");
+                dt类型.Columns.Add("TEXT");
                 // Each document type's integer value becomes the combo box value, and its enum
                 // name becomes the text shown. btnAdd uses both.
-                foreach (执法文书类型 执法文书类型 in Enum.GetValues(typeof(执法文书类型)))
+                foreach (执法文书类型 en类型 in Enum.GetValues(typeof(执法文书类型)))
                 {
-                    table.Rows.Add(new object[] { (int) 执法文书类型, 执法文书类型.ToString() });
+                    dt类型.Rows.Add(new object[] { (int) en类型, en类型.ToString() });
                 }
                 this.cbb文书名称.ComboBox.DisplayMember = "TEXT";
                 this.cbb文书名称.ComboBox.ValueMember = "NAME";
-                this.cbb文书名称.ComboBox.DataSource = table;
-                Enforcement.卷内目录DataTable dataTable = new Enforcement.卷内目录DataTable();
+                this.cbb文书名称.ComboBox.DataSource = dt类型;
+                Enforcement.卷内目录DataTable dt目录 = new Enforcement.卷内目录DataTable();
                 this.dgvList.AutoGenerateColumns = false;
-                this.dgvList.DataSource = dataTable;
-                dataTable.DefaultView.Sort = "序号";
+                this.dgvList.DataSource = dt目录;
+                dt目录.DefaultView.Sort = "序号";
                 string templateText = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 0x63, "卷内目录");
                 TextReader textReader = new StringReader(templateText);
                 // Exceptions are swallowed, so a missing or unreadable template simply leaves an
                 // empty table for the user to fill.
-                dataTable.ReadXml(textReader);
+                dt目录.ReadXml(textReader);
             }
             catch
             {
