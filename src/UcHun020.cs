@@ -66,8 +66,8 @@ namespace Enforce
             // The rights check depends on whether a notice exists: creating a new one needs create
             // rights, editing an existing one needs edit rights for this case. Without them the
             // base method runs.
-            BLL.EnfService.Enforcement.违法行为通知书DataTable p违反规定 = EnforceInfo._BnsEnforcement.Load020ByID(this.iEnforcement);
-            if (p违反规定.Count == 0)
+            BLL.EnfService.Enforcement.违法行为通知书DataTable dt通知书 = EnforceInfo._BnsEnforcement.Load020ByID(this.iEnforcement);
+            if (dt通知书.Count == 0)
             {
                 if (!SysConfigInfo.CanCreate())
                     base.InitControls();
@@ -106,16 +106,16 @@ namespace Enforce
 
         public override void ShowData()
         {
-            BLL.EnfService.Enforcement.案件Row row = EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement);
-            lbl当事人.Text = row.当事人 + "：";
-            lbl案由.Text = row.案由;
-            lbl立案日期.Text = row.立案日期.ToString("yyyy年MM月dd日");
+            BLL.EnfService.Enforcement.案件Row dr案件 = EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement);
+            lbl当事人.Text = dr案件.当事人 + "：";
+            lbl案由.Text = dr案件.案由;
+            lbl立案日期.Text = dr案件.立案日期.ToString("yyyy年MM月dd日");
 
             // The Tag holds the penalty as six comma-separated fields: code, amount due, amount
             // relieved, relieving person, relief time, extra info. SaveData and btnPunish_Click
             // split it back by position into at most six parts, so a comma inside the extra info
             // stays in it.
-            this.tbx处罚决定.Tag = row.处罚代码.ToString() + "," + row.应罚金额.ToString() + "," + row.减免金额.ToString() + "," + row.减免人 + "," + row.减免时间 + "," + row.附加信息;
+            this.tbx处罚决定.Tag = dr案件.处罚代码.ToString() + "," + dr案件.应罚金额.ToString() + "," + dr案件.减免金额.ToString() + "," + dr案件.减免人 + "," + dr案件.减免时间 + "," + dr案件.附加信息;
             // Clearing before merging keeps only the notice for this case in the shared table, so
             // the count below and index 0 refer to this case.
             EnforceInfo._enforcement.违法行为通知书.Clear();
@@ -124,9 +124,9 @@ namespace Enforce
             // variables with case values, and take contact details from the current office.
             if (EnforceInfo._enforcement.违法行为通知书.Count == 0)
             {
-                ShowTemplateData(row.案由ID);
-                tbx调查情况.Text = EnforceInfo.ReplEnvVariable(tbx调查情况.Text, row);
-                tbx违法事实.Text = EnforceInfo.ReplEnvVariable(tbx违法事实.Text, row);
+                ShowTemplateData(dr案件.案由ID);
+                tbx调查情况.Text = EnforceInfo.ReplEnvVariable(tbx调查情况.Text, dr案件);
+                tbx违法事实.Text = EnforceInfo.ReplEnvVariable(tbx违法事实.Text, dr案件);
 
                 this.tbx执法机构联系地址.Text = BLL.SysConfigInfo.CurrentOrgan.联系地址;
                 this.tbx邮编.Text = BLL.SysConfigInfo.CurrentOrgan.邮编;
@@ -134,35 +134,35 @@ namespace Enforce
                 this.tbx联系电话.Text = BLL.SysConfigInfo.CurrentOrgan.联系电话;
                 this.tbx执法机关.Text = BLL.SysConfigInfo.CurrentOrgan.文书落款;
 
-                this.tbx违反规定.Text = row.违反规定;
-                this.tbx处罚依据.Text = row.处罚依据;
-                this.tbx处罚决定.Text = row.处罚决定;
+                this.tbx违反规定.Text = dr案件.违反规定;
+                this.tbx处罚依据.Text = dr案件.处罚依据;
+                this.tbx处罚决定.Text = dr案件.处罚决定;
                 // A new notice marks the right to a hearing when the amount due is 5000 or more;
                 // for example 4999 leaves it unchecked and 5000 checks it.
-                this.cbx听证权.Checked = row.应罚金额 >= 5000;
-                this.tbx可以听证的处罚决定.Text = row.处罚决定;
+                this.cbx听证权.Checked = dr案件.应罚金额 >= 5000;
+                this.tbx可以听证的处罚决定.Text = dr案件.处罚决定;
             }
             else
             {
-                BLL.EnfService.Enforcement.违法行为通知书Row row2 = EnforceInfo._enforcement.违法行为通知书[0];
-                this.tbx案号.Text = row2.案号;
-                tbx调查情况.Text = row2.扩展1;
-                tbx违法事实.Text = row2.扩展2;
-                this.tbx违反规定.Text = row2.违反规定;
-                tbx违法证据.Text = row2.扩展3; 
-                this.tbx处罚依据.Text = row2.处罚依据;
+                BLL.EnfService.Enforcement.违法行为通知书Row dr通知书 = EnforceInfo._enforcement.违法行为通知书[0];
+                this.tbx案号.Text = dr通知书.案号;
+                tbx调查情况.Text = dr通知书.扩展1;
+                tbx违法事实.Text = dr通知书.扩展2;
+                this.tbx违反规定.Text = dr通知书.违反规定;
+                tbx违法证据.Text = dr通知书.扩展3; 
+                this.tbx处罚依据.Text = dr通知书.处罚依据;
                 // The penalty decision is read from the case row, not the notice row, because
                 // SaveData writes the same decision text to both when the Tag is complete.
-                this.tbx处罚决定.Text = row.处罚决定;
-                this.cbx听证权.Checked = row2.是否有听证权;
-                this.tbx可以听证的处罚决定.Text = row2.扩展4;
+                this.tbx处罚决定.Text = dr案件.处罚决定;
+                this.cbx听证权.Checked = dr通知书.是否有听证权;
+                this.tbx可以听证的处罚决定.Text = dr通知书.扩展4;
 
-                this.tbx执法机构联系地址.Text = row2.执法机构联系地址;
-                this.tbx邮编.Text = row2.邮编;
-                this.tbx联系人.Text = row2.联系人;
-                this.tbx联系电话.Text = row2.联系电话;
-                this.tbx执法机关.Text = row2.执法机关;
-                this.dtp通知书日期.Value = row2.日期;
+                this.tbx执法机构联系地址.Text = dr通知书.执法机构联系地址;
+                this.tbx邮编.Text = dr通知书.邮编;
+                this.tbx联系人.Text = dr通知书.联系人;
+                this.tbx联系电话.Text = dr通知书.联系电话;
+                this.tbx执法机关.Text = dr通知书.执法机关;
+                this.dtp通知书日期.Value = dr通知书.日期;
             }
         }
 
@@ -191,40 +191,39 @@ namespace Enforce
                 return;
             }
 
-            BLL.EnfService.Enforcement.违法行为通知书Row row
-                = null;
+            BLL.EnfService.Enforcement.违法行为通知书Row dr通知书 = null;
             if (EnforceInfo._enforcement.违法行为通知书.Count == 0)
             {
-                row = EnforceInfo._enforcement.违法行为通知书.New违法行为通知书Row();
+                dr通知书 = EnforceInfo._enforcement.违法行为通知书.New违法行为通知书Row();
             }
             else
             {
-                row = EnforceInfo._enforcement.违法行为通知书[0];
+                dr通知书 = EnforceInfo._enforcement.违法行为通知书[0];
             }
 
-            row.案件ID = this.iEnforcement;
-            row.案号 = tbx案号.Text;
-            row.违反规定 = this.tbx违反规定.Text.Trim();
-            row.处罚依据 = this.tbx处罚依据.Text.Trim();
-            row.处罚决定 = this.tbx处罚决定.Text.Trim();
+            dr通知书.案件ID = this.iEnforcement;
+            dr通知书.案号 = tbx案号.Text;
+            dr通知书.违反规定 = this.tbx违反规定.Text.Trim();
+            dr通知书.处罚依据 = this.tbx处罚依据.Text.Trim();
+            dr通知书.处罚决定 = this.tbx处罚决定.Text.Trim();
 
             // The right to state a case and defend is always granted on this notice.
-            row.是否有陈述申辩权 = true;
-            row.是否有听证权 = this.cbx听证权.Checked;
-            row.执法机构联系地址 = this.tbx执法机构联系地址.Text.Trim();
-            row.邮编 = this.tbx邮编.Text.Trim();
-            row.联系人 = this.tbx联系人.Text.Trim();
-            row.联系电话 = this.tbx联系电话.Text.Trim();
-            row.执法机关 = this.tbx执法机关.Text.Trim();
-            row.日期 = this.dtp通知书日期.Value;
-            row.扩展1 = tbx调查情况.Text;
-            row.扩展2 = tbx违法事实.Text;
-            row.扩展3 = tbx违法证据.Text;
-            row.扩展4 = tbx可以听证的处罚决定.Text;
+            dr通知书.是否有陈述申辩权 = true;
+            dr通知书.是否有听证权 = this.cbx听证权.Checked;
+            dr通知书.执法机构联系地址 = this.tbx执法机构联系地址.Text.Trim();
+            dr通知书.邮编 = this.tbx邮编.Text.Trim();
+            dr通知书.联系人 = this.tbx联系人.Text.Trim();
+            dr通知书.联系电话 = this.tbx联系电话.Text.Trim();
+            dr通知书.执法机关 = this.tbx执法机关.Text.Trim();
+            dr通知书.日期 = this.dtp通知书日期.Value;
+            dr通知书.扩展1 = tbx调查情况.Text;
+            dr通知书.扩展2 = tbx违法事实.Text;
+            dr通知书.扩展3 = tbx违法证据.Text;
+            dr通知书.扩展4 = tbx可以听证的处罚决定.Text;
             // A new row is still detached here and is added to the table only once, after all
             // fields are set.
-            if (row.RowState == DataRowState.Detached)
-                EnforceInfo._enforcement.违法行为通知书.Add违法行为通知书Row(row);
+            if (dr通知书.RowState == DataRowState.Detached)
+                EnforceInfo._enforcement.违法行为通知书.Add违法行为通知书Row(dr通知书);
 
             
             // Only a Tag that splits into exactly six parts is written back to the case row; in
@@ -233,15 +232,15 @@ namespace Enforce
             string[] punishParts = tbx处罚决定.Tag.ToString().Split(new char[] { ',' }, 6);
             if (punishParts.Length == 6)
             {
-                row.案件Row.处罚代码 = Convert.ToInt32(punishParts[0]);
-                row.案件Row.应罚金额 = Convert.ToInt32(punishParts[1]);
-                row.案件Row.减免金额 = Convert.ToInt32(punishParts[2]);
-                row.案件Row.减免人 = punishParts[3];
-                row.案件Row.减免时间 = punishParts[4];
-                row.案件Row.附加信息 = punishParts[5];
-                row.案件Row.违反规定 = this.tbx违反规定.Text.Trim();
-                row.案件Row.处罚依据 = this.tbx处罚依据.Text.Trim();
-                row.案件Row.处罚决定 = this.tbx处罚决定.Text.Trim();
+                dr通知书.案件Row.处罚代码 = Convert.ToInt32(punishParts[0]);
+                dr通知书.案件Row.应罚金额 = Convert.ToInt32(punishParts[1]);
+                dr通知书.案件Row.减免金额 = Convert.ToInt32(punishParts[2]);
+                dr通知书.案件Row.减免人 = punishParts[3];
+                dr通知书.案件Row.减免时间 = punishParts[4];
+                dr通知书.案件Row.附加信息 = punishParts[5];
+                dr通知书.案件Row.违反规定 = this.tbx违反规定.Text.Trim();
+                dr通知书.案件Row.处罚依据 = this.tbx处罚依据.Text.Trim();
+                dr通知书.案件Row.处罚决定 = this.tbx处罚决定.Text.Trim();
             }
 
             // The case table is saved before the notice table. Only rows changed since the last
@@ -254,7 +253,7 @@ namespace Enforce
             }
             // After a successful save the server copy of the case is merged in and any remaining
             // local edits are rejected, so the case row matches what was stored.
-            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(row.案件ID));
+            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.LoadEnforcementByID(dr通知书.案件ID));
             EnforceInfo._enforcement.案件.RejectChanges();
 
             // The notice is saved only after the case save returned "OK"; on success, changes are
@@ -265,7 +264,7 @@ namespace Enforce
             {
                 EnforceInfo._enforcement.违法行为通知书.AcceptChanges();
                 EnforceInfo._enforcement.违法行为通知书.Merge(EnforceInfo._BnsEnforcement.Load020ByID(this.iEnforcement));
-                this.tbx案号.Text = row.案号;
+                this.tbx案号.Text = dr通知书.案号;
                 MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
@@ -301,9 +300,9 @@ namespace Enforce
                 MessageBox.Show("没有要打印的违法行为通知书数据！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            BLL.EnfService.Enforcement.违法行为通知书Row row = EnforceInfo._enforcement.违法行为通知书[0];
+            BLL.EnfService.Enforcement.违法行为通知书Row dr通知书 = EnforceInfo._enforcement.违法行为通知书[0];
 
-            string[] strData = BuildPrintData(row);
+            string[] strData = BuildPrintData(dr通知书);
             PrintWord("020_违法行为通知书_湖南省.docx", strData);
 
         }
@@ -317,9 +316,9 @@ namespace Enforce
                 MessageBox.Show("没有要导出的违法行为通知书数据！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            BLL.EnfService.Enforcement.违法行为通知书Row row = EnforceInfo._enforcement.违法行为通知书[0];
+            BLL.EnfService.Enforcement.违法行为通知书Row dr通知书 = EnforceInfo._enforcement.违法行为通知书[0];
 
-            string[] strData = BuildPrintData(row);
+            string[] strData = BuildPrintData(dr通知书);
             SaveAsWord("020_违法行为通知书_湖南省.docx", strData);
         }
 
@@ -329,9 +328,7 @@ namespace Enforce
         /// </summary>
         public static string[] BuildPrintData(BLL.EnfService.Enforcement.违法行为通知书Row dr)
         {
-            int arrayLength = 21;
-
-            string[] strData = new string[arrayLength];
+            string[] strData = new string[21];
             strData[0] = dr.案号;
             strData[1] = dr.案件Row.当事人;
             strData[2] = dr.扩展1;
@@ -359,8 +356,7 @@ namespace Enforce
             if (BLL.SysConfigInfo.CurrentEnforceOrgan.是否打印单位公章)
             {
                 string fileName = System.Windows.Forms.Application.StartupPath + "\\SealPicture4Print.png";
-                string msg = BLL.SysConfigInfo.GetRemoteSealPicture(dr.案件Row.执法机构ID);
-                if (msg == "OK")
+                if (BLL.SysConfigInfo.GetRemoteSealPicture(dr.案件Row.执法机构ID) == "OK")
                 {
                     strData[16] = "picImageForSeal," + fileName + ",119,119";
                 }
