@@ -19,8 +19,7 @@ namespace Enforce {
         public override void InitControls() {
             tbx其他原因.Text = BLL.EnforceInfo._emptyString;
 
-            BLL.EnfService.Enforcement.解除行政强制措施通知书DataTable dtc = BLL.EnforceInfo._BnsEnforcement.Load014ByID(iEnforcement);
-            if (dtc.Count == 0) {
+            if (BLL.EnforceInfo._BnsEnforcement.Load014ByID(iEnforcement).Count == 0) {
                 if (!BLL.SysConfigInfo.CanCreate()) {
                     base.InitControls();
                 }
@@ -38,10 +37,10 @@ namespace Enforce {
         /// row.
         /// </summary>
         public override void ShowData() {
-            BLL.EnfService.Enforcement.案件Row c = BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement);
-            lbl当事人.Text = c.当事人 + "：";
-            lbl车牌号码.Text = c.违章车号;
-            lbl车牌号码2.Text = c.违章车号;
+            BLL.EnfService.Enforcement.案件Row dr案件 = BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement);
+            lbl当事人.Text = dr案件.当事人 + "：";
+            lbl车牌号码.Text = dr案件.违章车号;
+            lbl车牌号码2.Text = dr案件.违章车号;
 
             // Clear before Merge so the shared table holds only the rows loaded for this case,
             // never rows left from another case.
@@ -60,7 +59,7 @@ namespace Enforce {
                     // from being saved.
                     tbx文号.Text = "<无扣押车辆行政强制措施决定书>";
                 }
-                tbx执法机关.Text = c.执法机关;
+                tbx执法机关.Text = dr案件.执法机关;
             }
             else {
                 BLL.EnfService.Enforcement.解除行政强制措施通知书Row dr =
@@ -72,16 +71,16 @@ namespace Enforce {
                 // The reasons column holds five '0'/'1' flags for the checkboxes in order, then
                 // ';', then the free text. For example, "10100;text" checks boxes 1 and 3 and puts
                 // "text" in the other-reason box.
-                string[] str1 = dr.解除原因.Split(';');
+                string[] str解除原因 = dr.解除原因.Split(';');
                 // Pads a short flag string with '0' so the five Substring calls stay in range. For
                 // example, "1" becomes "10000".
-                str1[0] = str1[0].PadRight(5, '0');
-                cbx解除强制措施的原因1.Checked = (str1[0].Substring(0, 1) == "1");
-                cbx解除强制措施的原因2.Checked = (str1[0].Substring(1, 1) == "1");
-                cbx解除强制措施的原因3.Checked = (str1[0].Substring(2, 1) == "1");
-                cbx解除强制措施的原因4.Checked = (str1[0].Substring(3, 1) == "1");
-                cbx解除强制措施的原因5.Checked = (str1[0].Substring(4, 1) == "1");
-                tbx其他原因.Text = (str1.Length > 1) ? str1[1] : "";
+                str解除原因[0] = str解除原因[0].PadRight(5, '0');
+                cbx解除强制措施的原因1.Checked = str解除原因[0].Substring(0, 1) == "1";
+                cbx解除强制措施的原因2.Checked = str解除原因[0].Substring(1, 1) == "1";
+                cbx解除强制措施的原因3.Checked = str解除原因[0].Substring(2, 1) == "1";
+                cbx解除强制措施的原因4.Checked = str解除原因[0].Substring(3, 1) == "1";
+                cbx解除强制措施的原因5.Checked = str解除原因[0].Substring(4, 1) == "1";
+                tbx其他原因.Text = str解除原因.Length > 1 ? str解除原因[1] : "";
                 // The issuing body shown here is the current organ's signature text, not the value
                 // stored in the row.
                 tbx执法机关.Text = BLL.SysConfigInfo.CurrentOrgan.文书落款;
@@ -151,10 +150,10 @@ namespace Enforce {
             #region [.数据保存.]
             // GetChanges returns only Added or Modified rows. A save with no edits passes whatever
             // GetChanges gives back when nothing is pending.
-            string strTemp = BLL.EnforceInfo._BnsEnforcement.Save014(
+            string strResult = BLL.EnforceInfo._BnsEnforcement.Save014(
                 (BLL.EnfService.Enforcement.解除行政强制措施通知书DataTable)BLL.EnforceInfo._enforcement.解除行政强制措施通知书.GetChanges()
                 );
-            if (strTemp == "OK") {
+            if (strResult == "OK") {
                 // AcceptChanges runs only when the result is "OK", so a failed save keeps the
                 // pending changes for the next try. The reload then merges in values stored by the
                 // service, and the case number is shown from the row after that merge.
@@ -165,7 +164,7 @@ namespace Enforce {
                 MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else {
-                MessageBox.Show("保存失败！" + strTemp, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("保存失败！" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             #endregion
         }
@@ -204,15 +203,15 @@ namespace Enforce {
             dr.解除强制措施日期_月 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].解除日期.Month.ToString();
             dr.解除强制措施日期_日 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].解除日期.Day.ToString();
 
-            string[] str1 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].解除原因.Split(';');
+            string[] str解除原因 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].解除原因.Split(';');
             // A set flag prints "√" and a clear flag prints a blank, to fill the boxes on the
             // pre-printed form.
-            dr.解除强制措施的原因1 = (str1[0].Substring(0, 1) == "1") ? "√" : " ";
-            dr.解除强制措施的原因2 = (str1[0].Substring(1, 1) == "1") ? "√" : " ";
-            dr.解除强制措施的原因3 = (str1[0].Substring(2, 1) == "1") ? "√" : " ";
-            dr.解除强制措施的原因4 = (str1[0].Substring(3, 1) == "1") ? "√" : " ";
-            dr.解除强制措施的原因5 = (str1[0].Substring(4, 1) == "1") ? "√" : " ";
-            dr.其他原因 = str1[1];
+            dr.解除强制措施的原因1 = str解除原因[0].Substring(0, 1) == "1" ? "√" : " ";
+            dr.解除强制措施的原因2 = str解除原因[0].Substring(1, 1) == "1" ? "√" : " ";
+            dr.解除强制措施的原因3 = str解除原因[0].Substring(2, 1) == "1" ? "√" : " ";
+            dr.解除强制措施的原因4 = str解除原因[0].Substring(3, 1) == "1" ? "√" : " ";
+            dr.解除强制措施的原因5 = str解除原因[0].Substring(4, 1) == "1" ? "√" : " ";
+            dr.其他原因 = str解除原因[1];
             dr.落款日期_年 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].日期.Year.ToString();
             dr.落款日期_月 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].日期.Month.ToString();
             dr.落款日期_日 = BLL.EnforceInfo._enforcement.解除行政强制措施通知书[0].日期.Day.ToString();
@@ -260,8 +259,7 @@ namespace Enforce {
         /// hold the checkbox glyphs and slot 18 the free text.
         /// </summary>
         public static string[] BuildPrintData(BLL.EnfService.Enforcement.解除行政强制措施通知书Row dr) {
-            int num = 22;
-            string[] strFiledValues = new string[num];
+            string[] strFiledValues = new string[22];
 
             strFiledValues[0] = dr.案号;
             strFiledValues[1] = dr.案件Row.当事人;
@@ -279,13 +277,13 @@ namespace Enforce {
             strFiledValues[11] = dr.解除日期.Month.ToString();
             strFiledValues[12] = dr.解除日期.Day.ToString();
 
-            string[] str1 = dr.解除原因.Split(';');
-            strFiledValues[13] = (str1[0].Substring(0, 1) == "1") ? "☑" : "□";
-            strFiledValues[14] = (str1[0].Substring(1, 1) == "1") ? "☑" : "□";
-            strFiledValues[15] = (str1[0].Substring(2, 1) == "1") ? "☑" : "□";
-            strFiledValues[16] = (str1[0].Substring(3, 1) == "1") ? "☑" : "□";
-            strFiledValues[17] = (str1[0].Substring(4, 1) == "1") ? "☑" : "□";
-            strFiledValues[18] = str1[1];
+            string[] str解除原因 = dr.解除原因.Split(';');
+            strFiledValues[13] = str解除原因[0].Substring(0, 1) == "1" ? "☑" : "□";
+            strFiledValues[14] = str解除原因[0].Substring(1, 1) == "1" ? "☑" : "□";
+            strFiledValues[15] = str解除原因[0].Substring(2, 1) == "1" ? "☑" : "□";
+            strFiledValues[16] = str解除原因[0].Substring(3, 1) == "1" ? "☑" : "□";
+            strFiledValues[17] = str解除原因[0].Substring(4, 1) == "1" ? "☑" : "□";
+            strFiledValues[18] = str解除原因[1];
 
             strFiledValues[19] = dr.执法机关;
             // The notice date is formatted by Date2String here, while the other dates are split
