@@ -192,12 +192,12 @@ namespace Enforce
 
         public override void ShowData()
         {
-            EnfService.Enforcement.案件Row row = EnforceInfo._enforcement.案件.FindBy案件ID(base.iEnforcement);
-            if (row.当事人类别 == "公民")
+            EnfService.Enforcement.案件Row dr案件 = EnforceInfo._enforcement.案件.FindBy案件ID(base.iEnforcement);
+            if (dr案件.当事人类别 == "公民")
             {
-                this.lbl姓名.Text = row.当事人;
-                this.lbl住址.Text = row.当事人地址;
-                this.lbl电话.Text = row.当事人联系电话;
+                this.lbl姓名.Text = dr案件.当事人;
+                this.lbl住址.Text = dr案件.当事人地址;
+                this.lbl电话.Text = dr案件.当事人联系电话;
                 this.lbl单位名称.Text = EnforceInfo._emptyString;
                 this.lbl单位地址.Text = EnforceInfo._emptyString;
                 this.lbl单位电话.Text = EnforceInfo._emptyString;
@@ -207,24 +207,24 @@ namespace Enforce
                 this.lbl姓名.Text = EnforceInfo._emptyString;
                 this.lbl住址.Text = EnforceInfo._emptyString;
                 this.lbl电话.Text = EnforceInfo._emptyString;
-                this.lbl单位名称.Text = row.当事人;
-                this.lbl单位地址.Text = row.当事人地址;
-                this.lbl单位电话.Text = row.当事人联系电话;
+                this.lbl单位名称.Text = dr案件.当事人;
+                this.lbl单位地址.Text = dr案件.当事人地址;
+                this.lbl单位电话.Text = dr案件.当事人联系电话;
             }
-            this.lbl违章车型.Text = row.违章车型;
-            this.lbl违章车号.Text = row.违章车号;
+            this.lbl违章车型.Text = dr案件.违章车型;
+            this.lbl违章车号.Text = dr案件.违章车号;
             // The case filing time is shown to the hour. BuildPrintData prints the same time as
             // separate year, month, day and hour values.
-            this.lbl违章日期.Text = row.立案日期.ToString("yyyy年MM月dd日HH时");
-            this.lbl违章地点.Text = row.违章地点;
-            this.lbl案由.Text = row.案由;
-            this.lbl强制措施.Text = row.强制措施;
+            this.lbl违章日期.Text = dr案件.立案日期.ToString("yyyy年MM月dd日HH时");
+            this.lbl违章地点.Text = dr案件.违章地点;
+            this.lbl案由.Text = dr案件.案由;
+            this.lbl强制措施.Text = dr案件.强制措施;
             // The case's officers 3 and 4 appear on this document as officers 1 and 2. SaveData
             // stores them as this document's 执法人1/2.
-            this.lbl执法人1姓名.Text = row.执法人3姓名;
-            this.lbl执法人1证件号.Text = row.执法人3证件号;
-            this.lbl执法人2姓名.Text = row.执法人4姓名;
-            this.lbl执法人2证件号.Text = row.执法人4证件号;
+            this.lbl执法人1姓名.Text = dr案件.执法人3姓名;
+            this.lbl执法人1证件号.Text = dr案件.执法人3证件号;
+            this.lbl执法人2姓名.Text = dr案件.执法人4姓名;
+            this.lbl执法人2证件号.Text = dr案件.执法人4证件号;
             // The table is cleared before merging, so index 0 always holds this case's record.
             // Otherwise it could hold one left over from another case.
             EnforceInfo._enforcement.道路运输行政强制措施决定书.Clear();
@@ -233,7 +233,7 @@ namespace Enforce
             // case reason, the organ's details and one vehicle line taken from the case.
             if (EnforceInfo._enforcement.道路运输行政强制措施决定书.Rows.Count == 0)
             {
-                this.ShowTemplateData(row.案由ID);
+                this.ShowTemplateData(dr案件.案由ID);
                 this.dtp暂扣起始日期.Value = DateTime.Now;
                 // By default the seizure period runs 7 days from now, and the deadline to report
                 // (nud日) is 3 days.
@@ -243,11 +243,11 @@ namespace Enforce
                 this.tbx上级机关.Text = SysConfigInfo.CurrentOrgan.上级机关;
                 this.tbx人民法院.Text = SysConfigInfo.CurrentOrgan.人民政府;
                 this.tbx编号1.Text = "1";
-                this.tbx名称1.Text = row.违章车型;
-                this.tbx规格型号1.Text = row.违章车号;
+                this.tbx名称1.Text = dr案件.违章车型;
+                this.tbx规格型号1.Text = dr案件.违章车号;
                 this.tbx单位1.Text = "辆";
                 this.tbx数量1.Text = "1";
-                this.tbx暂扣地点1.Text = row.执法机关;
+                this.tbx暂扣地点1.Text = dr案件.执法机关;
                 this.tbx备注1.Text = EnforceInfo._emptyString;
                 this.tbx编号2.Text = EnforceInfo._emptyString;
                 this.tbx名称2.Text = EnforceInfo._emptyString;
@@ -257,67 +257,67 @@ namespace Enforce
                 this.tbx暂扣地点2.Text = EnforceInfo._emptyString;
                 this.tbx备注2.Text = EnforceInfo._emptyString;
                 this.tbx执法机关.Text = SysConfigInfo.CurrentOrgan.文书落款;
-                this.tbx当事人签名.Text = row.当事司机;
+                this.tbx当事人签名.Text = dr案件.当事司机;
                 // This overwrites the value set a few lines above from CurrentOrgan.机构名称. The
                 // case's 执法机关 is what the form shows.
-                this.tbx接受处理机关.Text = row.执法机关;
+                this.tbx接受处理机关.Text = dr案件.执法机关;
                 this.tbx执法机构联系地址.Text = SysConfigInfo.CurrentOrgan.联系地址;
                 this.tbx联系电话.Text = SysConfigInfo.CurrentOrgan.联系电话;
             }
             else
             {
-                EnfService.Enforcement.道路运输行政强制措施决定书Row row2 = EnforceInfo._enforcement.道路运输行政强制措施决定书[0];
-                this.tbx案号.Text = row2.案号;
-                this.cbb强制依据.Text = row2.法律依据;
+                EnfService.Enforcement.道路运输行政强制措施决定书Row dr = EnforceInfo._enforcement.道路运输行政强制措施决定书[0];
+                this.tbx案号.Text = dr.案号;
+                this.cbb强制依据.Text = dr.法律依据;
                 // The 17 '$'-separated fields, in this order, are exactly what SaveData writes:
                 // three description fields (indexes 0–2), then two item rows of seven columns each
                 // (3–9 and 10–16). BuildPrintData reads the same positions, so any change to the
                 // order has to be made in all three places.
-                string[] strArray = row2.财物清单及基本情况.Split(new char[] { '$' });
-                this.tbx暂扣物品.Text = strArray[0];
-                this.tbx状况.Text = strArray[1];
-                this.tbx随车重要物品.Text = strArray[2];
-                this.tbx编号1.Text = strArray[3];
-                this.tbx名称1.Text = strArray[4];
-                this.tbx规格型号1.Text = strArray[5];
-                this.tbx单位1.Text = strArray[6];
-                this.tbx数量1.Text = strArray[7];
-                this.tbx暂扣地点1.Text = strArray[8];
-                this.tbx备注1.Text = strArray[9];
-                this.tbx编号2.Text = strArray[10];
-                this.tbx名称2.Text = strArray[11];
-                this.tbx规格型号2.Text = strArray[12];
-                this.tbx单位2.Text = strArray[13];
-                this.tbx数量2.Text = strArray[14];
-                this.tbx暂扣地点2.Text = strArray[15];
-                this.tbx备注2.Text = strArray[0x10];
+                string[] str字段 = dr.财物清单及基本情况.Split(new char[] { '$' });
+                this.tbx暂扣物品.Text = str字段[0];
+                this.tbx状况.Text = str字段[1];
+                this.tbx随车重要物品.Text = str字段[2];
+                this.tbx编号1.Text = str字段[3];
+                this.tbx名称1.Text = str字段[4];
+                this.tbx规格型号1.Text = str字段[5];
+                this.tbx单位1.Text = str字段[6];
+                this.tbx数量1.Text = str字段[7];
+                this.tbx暂扣地点1.Text = str字段[8];
+                this.tbx备注1.Text = str字段[9];
+                this.tbx编号2.Text = str字段[10];
+                this.tbx名称2.Text = str字段[11];
+                this.tbx规格型号2.Text = str字段[12];
+                this.tbx单位2.Text = str字段[13];
+                this.tbx数量2.Text = str字段[14];
+                this.tbx暂扣地点2.Text = str字段[15];
+                this.tbx备注2.Text = str字段[0x10];
                 // Padding to three characters with '0' keeps the three Substring calls in range
                 // when a stored value is shorter. For example, "1" becomes "100". The padded value
                 // is also written back into the row.
-                row2.种类 = row2.种类.PadRight(3, '0');
-                this.cbx种类_1.Checked = row2.种类.Substring(0, 1) == "1";
-                this.cbx种类_2.Checked = row2.种类.Substring(1, 1) == "1";
-                this.cbx种类_3.Checked = row2.种类.Substring(2, 1) == "1";
-                this.dtp暂扣起始日期.Value = Convert.ToDateTime(row2.扩展1);
-                this.dtp暂扣截止日期.Value = Convert.ToDateTime(row2.扩展2);
-                this.nud日.Value = row2.扣押财物期限;
-                this.tbx接受处理机关.Text = row2.接受处理机关;
-                this.tbx上级机关.Text = row2.上级机关;
-                this.tbx人民法院.Text = row2.扩展3;
-                this.tbx执法机关.Text = row2.执法机关;
-                this.dtp日期.Value = row2.日期;
-                strArray = row2.扩展5.Split(new char[] { '$' });
-                this.tbx当事人签名.Text = strArray[0];
-                this.dtp当事人签收时间.Value = Convert.ToDateTime(strArray[1]);
-                strArray = row2.扩展6.Split(new char[] { '$' });
-                this.tbx被邀请人1.Text = strArray[0];
-                this.dtp被邀请人1签字时间.Value = Convert.ToDateTime(strArray[1]);
-                strArray = row2.扩展7.Split(new char[] { '$' });
-                this.tbx被邀请人2.Text = strArray[0];
-                this.dtp被邀请人2签字时间.Value = Convert.ToDateTime(strArray[1]);
-                this.tbx执法机构联系地址.Text = row2.联系地址;
-                this.tbx联系人.Text = row2.扩展4;
-                this.tbx联系电话.Text = row2.联系电话;
+                dr.种类 = dr.种类.PadRight(3, '0');
+                this.cbx种类_1.Checked = dr.种类.Substring(0, 1) == "1";
+                this.cbx种类_2.Checked = dr.种类.Substring(1, 1) == "1";
+                this.cbx种类_3.Checked = dr.种类.Substring(2, 1) == "1";
+                this.dtp暂扣起始日期.Value = Convert.ToDateTime(dr.扩展1);
+                this.dtp暂扣截止日期.Value = Convert.ToDateTime(dr.扩展2);
+                this.nud日.Value = dr.扣押财物期限;
+                this.tbx接受处理机关.Text = dr.接受处理机关;
+                this.tbx上级机关.Text = dr.上级机关;
+                this.tbx人民法院.Text = dr.扩展3;
+                this.tbx执法机关.Text = dr.执法机关;
+                this.dtp日期.Value = dr.日期;
+                str字段 = dr.扩展5.Split(new char[] { '$' });
+                this.tbx当事人签名.Text = str字段[0];
+                this.dtp当事人签收时间.Value = Convert.ToDateTime(str字段[1]);
+                str字段 = dr.扩展6.Split(new char[] { '$' });
+                this.tbx被邀请人1.Text = str字段[0];
+                this.dtp被邀请人1签字时间.Value = Convert.ToDateTime(str字段[1]);
+                str字段 = dr.扩展7.Split(new char[] { '$' });
+                this.tbx被邀请人2.Text = str字段[0];
+                this.dtp被邀请人2签字时间.Value = Convert.ToDateTime(str字段[1]);
+                this.tbx执法机构联系地址.Text = dr.联系地址;
+                this.tbx联系人.Text = dr.扩展4;
+                this.tbx联系电话.Text = dr.联系电话;
             }
         }
 
@@ -330,10 +330,10 @@ namespace Enforce
             this.tbx暂扣物品.Text = SysConfigInfo.GetTemplateText(iCaseReason, 57, "暂扣物品");
             this.tbx状况.Text = SysConfigInfo.GetTemplateText(iCaseReason, 57, "状况");
             this.tbx随车重要物品.Text = SysConfigInfo.GetTemplateText(iCaseReason, 57, "随车重要物品");
-            string str = SysConfigInfo.GetTemplateText(iCaseReason, 57, "种类").PadRight(3, '0');
-            this.cbx种类_1.Checked = str.Substring(0, 1) == "1";
-            this.cbx种类_2.Checked = str.Substring(1, 1) == "1";
-            this.cbx种类_3.Checked = str.Substring(2, 1) == "1";
+            string str种类 = SysConfigInfo.GetTemplateText(iCaseReason, 57, "种类").PadRight(3, '0');
+            this.cbx种类_1.Checked = str种类.Substring(0, 1) == "1";
+            this.cbx种类_2.Checked = str种类.Substring(1, 1) == "1";
+            this.cbx种类_3.Checked = str种类.Substring(2, 1) == "1";
         }
 
         public override void SaveData()
@@ -350,118 +350,118 @@ namespace Enforce
             }
             else
             {
-                EnfService.Enforcement.道路运输行政强制措施决定书Row row;
+                EnfService.Enforcement.道路运输行政强制措施决定书Row dr;
                 if (EnforceInfo._enforcement.道路运输行政强制措施决定书.Count == 0)
                 {
-                    row = EnforceInfo._enforcement.道路运输行政强制措施决定书.New道路运输行政强制措施决定书Row();
+                    dr = EnforceInfo._enforcement.道路运输行政强制措施决定书.New道路运输行政强制措施决定书Row();
                 }
                 else
                 {
-                    row = EnforceInfo._enforcement.道路运输行政强制措施决定书[0];
+                    dr = EnforceInfo._enforcement.道路运输行政强制措施决定书[0];
                 }
-                row.案件ID = base.iEnforcement;
-                row.案号 = this.tbx案号.Text;
-                row.采取强制措施的主要理由 = EnforceInfo._emptyString;
-                row.法律依据 = this.cbb强制依据.Text.Trim();
+                dr.案件ID = base.iEnforcement;
+                dr.案号 = this.tbx案号.Text;
+                dr.采取强制措施的主要理由 = EnforceInfo._emptyString;
+                dr.法律依据 = this.cbb强制依据.Text.Trim();
                 // The three check boxes are stored as a three-character flag string, one '1' or
                 // '0' per box in box order. For example, 场所 and 财物 checked gives "101". ShowData,
                 // ShowTemplateData and BuildPrintData all read it by position.
-                row.种类 = this.cbx种类_1.Checked ? "1" : "0";
-                row.种类 = row.种类 + (this.cbx种类_2.Checked ? "1" : "0");
-                row.种类 = row.种类 + (this.cbx种类_3.Checked ? "1" : "0");
+                dr.种类 = this.cbx种类_1.Checked ? "1" : "0";
+                dr.种类 = dr.种类 + (this.cbx种类_2.Checked ? "1" : "0");
+                dr.种类 = dr.种类 + (this.cbx种类_3.Checked ? "1" : "0");
                 // The cast drops any fractional part of the up-down value.
-                row.扣押财物期限 = (int)this.nud日.Value;
+                dr.扣押财物期限 = (int)this.nud日.Value;
                 // This builds the 17-field '$'-joined list that ShowData and BuildPrintData split
                 // by position. Keep the order and count in step with both. For example, a single
                 // vehicle row with an empty second row still gives 17 fields, ending in seven
                 // empty strings.
-                StringBuilder builder = new StringBuilder();
-                builder.Append(this.tbx暂扣物品.Text);
-                builder.Append("$");
-                builder.Append(this.tbx状况.Text);
-                builder.Append("$");
-                builder.Append(this.tbx随车重要物品.Text);
-                builder.Append("$");
-                builder.Append(this.tbx编号1.Text);
-                builder.Append("$");
-                builder.Append(this.tbx名称1.Text);
-                builder.Append("$");
-                builder.Append(this.tbx规格型号1.Text);
-                builder.Append("$");
-                builder.Append(this.tbx单位1.Text);
-                builder.Append("$");
-                builder.Append(this.tbx数量1.Text);
-                builder.Append("$");
-                builder.Append(this.tbx暂扣地点1.Text);
-                builder.Append("$");
-                builder.Append(this.tbx备注1.Text);
-                builder.Append("$");
-                builder.Append(this.tbx编号2.Text);
-                builder.Append("$");
-                builder.Append(this.tbx名称2.Text);
-                builder.Append("$");
-                builder.Append(this.tbx规格型号2.Text);
-                builder.Append("$");
-                builder.Append(this.tbx单位2.Text);
-                builder.Append("$");
-                builder.Append(this.tbx数量2.Text);
-                builder.Append("$");
-                builder.Append(this.tbx暂扣地点2.Text);
-                builder.Append("$");
-                builder.Append(this.tbx备注2.Text);
-                row.财物清单及基本情况 = builder.ToString();
-                row.执法人1姓名 = this.lbl执法人1姓名.Text.Trim();
-                row.执法人2姓名 = this.lbl执法人2姓名.Text.Trim();
-                row.执法人1证件号 = this.lbl执法人1证件号.Text.Trim();
-                row.执法人2证件号 = this.lbl执法人2证件号.Text.Trim();
-                row.审批意见 = EnforceInfo._emptyString;
-                row.执法机关 = this.tbx执法机关.Text.Trim();
-                row.日期 = this.dtp日期.Value;
-                row.接受处理机关 = this.tbx接受处理机关.Text.Trim();
-                row.联系地址 = this.tbx执法机构联系地址.Text.Trim();
-                row.联系电话 = this.tbx联系电话.Text.Trim();
-                row.人民政府 = EnforceInfo._emptyString;
-                row.上级机关 = this.tbx上级机关.Text.Trim();
-                row.送达人1 = EnforceInfo._emptyString;
-                row.送达人2 = EnforceInfo._emptyString;
-                row.送达地点 = EnforceInfo._emptyString;
-                row.送达方式 = EnforceInfo._emptyString;
-                row.收件人 = EnforceInfo._emptyString;
-                row.送达日期 = EnforceInfo._emptyString;
-                row.备注 = EnforceInfo._emptyString;
+                StringBuilder sb财物清单及基本情况 = new StringBuilder();
+                sb财物清单及基本情况.Append(this.tbx暂扣物品.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx状况.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx随车重要物品.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx编号1.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx名称1.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx规格型号1.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx单位1.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx数量1.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx暂扣地点1.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx备注1.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx编号2.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx名称2.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx规格型号2.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx单位2.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx数量2.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx暂扣地点2.Text);
+                sb财物清单及基本情况.Append("$");
+                sb财物清单及基本情况.Append(this.tbx备注2.Text);
+                dr.财物清单及基本情况 = sb财物清单及基本情况.ToString();
+                dr.执法人1姓名 = this.lbl执法人1姓名.Text.Trim();
+                dr.执法人2姓名 = this.lbl执法人2姓名.Text.Trim();
+                dr.执法人1证件号 = this.lbl执法人1证件号.Text.Trim();
+                dr.执法人2证件号 = this.lbl执法人2证件号.Text.Trim();
+                dr.审批意见 = EnforceInfo._emptyString;
+                dr.执法机关 = this.tbx执法机关.Text.Trim();
+                dr.日期 = this.dtp日期.Value;
+                dr.接受处理机关 = this.tbx接受处理机关.Text.Trim();
+                dr.联系地址 = this.tbx执法机构联系地址.Text.Trim();
+                dr.联系电话 = this.tbx联系电话.Text.Trim();
+                dr.人民政府 = EnforceInfo._emptyString;
+                dr.上级机关 = this.tbx上级机关.Text.Trim();
+                dr.送达人1 = EnforceInfo._emptyString;
+                dr.送达人2 = EnforceInfo._emptyString;
+                dr.送达地点 = EnforceInfo._emptyString;
+                dr.送达方式 = EnforceInfo._emptyString;
+                dr.收件人 = EnforceInfo._emptyString;
+                dr.送达日期 = EnforceInfo._emptyString;
+                dr.备注 = EnforceInfo._emptyString;
                 // Dates are written as "yyyy-MM-dd HH:mm:ss" text in the string columns. They are
                 // read back with Convert.ToDateTime in ShowData and BuildPrintData.
-                row.扩展1 = this.dtp暂扣起始日期.Value.ToString("yyyy-MM-dd HH:mm:ss");
-                row.扩展2 = this.dtp暂扣截止日期.Value.ToString("yyyy-MM-dd HH:mm:ss");
-                row.扩展3 = this.tbx人民法院.Text;
-                row.扩展4 = this.tbx联系人.Text;
+                dr.扩展1 = this.dtp暂扣起始日期.Value.ToString("yyyy-MM-dd HH:mm:ss");
+                dr.扩展2 = this.dtp暂扣截止日期.Value.ToString("yyyy-MM-dd HH:mm:ss");
+                dr.扩展3 = this.tbx人民法院.Text;
+                dr.扩展4 = this.tbx联系人.Text;
                 // Each signature is stored as "name$time" in one column. ShowData splits it on '$'
                 // and expects the name at [0] and the time at [1].
-                row.扩展5 = this.tbx当事人签名.Text + "$" + this.dtp当事人签收时间.Value.ToString("yyyy-MM-dd HH:mm:ss");
-                row.扩展6 = this.tbx被邀请人1.Text + "$" + this.dtp被邀请人1签字时间.Value.ToString("yyyy-MM-dd HH:mm:ss");
-                row.扩展7 = this.tbx被邀请人2.Text + "$" + this.dtp被邀请人2签字时间.Value.ToString("yyyy-MM-dd HH:mm:ss");
-                row.扩展8 = "";
-                row.扩展9 = "";
+                dr.扩展5 = this.tbx当事人签名.Text + "$" + this.dtp当事人签收时间.Value.ToString("yyyy-MM-dd HH:mm:ss");
+                dr.扩展6 = this.tbx被邀请人1.Text + "$" + this.dtp被邀请人1签字时间.Value.ToString("yyyy-MM-dd HH:mm:ss");
+                dr.扩展7 = this.tbx被邀请人2.Text + "$" + this.dtp被邀请人2签字时间.Value.ToString("yyyy-MM-dd HH:mm:ss");
+                dr.扩展8 = "";
+                dr.扩展9 = "";
                 // A row made by New...Row() stays Detached until it is added. It has to be added
                 // before GetChanges so that the new row is part of what Save057 receives.
-                if (row.RowState == DataRowState.Detached)
+                if (dr.RowState == DataRowState.Detached)
                 {
-                    EnforceInfo._enforcement.道路运输行政强制措施决定书.Add道路运输行政强制措施决定书Row(row);
+                    EnforceInfo._enforcement.道路运输行政强制措施决定书.Add道路运输行政强制措施决定书Row(dr);
                 }
-                string basMessage = EnforceInfo._BnsEnforcement.Save057((EnfService.Enforcement.道路运输行政强制措施决定书DataTable) EnforceInfo._enforcement.道路运输行政强制措施决定书.GetChanges());
-                if (basMessage == "OK")
+                string strResult = EnforceInfo._BnsEnforcement.Save057((EnfService.Enforcement.道路运输行政强制措施决定书DataTable) EnforceInfo._enforcement.道路运输行政强制措施决定书.GetChanges());
+                if (strResult == "OK")
                 {
                     // Changes are accepted only after the service returns "OK", so the next save
                     // sends only later edits. Reloading then brings in values set by the store,
                     // and 案号 is shown again from the reloaded row.
                     EnforceInfo._enforcement.道路运输行政强制措施决定书.AcceptChanges();
-                    EnforceInfo._enforcement.道路运输行政强制措施决定书.Merge(EnforceInfo._BnsEnforcement.Load057ByID(row.案件ID));
-                    this.tbx案号.Text = row.案号;
+                    EnforceInfo._enforcement.道路运输行政强制措施决定书.Merge(EnforceInfo._BnsEnforcement.Load057ByID(dr.案件ID));
+                    this.tbx案号.Text = dr.案号;
                     MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
                 {
-                    MessageBox.Show("保存失败！" + basMessage, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("保存失败！" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
         }
@@ -479,10 +479,10 @@ namespace Enforce
             SysConfigInfo.SetTemplateText(iCaseReason, 57, "暂扣物品", this.tbx暂扣物品.Text);
             SysConfigInfo.SetTemplateText(iCaseReason, 57, "状况", this.tbx状况.Text);
             SysConfigInfo.SetTemplateText(iCaseReason, 57, "随车重要物品", this.tbx随车重要物品.Text);
-            string str = this.cbx种类_1.Checked ? "1" : "0";
-            str = str + (this.cbx种类_2.Checked ? "1" : "0");
-            str = str + (this.cbx种类_3.Checked ? "1" : "0");
-            SysConfigInfo.SetTemplateText(iCaseReason, 57, "种类", str);
+            string str种类 = this.cbx种类_1.Checked ? "1" : "0";
+            str种类 = str种类 + (this.cbx种类_2.Checked ? "1" : "0");
+            str种类 = str种类 + (this.cbx种类_3.Checked ? "1" : "0");
+            SysConfigInfo.SetTemplateText(iCaseReason, 57, "种类", str种类);
         }
 
         /// <summary>
@@ -532,86 +532,85 @@ namespace Enforce
         /// </summary>
         public static string[] BuildPrintData(EnfService.Enforcement.道路运输行政强制措施决定书Row dr)
         {
-            int num = 0x39;
-            string[] strArray = new string[num];
-            strArray[0] = dr.案号;
-            strArray[1] = (dr.案件Row.当事人类别 == "公民") ? dr.案件Row.当事人 : EnforceInfo._emptyString;
-            strArray[2] = (dr.案件Row.当事人类别 == "公民") ? dr.案件Row.当事人地址 : EnforceInfo._emptyString;
-            strArray[3] = (dr.案件Row.当事人类别 == "公民") ? dr.案件Row.当事人联系电话 : EnforceInfo._emptyString;
-            strArray[4] = (dr.案件Row.当事人类别 == "公民") ? EnforceInfo._emptyString : dr.案件Row.当事人;
-            strArray[5] = (dr.案件Row.当事人类别 == "公民") ? EnforceInfo._emptyString : dr.案件Row.当事人地址;
-            strArray[6] = (dr.案件Row.当事人类别 == "公民") ? EnforceInfo._emptyString : dr.案件Row.当事人联系电话;
-            strArray[7] = dr.案件Row.违章车型;
-            strArray[8] = dr.案件Row.违章车号;
-            string[] strArray2 = dr.财物清单及基本情况.Split(new char[] { '$' });
-            strArray[9] = strArray2[0];
-            strArray[10] = strArray2[1];
-            strArray[11] = strArray2[2];
+            string[] printData = new string[0x39];
+            printData[0] = dr.案号;
+            printData[1] = dr.案件Row.当事人类别 == "公民" ? dr.案件Row.当事人 : EnforceInfo._emptyString;
+            printData[2] = dr.案件Row.当事人类别 == "公民" ? dr.案件Row.当事人地址 : EnforceInfo._emptyString;
+            printData[3] = dr.案件Row.当事人类别 == "公民" ? dr.案件Row.当事人联系电话 : EnforceInfo._emptyString;
+            printData[4] = dr.案件Row.当事人类别 == "公民" ? EnforceInfo._emptyString : dr.案件Row.当事人;
+            printData[5] = dr.案件Row.当事人类别 == "公民" ? EnforceInfo._emptyString : dr.案件Row.当事人地址;
+            printData[6] = dr.案件Row.当事人类别 == "公民" ? EnforceInfo._emptyString : dr.案件Row.当事人联系电话;
+            printData[7] = dr.案件Row.违章车型;
+            printData[8] = dr.案件Row.违章车号;
+            string[] str基本情况 = dr.财物清单及基本情况.Split(new char[] { '$' });
+            printData[9] = str基本情况[0];
+            printData[10] = str基本情况[1];
+            printData[11] = str基本情况[2];
             // Slots 12–15 hold the year, month, day and hour of the filing time as numbers without
             // leading zeros. For example, 3 March gives "3", not "03".
-            strArray[12] = dr.案件Row.立案日期.Year.ToString();
-            strArray[13] = dr.案件Row.立案日期.Month.ToString();
-            strArray[14] = dr.案件Row.立案日期.Day.ToString();
-            strArray[15] = dr.案件Row.立案日期.Hour.ToString();
-            strArray[0x10] = dr.案件Row.违章地点;
-            strArray[0x11] = dr.案件Row.案由;
-            strArray[0x12] = dr.法律依据;
-            strArray[0x13] = (dr.种类.Substring(0, 1) == "1") ? "☑" : "□";
-            strArray[20] = (dr.种类.Substring(1, 1) == "1") ? "☑" : "□";
-            strArray[0x15] = (dr.种类.Substring(2, 1) == "1") ? "☑" : "□";
-            strArray[0x16] = dr.案件Row.强制措施;
+            printData[12] = dr.案件Row.立案日期.Year.ToString();
+            printData[13] = dr.案件Row.立案日期.Month.ToString();
+            printData[14] = dr.案件Row.立案日期.Day.ToString();
+            printData[15] = dr.案件Row.立案日期.Hour.ToString();
+            printData[0x10] = dr.案件Row.违章地点;
+            printData[0x11] = dr.案件Row.案由;
+            printData[0x12] = dr.法律依据;
+            printData[0x13] = dr.种类.Substring(0, 1) == "1" ? "☑" : "□";
+            printData[20] = dr.种类.Substring(1, 1) == "1" ? "☑" : "□";
+            printData[0x15] = dr.种类.Substring(2, 1) == "1" ? "☑" : "□";
+            printData[0x16] = dr.案件Row.强制措施;
             // Slots 23–28 hold the seizure start and end dates, parsed back from the saved text.
-            strArray[0x17] = Convert.ToDateTime(dr.扩展1).Year.ToString();
-            strArray[0x18] = Convert.ToDateTime(dr.扩展1).Month.ToString();
-            strArray[0x19] = Convert.ToDateTime(dr.扩展1).Day.ToString();
-            strArray[0x1a] = Convert.ToDateTime(dr.扩展2).Year.ToString();
-            strArray[0x1b] = Convert.ToDateTime(dr.扩展2).Month.ToString();
-            strArray[0x1c] = Convert.ToDateTime(dr.扩展2).Day.ToString();
-            strArray[0x1d] = dr.扣押财物期限.ToString();
-            strArray[30] = dr.接受处理机关;
-            strArray[0x1f] = dr.上级机关;
-            strArray[0x20] = dr.扩展3;
-            string[] strArray3 = dr.财物清单及基本情况.Split(new char[] { '$' });
-            strArray[0x21] = strArray3[3];
-            strArray[0x22] = strArray3[4];
-            strArray[0x23] = strArray3[5];
-            strArray[0x24] = strArray3[6];
-            strArray[0x25] = strArray3[7];
-            strArray[0x26] = strArray3[8];
-            strArray[0x27] = strArray3[9];
-            strArray[40] = strArray3[10];
-            strArray[0x29] = strArray3[11];
-            strArray[0x2a] = strArray3[12];
-            strArray[0x2b] = strArray3[13];
-            strArray[0x2c] = strArray3[14];
-            strArray[0x2d] = strArray3[15];
-            strArray[0x2e] = strArray3[0x10];
-            strArray[0x2f] = dr.执法人1姓名;
-            strArray[0x30] = dr.执法人1证件号;
-            strArray[0x31] = dr.执法人2姓名;
-            strArray[50] = dr.执法人2证件号;
+            printData[0x17] = Convert.ToDateTime(dr.扩展1).Year.ToString();
+            printData[0x18] = Convert.ToDateTime(dr.扩展1).Month.ToString();
+            printData[0x19] = Convert.ToDateTime(dr.扩展1).Day.ToString();
+            printData[0x1a] = Convert.ToDateTime(dr.扩展2).Year.ToString();
+            printData[0x1b] = Convert.ToDateTime(dr.扩展2).Month.ToString();
+            printData[0x1c] = Convert.ToDateTime(dr.扩展2).Day.ToString();
+            printData[0x1d] = dr.扣押财物期限.ToString();
+            printData[30] = dr.接受处理机关;
+            printData[0x1f] = dr.上级机关;
+            printData[0x20] = dr.扩展3;
+            string[] str财物清单 = dr.财物清单及基本情况.Split(new char[] { '$' });
+            printData[0x21] = str财物清单[3];
+            printData[0x22] = str财物清单[4];
+            printData[0x23] = str财物清单[5];
+            printData[0x24] = str财物清单[6];
+            printData[0x25] = str财物清单[7];
+            printData[0x26] = str财物清单[8];
+            printData[0x27] = str财物清单[9];
+            printData[40] = str财物清单[10];
+            printData[0x29] = str财物清单[11];
+            printData[0x2a] = str财物清单[12];
+            printData[0x2b] = str财物清单[13];
+            printData[0x2c] = str财物清单[14];
+            printData[0x2d] = str财物清单[15];
+            printData[0x2e] = str财物清单[0x10];
+            printData[0x2f] = dr.执法人1姓名;
+            printData[0x30] = dr.执法人1证件号;
+            printData[0x31] = dr.执法人2姓名;
+            printData[50] = dr.执法人2证件号;
             // Slot 51 carries the seal image as "picImageForSeal,path,119,119". It stays null when
             // seal printing is off for the organ, or when fetching the picture does not return
             // "OK".
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印单位公章)
             {
-                string str = Application.StartupPath + @"\SealPicture4Print.png";
-                string basData = SysConfigInfo.GetRemoteSealPicture(dr.案件Row.执法机构ID);
-                if (basData == "OK")
+                string strLocalFile = Application.StartupPath + @"\SealPicture4Print.png";
+                string strMsg = SysConfigInfo.GetRemoteSealPicture(dr.案件Row.执法机构ID);
+                if (strMsg == "OK")
                 {
-                    strArray[0x33] = "picImageForSeal," + str + ",119,119";
+                    printData[0x33] = "picImageForSeal," + strLocalFile + ",119,119";
                 }
                 else
                 {
-                    strArray[0x33] = null;
+                    printData[0x33] = null;
                 }
             }
-            strArray[0x34] = dr.执法机关;
-            strArray[0x35] = SysConfigInfo.Date2String(dr.日期);
-            strArray[0x36] = dr.联系地址;
-            strArray[0x37] = dr.扩展4;
-            strArray[0x38] = dr.联系电话;
-            return strArray;
+            printData[0x34] = dr.执法机关;
+            printData[0x35] = SysConfigInfo.Date2String(dr.日期);
+            printData[0x36] = dr.联系地址;
+            printData[0x37] = dr.扩展4;
+            printData[0x38] = dr.联系电话;
+            return printData;
         }
 
         protected override void Dispose(bool disposing)
