@@ -73,13 +73,11 @@ namespace Enforce
 		{
 			// Adding depends on a global create permission. Editing and deleting depend on this
 			// case, so a closed case can still be added to when creation is allowed.
-			bool flag = BLL.SysConfigInfo.CanCreate();
-			if (!flag)
+			if (!BLL.SysConfigInfo.CanCreate())
 			{
 				this.btnAdd.Enabled = false;
 			}
-			flag = BLL.SysConfigInfo.CanEdit(this.iEnforcement);
-			if (!flag)
+			if (!BLL.SysConfigInfo.CanEdit(this.iEnforcement))
 			{
 				this.btnEdit.Enabled = false;
 				this.btnDelete.Enabled = false;
@@ -107,8 +105,7 @@ namespace Enforce
 			// is printed for each receipt.
 			BLL.EnforceInfo._enforcement.文书送达回证.Clear();
 			BLL.EnforceInfo._enforcement.文书送达回证.Merge(BLL.EnforceInfo._BnsEnforcement.Load035ByID(this.iEnforcement));
-			bool flag = BLL.EnforceInfo._enforcement.文书送达回证.Count == 0;
-			if (flag)
+			if (BLL.EnforceInfo._enforcement.文书送达回证.Count == 0)
 			{
 				MessageBox.Show("没有要打印的文书送达回证！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
@@ -127,8 +124,7 @@ namespace Enforce
 			// Same reload as printing. One spreadsheet is saved for each receipt.
 			BLL.EnforceInfo._enforcement.文书送达回证.Clear();
 			BLL.EnforceInfo._enforcement.文书送达回证.Merge(BLL.EnforceInfo._BnsEnforcement.Load035ByID(this.iEnforcement));
-			bool flag = BLL.EnforceInfo._enforcement.文书送达回证.Count == 0;
-			if (flag)
+			if (BLL.EnforceInfo._enforcement.文书送达回证.Count == 0)
 			{
 				MessageBox.Show("没有要导出的文书送达回证！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
@@ -144,27 +140,27 @@ namespace Enforce
 
 		private void btnAdd_Click(object sender, EventArgs e)
 		{
-			BLL.EnfService.Enforcement.文书送达回证Row 文书送达回证Row = BLL.EnforceInfo._enforcement.文书送达回证.New文书送达回证Row();
+			BLL.EnfService.Enforcement.文书送达回证Row dr = BLL.EnforceInfo._enforcement.文书送达回证.New文书送达回证Row();
 			// The receipt ID is taken from the counter for this table name, not from the
 			// DataTable, so it stays unique across cases.
-			文书送达回证Row.文书送达回证ID = BLL.SysConfigInfo._BnsSysConfig.GetCounter(BLL.EnforceInfo._enforcement.文书送达回证.TableName);
-			文书送达回证Row.案件ID = this.iEnforcement;
-			文书送达回证Row.送达单位 = 文书送达回证Row.案件Row.执法机关;
-			文书送达回证Row.受送达人 = 文书送达回证Row.案件Row.当事人;
-			文书送达回证Row.代收人 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.日期 = System.DateTime.Today;
-			文书送达回证Row.备注 = BLL.EnforceInfo._emptyString;
+			dr.文书送达回证ID = BLL.SysConfigInfo._BnsSysConfig.GetCounter(BLL.EnforceInfo._enforcement.文书送达回证.TableName);
+			dr.案件ID = this.iEnforcement;
+			dr.送达单位 = dr.案件Row.执法机关;
+			dr.受送达人 = dr.案件Row.当事人;
+			dr.代收人 = BLL.EnforceInfo._emptyString;
+			dr.日期 = System.DateTime.Today;
+			dr.备注 = BLL.EnforceInfo._emptyString;
 			// Count is read before the new row is added, so it is this receipt's zero-based
 			// position in the case. The first three receipts (0, 1, 2) are pre-filled from the
 			// evidence list, the violation notice and the penalty decision. The fourth and later
 			// start blank.
-			int count = BLL.EnforceInfo._enforcement.文书送达回证.Count;
-			if (count < 3)
+			int iIndex = BLL.EnforceInfo._enforcement.文书送达回证.Count;
+			if (iIndex < 3)
 			{
-				switch (count)
+				switch (iIndex)
 				{
 				case 0:
-					文书送达回证Row.案件名称 = 文书送达回证Row.案件Row.当事人 + "涉嫌" + 文书送达回证Row.案件Row.案由 + "案";
+					dr.案件名称 = dr.案件Row.当事人 + "涉嫌" + dr.案件Row.案由 + "案";
 					// This reloads the shared evidence-list table for this case, and only row [0]
 					// is used. When the case has none, a visible placeholder text is stored in
 					// place of a document number.
@@ -172,122 +168,119 @@ namespace Enforce
 					BLL.EnforceInfo._enforcement.证据登记保存清单.Merge(BLL.EnforceInfo._BnsEnforcement.Load010ByID(this.iEnforcement));
 					if (BLL.EnforceInfo._enforcement.证据登记保存清单.Count == 0)
 					{
-						文书送达回证Row.送达文书名称文号1 = "<未找到当前案件的证据登记保存清单>";
+						dr.送达文书名称文号1 = "<未找到当前案件的证据登记保存清单>";
 					}
 					else
 					{
-						文书送达回证Row.送达文书名称文号1 = "《证据登记保存清单》" + BLL.EnforceInfo._enforcement.证据登记保存清单[0].扩展4;
+						dr.送达文书名称文号1 = "《证据登记保存清单》" + BLL.EnforceInfo._enforcement.证据登记保存清单[0].扩展4;
 					}
 					// The second and third arguments are the receipt's 1-based position and the
 					// total of three pre-filled receipts. Cases 1 and 2 pass 2 and 3.
-					文书送达回证Row.扩展1 = BLL.SysConfigInfo.GetSDHZBH(文书送达回证Row.案件Row, 1, 3);
+					dr.扩展1 = BLL.SysConfigInfo.GetSDHZBH(dr.案件Row, 1, 3);
 					break;
 				case 1:
-					文书送达回证Row.案件名称 = 文书送达回证Row.案件Row.当事人 + "涉嫌" + 文书送达回证Row.案件Row.案由 + "案";
+					dr.案件名称 = dr.案件Row.当事人 + "涉嫌" + dr.案件Row.案由 + "案";
 					BLL.EnforceInfo._enforcement.违法行为通知书.Clear();
 					BLL.EnforceInfo._enforcement.违法行为通知书.Merge(BLL.EnforceInfo._BnsEnforcement.Load020ByID(this.iEnforcement));
 					if (BLL.EnforceInfo._enforcement.违法行为通知书.Count == 0)
 					{
-						文书送达回证Row.送达文书名称文号1 = "<未找到当前案件的违法行为通知书>";
+						dr.送达文书名称文号1 = "<未找到当前案件的违法行为通知书>";
 					}
 					else
 					{
-						文书送达回证Row.送达文书名称文号1 = "《交通违法行为通知书》" + BLL.EnforceInfo._enforcement.违法行为通知书[0].案号;
+						dr.送达文书名称文号1 = "《交通违法行为通知书》" + BLL.EnforceInfo._enforcement.违法行为通知书[0].案号;
 					}
-					文书送达回证Row.扩展1 = BLL.SysConfigInfo.GetSDHZBH(文书送达回证Row.案件Row, 2, 3);
+					dr.扩展1 = BLL.SysConfigInfo.GetSDHZBH(dr.案件Row, 2, 3);
 					break;
 				case 2:
 				{
 					// Unlike cases 0 and 1, this case name leaves out "涉嫌", because by this stage
 					// a decision has been issued.
-					文书送达回证Row.案件名称 = 文书送达回证Row.案件Row.当事人 + 文书送达回证Row.案件Row.案由 + "案";
+					dr.案件名称 = dr.案件Row.当事人 + dr.案件Row.案由 + "案";
 					BLL.EnforceInfo._enforcement.行政处罚决定书.Clear();
 					BLL.EnforceInfo._enforcement.行政处罚决定书.Merge(BLL.EnforceInfo._BnsEnforcement.Load029ByID(this.iEnforcement));
-					bool flag = BLL.EnforceInfo._enforcement.行政处罚决定书.Count == 0;
 					// The general decision (029) is tried first. The on-the-spot decision (028) is
 					// loaded only when the case has no 029 row.
-					if (flag)
+					if (BLL.EnforceInfo._enforcement.行政处罚决定书.Count == 0)
 					{
 						BLL.EnforceInfo._enforcement.行政当场处罚决定书.Clear();
 						BLL.EnforceInfo._enforcement.行政当场处罚决定书.Merge(BLL.EnforceInfo._BnsEnforcement.Load028ByID(this.iEnforcement));
-						bool flag2 = BLL.EnforceInfo._enforcement.行政当场处罚决定书.Count == 0;
-						if (flag2)
+						if (BLL.EnforceInfo._enforcement.行政当场处罚决定书.Count == 0)
 						{
-							文书送达回证Row.送达文书名称文号1 = "<未找到当前案件的行政处罚决定书>";
+							dr.送达文书名称文号1 = "<未找到当前案件的行政处罚决定书>";
 						}
 						else
 						{
-							文书送达回证Row.送达文书名称文号1 = "《行政（当场）处罚决定书》" + BLL.EnforceInfo._enforcement.行政当场处罚决定书[0].案号;
+							dr.送达文书名称文号1 = "《行政（当场）处罚决定书》" + BLL.EnforceInfo._enforcement.行政当场处罚决定书[0].案号;
 						}
 					}
 					else
 					{
-						文书送达回证Row.送达文书名称文号1 = "《交通具体行政行为决定书》" + BLL.EnforceInfo._enforcement.行政处罚决定书[0].案号;
+						dr.送达文书名称文号1 = "《交通具体行政行为决定书》" + BLL.EnforceInfo._enforcement.行政处罚决定书[0].案号;
 					}
-					文书送达回证Row.扩展1 = BLL.SysConfigInfo.GetSDHZBH(文书送达回证Row.案件Row, 3, 3);
+					dr.扩展1 = BLL.SysConfigInfo.GetSDHZBH(dr.案件Row, 3, 3);
 					break;
 				}
 				}
 			}
 			else
 			{
-				文书送达回证Row.案件名称 = 文书送达回证Row.案件Row.当事人 + 文书送达回证Row.案件Row.案由 + "案";
-				文书送达回证Row.送达文书名称文号1 = "";
-				文书送达回证Row.扩展1 = "";
+				dr.案件名称 = dr.案件Row.当事人 + dr.案件Row.案由 + "案";
+				dr.送达文书名称文号1 = "";
+				dr.扩展1 = "";
 			}
-			文书送达回证Row.收件人签名1 = "";
-			文书送达回证Row.送达地点1 = "";
-			文书送达回证Row.送达日期1 = System.DateTime.Today.ToString("yyyy年MM月dd日");
-			文书送达回证Row.送达方式1 = "";
+			dr.收件人签名1 = "";
+			dr.送达地点1 = "";
+			dr.送达日期1 = System.DateTime.Today.ToString("yyyy年MM月dd日");
+			dr.送达方式1 = "";
 			// The deliverers are joined with "、" even when a name is empty, so a missing enforcer
 			// leaves a stray separator.
-			文书送达回证Row.送达人1 = BLL.SysConfigInfo.CurrentDepartmentInfo.勘验主持人姓名 + "、" + 文书送达回证Row.案件Row.执法人3姓名 + "、" + 文书送达回证Row.案件Row.执法人4姓名;
+			dr.送达人1 = BLL.SysConfigInfo.CurrentDepartmentInfo.勘验主持人姓名 + "、" + dr.案件Row.执法人3姓名 + "、" + dr.案件Row.执法人4姓名;
 			// Only delivery slot 1 is pre-filled. Slots 2 to 7 are set to the shared empty string
 			// so that no column is left as DBNull.
-			文书送达回证Row.送达文书名称文号2 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.收件人签名2 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达地点2 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达日期2 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达方式2 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达人2 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达文书名称文号3 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.收件人签名3 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达地点3 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达日期3 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达方式3 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达人3 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达文书名称文号4 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.收件人签名4 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达地点4 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达日期4 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达方式4 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达人4 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达文书名称文号5 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.收件人签名5 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达地点5 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达日期5 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达方式5 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达人5 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达文书名称文号6 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.收件人签名6 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达地点6 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达日期6 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达方式6 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达人6 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达文书名称文号7 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.收件人签名7 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达地点7 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达日期7 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达方式7 = BLL.EnforceInfo._emptyString;
-			文书送达回证Row.送达人7 = BLL.EnforceInfo._emptyString;
+			dr.送达文书名称文号2 = BLL.EnforceInfo._emptyString;
+			dr.收件人签名2 = BLL.EnforceInfo._emptyString;
+			dr.送达地点2 = BLL.EnforceInfo._emptyString;
+			dr.送达日期2 = BLL.EnforceInfo._emptyString;
+			dr.送达方式2 = BLL.EnforceInfo._emptyString;
+			dr.送达人2 = BLL.EnforceInfo._emptyString;
+			dr.送达文书名称文号3 = BLL.EnforceInfo._emptyString;
+			dr.收件人签名3 = BLL.EnforceInfo._emptyString;
+			dr.送达地点3 = BLL.EnforceInfo._emptyString;
+			dr.送达日期3 = BLL.EnforceInfo._emptyString;
+			dr.送达方式3 = BLL.EnforceInfo._emptyString;
+			dr.送达人3 = BLL.EnforceInfo._emptyString;
+			dr.送达文书名称文号4 = BLL.EnforceInfo._emptyString;
+			dr.收件人签名4 = BLL.EnforceInfo._emptyString;
+			dr.送达地点4 = BLL.EnforceInfo._emptyString;
+			dr.送达日期4 = BLL.EnforceInfo._emptyString;
+			dr.送达方式4 = BLL.EnforceInfo._emptyString;
+			dr.送达人4 = BLL.EnforceInfo._emptyString;
+			dr.送达文书名称文号5 = BLL.EnforceInfo._emptyString;
+			dr.收件人签名5 = BLL.EnforceInfo._emptyString;
+			dr.送达地点5 = BLL.EnforceInfo._emptyString;
+			dr.送达日期5 = BLL.EnforceInfo._emptyString;
+			dr.送达方式5 = BLL.EnforceInfo._emptyString;
+			dr.送达人5 = BLL.EnforceInfo._emptyString;
+			dr.送达文书名称文号6 = BLL.EnforceInfo._emptyString;
+			dr.收件人签名6 = BLL.EnforceInfo._emptyString;
+			dr.送达地点6 = BLL.EnforceInfo._emptyString;
+			dr.送达日期6 = BLL.EnforceInfo._emptyString;
+			dr.送达方式6 = BLL.EnforceInfo._emptyString;
+			dr.送达人6 = BLL.EnforceInfo._emptyString;
+			dr.送达文书名称文号7 = BLL.EnforceInfo._emptyString;
+			dr.收件人签名7 = BLL.EnforceInfo._emptyString;
+			dr.送达地点7 = BLL.EnforceInfo._emptyString;
+			dr.送达日期7 = BLL.EnforceInfo._emptyString;
+			dr.送达方式7 = BLL.EnforceInfo._emptyString;
+			dr.送达人7 = BLL.EnforceInfo._emptyString;
 			// The row goes into the bound table before the dialog opens, so the grid shows it at
 			// once. Selecting the last grid row assumes a new row is appended at the end.
-			BLL.EnforceInfo._enforcement.文书送达回证.Add文书送达回证Row(文书送达回证Row);
-			Enforce.FrmEdit035_ZENVORIA frmEdit035_ZENVORIA = new Enforce.FrmEdit035_ZENVORIA();
-			frmEdit035_ZENVORIA.dr = 文书送达回证Row;
-			frmEdit035_ZENVORIA.ShowDialog();
-			bool flag3 = this.dgvList.Rows.Count > 0;
-			if (flag3)
+			BLL.EnforceInfo._enforcement.文书送达回证.Add文书送达回证Row(dr);
+			Enforce.FrmEdit035_ZENVORIA dlgEdit = new Enforce.FrmEdit035_ZENVORIA();
+			dlgEdit.dr = dr;
+			dlgEdit.ShowDialog();
+			if (this.dgvList.Rows.Count > 0)
 			{
 				this.dgvList.Rows[this.dgvList.Rows.Count - 1].Selected = true;
 			}
@@ -295,47 +288,42 @@ namespace Enforce
 
 		private void btnEdit_Click(object sender, EventArgs e)
 		{
-			bool flag = this.dgvList.SelectedRows.Count == 0;
-			if (flag)
+			if (this.dgvList.SelectedRows.Count == 0)
 			{
 				MessageBox.Show("请先选择要修改的文书送达回证！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 			else
 			{
-				Enforce.FrmEdit035_ZENVORIA frmEdit035_ZENVORIA = new Enforce.FrmEdit035_ZENVORIA();
+				Enforce.FrmEdit035_ZENVORIA dlgEdit = new Enforce.FrmEdit035_ZENVORIA();
 				// The row is found through the hidden ID column. MultiSelect is false, so
 				// SelectedRows[0] is the only selected row.
-				BLL.EnfService.Enforcement.文书送达回证Row value = BLL.EnforceInfo._enforcement.文书送达回证.FindBy文书送达回证ID(System.Convert.ToInt32(this.dgvList.SelectedRows[0].Cells["文书送达回证ID"].Value));
-				frmEdit035_ZENVORIA.dr = value;
-				frmEdit035_ZENVORIA.ShowDialog();
+				dlgEdit.dr = BLL.EnforceInfo._enforcement.文书送达回证.FindBy文书送达回证ID(System.Convert.ToInt32(this.dgvList.SelectedRows[0].Cells["文书送达回证ID"].Value));
+				dlgEdit.ShowDialog();
 			}
 		}
 
 		private void btnDelete_Click(object sender, EventArgs e)
 		{
-			bool flag = this.dgvList.SelectedRows.Count == 0;
-			if (flag)
+			if (this.dgvList.SelectedRows.Count == 0)
 			{
 				MessageBox.Show("请先选择要删除的文书送达回证！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 			else
 			{
-				flag = (MessageBox.Show("文书删除之后将无法恢复。你确定要删除这份“文书送达回证”吗？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No);
-				if (!flag)
+				if (MessageBox.Show("文书删除之后将无法恢复。你确定要删除这份“文书送达回证”吗？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.No)
 				{
-					DataRowView dataRowView = (DataRowView)this.dgvList.SelectedRows[0].DataBoundItem;
-					BLL.EnfService.Enforcement.文书送达回证Row dataRow = (BLL.EnfService.Enforcement.文书送达回证Row)dataRowView.Row;
+					DataRowView drv = (DataRowView)this.dgvList.SelectedRows[0].DataBoundItem;
+					BLL.EnfService.Enforcement.文书送达回证Row dr = (BLL.EnfService.Enforcement.文书送达回证Row)drv.Row;
 					// Delete only marks the row. GetChanges then sends every pending change in the
 					// table, so edits left unsaved elsewhere go out with this delete.
-					dataRow.Delete();
-					string text = BLL.EnforceInfo._BnsEnforcement.Save035((BLL.EnfService.Enforcement.文书送达回证DataTable)BLL.EnforceInfo._enforcement.文书送达回证.GetChanges());
-					bool flag2 = text != "OK";
-					if (flag2)
+					dr.Delete();
+					string strResult = BLL.EnforceInfo._BnsEnforcement.Save035((BLL.EnfService.Enforcement.文书送达回证DataTable)BLL.EnforceInfo._enforcement.文书送达回证.GetChanges());
+					if (strResult != "OK")
 					{
 						// On failure RejectChanges restores the deleted row, along with any other
 						// pending changes in the table.
 						BLL.EnforceInfo._enforcement.文书送达回证.RejectChanges();
-						MessageBox.Show("删除失败！错误原因：" + text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						MessageBox.Show("删除失败！错误原因：" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 					else
 					{
@@ -349,25 +337,22 @@ namespace Enforce
 
 		private void btnView_Click(object sender, EventArgs e)
 		{
-			bool flag = this.dgvList.SelectedRows.Count == 0;
-			if (flag)
+			if (this.dgvList.SelectedRows.Count == 0)
 			{
 				MessageBox.Show("请先选择要浏览的文书送达回证！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 			else
 			{
-				Enforce.FrmEdit035_ZENVORIA frmEdit035_ZENVORIA = new Enforce.FrmEdit035_ZENVORIA();
-				BLL.EnfService.Enforcement.文书送达回证Row value = BLL.EnforceInfo._enforcement.文书送达回证.FindBy文书送达回证ID(System.Convert.ToInt32(this.dgvList.SelectedRows[0].Cells["文书送达回证ID"].Value));
-				frmEdit035_ZENVORIA.dr = value;
-				frmEdit035_ZENVORIA.SetReadonlyMode();
-				frmEdit035_ZENVORIA.ShowDialog();
+				Enforce.FrmEdit035_ZENVORIA dlgEdit = new Enforce.FrmEdit035_ZENVORIA();
+				dlgEdit.dr = BLL.EnforceInfo._enforcement.文书送达回证.FindBy文书送达回证ID(System.Convert.ToInt32(this.dgvList.SelectedRows[0].Cells["文书送达回证ID"].Value));
+				dlgEdit.SetReadonlyMode();
+				dlgEdit.ShowDialog();
 			}
 		}
 
 		private void btnPrint_Click(object sender, EventArgs e)
 		{
-			bool flag = this.dgvList.SelectedRows.Count == 0;
-			if (flag)
+			if (this.dgvList.SelectedRows.Count == 0)
 			{
 				MessageBox.Show("请先选择要打印的文书送达回证！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
@@ -387,109 +372,101 @@ namespace Enforce
 		/// </summary>
 		public static string[] BuildPrintData(BLL.EnfService.Enforcement.文书送达回证Row dr)
 		{
-			int num = 10;
-			string[] array = new string[num];
-			array[0] = string.Format("{0}^{1}^{2}", 2, "D", dr.扩展1);
-			array[1] = string.Format("{0}^{1}^{2}", 3, "B", dr.案件名称);
-			array[2] = string.Format("{0}^{1}^{2}", 4, "B", dr.送达人1);
-			array[3] = string.Format("{0}^{1}^{2}", 5, "B", dr.送达文书名称文号1);
-			array[4] = string.Format("{0}^{1}^{2}", 6, "B", dr.送达地点1);
-			string arg = "";
-			bool 是否打印当事人手写签名 = BLL.SysConfigInfo.CurrentEnforceOrgan.是否打印当事人手写签名;
-			if (是否打印当事人手写签名)
+			string[] printData = new string[10];
+			printData[0] = string.Format("{0}^{1}^{2}", 2, "D", dr.扩展1);
+			printData[1] = string.Format("{0}^{1}^{2}", 3, "B", dr.案件名称);
+			printData[2] = string.Format("{0}^{1}^{2}", 4, "B", dr.送达人1);
+			printData[3] = string.Format("{0}^{1}^{2}", 5, "B", dr.送达文书名称文号1);
+			printData[4] = string.Format("{0}^{1}^{2}", 6, "B", dr.送达地点1);
+			string strResult = "";
+			if (BLL.SysConfigInfo.CurrentEnforceOrgan.是否打印当事人手写签名)
 			{
 				// Download failures only warn and printing still goes ahead, so a sheet can come
 				// out without its image.
-				arg = BLL.EnforceInfo.GetRemotePartySignature(dr.案件ID, BLL.签名人的身份.当事人本人);
-				bool flag = arg == "OK";
-				if (flag)
+				strResult = BLL.EnforceInfo.GetRemotePartySignature(dr.案件ID, BLL.签名人的身份.当事人本人);
+				if (strResult == "OK")
 				{
 					// The image path refers to a file under the startup folder named after the
 					// signer identity, which the download call above is expected to have written.
-					array[5] = string.Format("{0}^{1}^{2}", 7, "C", "picImage," + Application.StartupPath + "\\" + BLL.签名人的身份.当事人本人.ToString() + "4Print.png,60,30");
+					printData[5] = string.Format("{0}^{1}^{2}", 7, "C", "picImage," + Application.StartupPath + "\\" + BLL.签名人的身份.当事人本人.ToString() + "4Print.png,60,30");
 				}
 				else
 				{
-					array[5] = null;
-					MessageBox.Show("无法下载当事人手写签名图片，原因如下：" + arg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					printData[5] = null;
+					MessageBox.Show("无法下载当事人手写签名图片，原因如下：" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
 				// The receipt date is set whenever signatures are enabled, even when the signature
 				// download failed.
-				array[6] = string.Format("{0}^{1}^{2}", 9, "D", dr.送达日期1);
+				printData[6] = string.Format("{0}^{1}^{2}", 9, "D", dr.送达日期1);
 			}
-			bool 是否打印当事人红色指纹 = BLL.SysConfigInfo.CurrentEnforceOrgan.是否打印当事人红色指纹;
-			if (是否打印当事人红色指纹)
+			if (BLL.SysConfigInfo.CurrentEnforceOrgan.是否打印当事人红色指纹)
 			{
-				arg = BLL.EnforceInfo.GetRemoteFigurePicture(dr.案件ID);
-				bool flag2 = arg == "OK";
-				if (flag2)
+				strResult = BLL.EnforceInfo.GetRemoteFigurePicture(dr.案件ID);
+				if (strResult == "OK")
 				{
 					// The fingerprint uses the same leading number as the signature (7) but a
 					// different letter.
-					array[7] = string.Format("{0}^{1}^{2}", 7, "D", "picImage," + Application.StartupPath + "\\FigurePicture4Print.png,56,72");
+					printData[7] = string.Format("{0}^{1}^{2}", 7, "D", "picImage," + Application.StartupPath + "\\FigurePicture4Print.png,56,72");
 				}
 				else
 				{
-					array[7] = null;
-					MessageBox.Show("无法下载当事人指纹图片，原因如下：" + arg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					printData[7] = null;
+					MessageBox.Show("无法下载当事人指纹图片，原因如下：" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
 			}
-			bool 是否打印单位公章 = BLL.SysConfigInfo.CurrentEnforceOrgan.是否打印单位公章;
-			if (是否打印单位公章)
+			if (BLL.SysConfigInfo.CurrentEnforceOrgan.是否打印单位公章)
 			{
-				arg = BLL.SysConfigInfo.GetRemoteSealPicture(dr.案件Row.执法机构ID);
-				bool flag3 = arg == "OK";
-				if (flag3)
+				strResult = BLL.SysConfigInfo.GetRemoteSealPicture(dr.案件Row.执法机构ID);
+				if (strResult == "OK")
 				{
-					array[8] = string.Format("{0}^{1}^{2}", 14, "D", "picImage," + Application.StartupPath + "\\SealPicture4Print.png,119,109");
+					printData[8] = string.Format("{0}^{1}^{2}", 14, "D", "picImage," + Application.StartupPath + "\\SealPicture4Print.png,119,109");
 				}
 				else
 				{
-					array[8] = null;
-					MessageBox.Show("无法下载执法单位公章图片，原因如下：" + arg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					printData[8] = null;
+					MessageBox.Show("无法下载执法单位公章图片，原因如下：" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
 				// The signing date (日期) is printed only when the seal option is on.
-				array[9] = string.Format("{0}^{1}^{2}", 15, "D", dr.日期.ToString("yyyy年MM月dd日"));
+				printData[9] = string.Format("{0}^{1}^{2}", 15, "D", dr.日期.ToString("yyyy年MM月dd日"));
 			}
-			return array;
+			return printData;
 		}
 
 		private void btnPrintWithTemplate_Click(object sender, EventArgs e)
 		{
-			bool flag = this.dgvList.SelectedRows.Count == 0;
-			if (flag)
+			if (this.dgvList.SelectedRows.Count == 0)
 			{
 				MessageBox.Show("没有要套打的数据！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 			else
 			{
 				BLL.EnfService.Enforcement.文书送达回证Row dr = BLL.EnforceInfo._enforcement.文书送达回证.FindBy文书送达回证ID(System.Convert.ToInt32(this.dgvList.SelectedRows[0].Cells["文书送达回证ID"].Value));
-				Reports.PrintDataSet_ZENVORIA.文书送达回证DataTable dataTable = new Reports.PrintDataSet_ZENVORIA.文书送达回证DataTable();
-				Reports.PrintDataSet_ZENVORIA.文书送达回证Row 文书送达回证Row = dataTable.New文书送达回证Row();
+				Reports.PrintDataSet_ZENVORIA.文书送达回证DataTable dtPrint = new Reports.PrintDataSet_ZENVORIA.文书送达回证DataTable();
+				Reports.PrintDataSet_ZENVORIA.文书送达回证Row drPrint = dtPrint.New文书送达回证Row();
 				// Splits the receipt number into year and serial. For example, "X〔2024〕15号" gives
 				// 年 = "2024" and 号 = "15". A missing or misordered bracket or 号 gives an empty
 				// part rather than throwing.
 				int leftBracket = dr.扩展1.IndexOf('〔');
 				int rightBracket = dr.扩展1.IndexOf('〕');
 				int numberMark = dr.扩展1.IndexOf('号');
-				文书送达回证Row.年 = (leftBracket >= 0 && rightBracket > leftBracket) ? dr.扩展1.Substring(leftBracket + 1, rightBracket - leftBracket - 1) : "";
-				文书送达回证Row.号 = (rightBracket >= 0 && numberMark > rightBracket) ? dr.扩展1.Substring(rightBracket + 1, numberMark - rightBracket - 1) : "";
-				文书送达回证Row.案由 = dr.案件名称;
-				文书送达回证Row.送达人 = dr.送达人1;
-				文书送达回证Row.送达文书 = dr.送达文书名称文号1;
-				文书送达回证Row.送达地址 = dr.送达地点1;
-				文书送达回证Row.落款日期_年 = dr.日期.Year.ToString();
-				文书送达回证Row.落款日期_月 = dr.日期.Month.ToString();
-				文书送达回证Row.落款日期_日 = dr.日期.Day.ToString();
-				文书送达回证Row.备注 = dr.备注;
-				dataTable.Add文书送达回证Row(文书送达回证Row);
+				drPrint.年 = (leftBracket >= 0 && rightBracket > leftBracket) ? dr.扩展1.Substring(leftBracket + 1, rightBracket - leftBracket - 1) : "";
+				drPrint.号 = (rightBracket >= 0 && numberMark > rightBracket) ? dr.扩展1.Substring(rightBracket + 1, numberMark - rightBracket - 1) : "";
+				drPrint.案由 = dr.案件名称;
+				drPrint.送达人 = dr.送达人1;
+				drPrint.送达文书 = dr.送达文书名称文号1;
+				drPrint.送达地址 = dr.送达地点1;
+				drPrint.落款日期_年 = dr.日期.Year.ToString();
+				drPrint.落款日期_月 = dr.日期.Month.ToString();
+				drPrint.落款日期_日 = dr.日期.Day.ToString();
+				drPrint.备注 = dr.备注;
+				dtPrint.Add文书送达回证Row(drPrint);
 				// The row is accepted so the print form sees it as unchanged data rather than a
 				// pending insert.
-				dataTable.AcceptChanges();
+				dtPrint.AcceptChanges();
 				Reports.FrmPrint frmPrint = new Reports.FrmPrint();
 				try
 				{
-					frmPrint.PrintData = dataTable;
+					frmPrint.PrintData = dtPrint;
 					frmPrint.ShowDialog();
 				}
 				finally
@@ -501,8 +478,7 @@ namespace Enforce
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -542,7 +518,7 @@ namespace Enforce
 			this.toolStripContainer1.TopToolStripPanel.SuspendLayout();
 			this.toolStripContainer1.SuspendLayout();
 			base.SuspendLayout();
-			this.btnEdit.Image = (global::Enforce.Properties.Resources.Edit);
+			this.btnEdit.Image = global::Enforce.Properties.Resources.Edit;
 			this.btnEdit.ImageTransparentColor = global::System.Drawing.Color.Magenta;
 			this.btnEdit.Name = "btnEdit";
 			this.btnEdit.Size = new global::System.Drawing.Size(52, 22);
@@ -630,13 +606,13 @@ namespace Enforce
 			this.日期.Name = "日期";
 			this.日期.ReadOnly = true;
 			this.日期.Width = 120;
-			this.btnDelete.Image = (global::Enforce.Properties.Resources.delete);
+			this.btnDelete.Image = global::Enforce.Properties.Resources.delete;
 			this.btnDelete.ImageTransparentColor = global::System.Drawing.Color.Magenta;
 			this.btnDelete.Name = "btnDelete";
 			this.btnDelete.Size = new global::System.Drawing.Size(52, 22);
 			this.btnDelete.Text = "删除";
 			this.btnDelete.Click += new global::System.EventHandler(this.btnDelete_Click);
-			this.btnAdd.Image = (global::Enforce.Properties.Resources.Add);
+			this.btnAdd.Image = global::Enforce.Properties.Resources.Add;
 			this.btnAdd.ImageTransparentColor = global::System.Drawing.Color.Magenta;
 			this.btnAdd.Name = "btnAdd";
 			this.btnAdd.Size = new global::System.Drawing.Size(52, 22);
@@ -666,7 +642,7 @@ namespace Enforce
 			this.toolStrip1.TabIndex = 0;
 			this.lbl执法人员.Name = "lbl执法人员";
 			this.lbl执法人员.Size = new global::System.Drawing.Size(0, 22);
-			this.btnView.Image = (global::Enforce.Properties.Resources.Browse);
+			this.btnView.Image = global::Enforce.Properties.Resources.Browse;
 			this.btnView.ImageTransparentColor = global::System.Drawing.Color.Magenta;
 			this.btnView.Name = "btnView";
 			this.btnView.Size = new global::System.Drawing.Size(52, 22);
@@ -674,7 +650,7 @@ namespace Enforce
 			this.btnView.Click += new global::System.EventHandler(this.btnView_Click);
 			this.lbl登录用户.Name = "lbl登录用户";
 			this.lbl登录用户.Size = new global::System.Drawing.Size(0, 22);
-			this.btnPrint.Image = (global::Enforce.Properties.Resources.Print1);
+			this.btnPrint.Image = global::Enforce.Properties.Resources.Print1;
 			this.btnPrint.ImageTransparentColor = global::System.Drawing.Color.Magenta;
 			this.btnPrint.Name = "btnPrint";
 			this.btnPrint.Size = new global::System.Drawing.Size(52, 22);
@@ -691,7 +667,7 @@ namespace Enforce
 			this.toolStripContainer1.TabIndex = 9;
 			this.toolStripContainer1.Text = "toolStripContainer1";
 			this.toolStripContainer1.TopToolStripPanel.Controls.Add(this.toolStrip1);
-			this.btnPrintWithTemplate.Image = (global::Enforce.Properties.Resources.Print1);
+			this.btnPrintWithTemplate.Image = global::Enforce.Properties.Resources.Print1;
 			this.btnPrintWithTemplate.ImageTransparentColor = global::System.Drawing.Color.Magenta;
 			this.btnPrintWithTemplate.Name = "btnPrintWithTemplate";
 			this.btnPrintWithTemplate.Size = new global::System.Drawing.Size(52, 22);
