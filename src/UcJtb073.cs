@@ -163,7 +163,7 @@ namespace Enforce
 			// A missing penalty decision only warns the user. Loading continues, and the label
 			// shows a placeholder text instead of a case number.
 			EnforceInfo._enforcement.行政处罚决定书.Clear();
-			EnforceInfo._enforcement.行政处罚决定书.Merge((DataTable)EnforceInfo._BnsEnforcement.Load029ByID(this.iEnforcement));
+			EnforceInfo._enforcement.行政处罚决定书.Merge(EnforceInfo._BnsEnforcement.Load029ByID(this.iEnforcement));
 			if (EnforceInfo._enforcement.行政处罚决定书.Count == 0)
 			{
 				this.lbl处罚决定书案号.Text = "<尚未制作行政处罚决定书>";
@@ -174,7 +174,7 @@ namespace Enforce
 				this.lbl处罚决定书案号.Text = EnforceInfo._enforcement.行政处罚决定书[0].案号;
 			}
 			EnforceInfo._enforcement.延分期缴纳罚款审批表.Clear();
-			EnforceInfo._enforcement.延分期缴纳罚款审批表.Merge((DataTable)EnforceInfo._BnsEnforcement.Load073ByID(this.iEnforcement));
+			EnforceInfo._enforcement.延分期缴纳罚款审批表.Merge(EnforceInfo._BnsEnforcement.Load073ByID(this.iEnforcement));
 			if (EnforceInfo._enforcement.延分期缴纳罚款审批表.Rows.Count == 0)
 			{
 				this.ShowTemplateData(dr案件.案由ID);
@@ -192,7 +192,7 @@ namespace Enforce
 				if (SysConfigInfo.CurrentEnforceOrgan.扩展4 == 执法文书系统审核模式.启用审批独立确认.ToString())
 				{
 					EnforceInfo._enforcement.立案审批表.Clear();
-					EnforceInfo._enforcement.立案审批表.Merge((DataTable)EnforceInfo._BnsEnforcement.Load003ByID(this.iEnforcement));
+					EnforceInfo._enforcement.立案审批表.Merge(EnforceInfo._BnsEnforcement.Load003ByID(this.iEnforcement));
 					if (EnforceInfo._enforcement.立案审批表.Count > 0)
 					{
 						this.tbx负责人签名.Text = EnforceInfo._enforcement.立案审批表[0].负责人签名;
@@ -209,26 +209,26 @@ namespace Enforce
 			}
 			else
 			{
-				BLL.EnfService.Enforcement.延分期缴纳罚款审批表Row 延分期缴纳罚款审批表Row = EnforceInfo._enforcement.延分期缴纳罚款审批表[0];
-				this.tbx案号.Text = 延分期缴纳罚款审批表Row.案号;
-				this.rtb当事人申请的理由数额及期限.Text = 延分期缴纳罚款审批表Row.当事人申请的理由数额及期限;
-				this.cbb执法人1签名.Text = 延分期缴纳罚款审批表Row.执法人1签名;
-				this.cbb执法人2签名.Text = 延分期缴纳罚款审批表Row.执法人2签名;
-				this.dtp执法人员签名时间.Value = 延分期缴纳罚款审批表Row.执法人签名时间;
-				this.tbx法制工作机构审核意见.Text = 延分期缴纳罚款审批表Row.法制工作机构审核意见;
-				this.tbx合议意见.Text = 延分期缴纳罚款审批表Row.合议意见;
-				this.tbx合议人签名.Text = 延分期缴纳罚款审批表Row.合议人签名;
-				this.dtp合议人签名日期.Value = 延分期缴纳罚款审批表Row.合议人签名时间;
-				this.tbx负责人审批意见.Text = 延分期缴纳罚款审批表Row.负责人审批意见;
-				this.tbx负责人签名.Text = 延分期缴纳罚款审批表Row.负责人签名;
-				this.dtp负责人签名时间.Value = 延分期缴纳罚款审批表Row.负责人签名时间;
-				this.tbx备注.Text = 延分期缴纳罚款审批表Row.备注;
+				BLL.EnfService.Enforcement.延分期缴纳罚款审批表Row dr = EnforceInfo._enforcement.延分期缴纳罚款审批表[0];
+				this.tbx案号.Text = dr.案号;
+				this.rtb当事人申请的理由数额及期限.Text = dr.当事人申请的理由数额及期限;
+				this.cbb执法人1签名.Text = dr.执法人1签名;
+				this.cbb执法人2签名.Text = dr.执法人2签名;
+				this.dtp执法人员签名时间.Value = dr.执法人签名时间;
+				this.tbx法制工作机构审核意见.Text = dr.法制工作机构审核意见;
+				this.tbx合议意见.Text = dr.合议意见;
+				this.tbx合议人签名.Text = dr.合议人签名;
+				this.dtp合议人签名日期.Value = dr.合议人签名时间;
+				this.tbx负责人审批意见.Text = dr.负责人审批意见;
+				this.tbx负责人签名.Text = dr.负责人签名;
+				this.dtp负责人签名时间.Value = dr.负责人签名时间;
+				this.tbx备注.Text = dr.备注;
 				if (SysConfigInfo.CurrentEnforceOrgan.是否打印审核审批意见图片)
 				{
 					// A null picture name is shown as "" so that the picture control gets a
 					// string.
-					this.ucCheckOpinion1.PictureName = (延分期缴纳罚款审批表Row.Is扩展8Null() ? "" : 延分期缴纳罚款审批表Row.扩展8);
-					this.ucCheckOpinion2.PictureName = (延分期缴纳罚款审批表Row.Is扩展9Null() ? "" : 延分期缴纳罚款审批表Row.扩展9);
+					this.ucCheckOpinion1.PictureName = dr.Is扩展8Null() ? "" : dr.扩展8;
+					this.ucCheckOpinion2.PictureName = dr.Is扩展9Null() ? "" : dr.扩展9;
 				}
 			}
 		}
@@ -257,65 +257,65 @@ namespace Enforce
 			}
 			else
 			{
-				BLL.EnfService.Enforcement.延分期缴纳罚款审批表Row 延分期缴纳罚款审批表Row;
+				BLL.EnfService.Enforcement.延分期缴纳罚款审批表Row dr;
 				// The table holds at most the one row for this case. The first row is reused, and
 				// a new one is created only when the table is empty.
 				if (EnforceInfo._enforcement.延分期缴纳罚款审批表.Count == 0)
 				{
-					延分期缴纳罚款审批表Row = EnforceInfo._enforcement.延分期缴纳罚款审批表.New延分期缴纳罚款审批表Row();
+					dr = EnforceInfo._enforcement.延分期缴纳罚款审批表.New延分期缴纳罚款审批表Row();
 				}
 				else
 				{
-					延分期缴纳罚款审批表Row = EnforceInfo._enforcement.延分期缴纳罚款审批表[0];
+					dr = EnforceInfo._enforcement.延分期缴纳罚款审批表[0];
 				}
-				延分期缴纳罚款审批表Row.案件ID = this.iEnforcement;
-				延分期缴纳罚款审批表Row.案号 = this.tbx案号.Text;
-				延分期缴纳罚款审批表Row.当事人申请的理由数额及期限 = this.rtb当事人申请的理由数额及期限.Text;
-				延分期缴纳罚款审批表Row.执法人1签名 = this.cbb执法人1签名.Text.Trim();
-				延分期缴纳罚款审批表Row.执法人2签名 = this.cbb执法人2签名.Text.Trim();
-				延分期缴纳罚款审批表Row.执法人签名时间 = this.dtp执法人员签名时间.Value;
-				延分期缴纳罚款审批表Row.法制工作机构审核意见 = this.tbx法制工作机构审核意见.Text;
-				延分期缴纳罚款审批表Row.合议意见 = this.tbx合议意见.Text;
-				延分期缴纳罚款审批表Row.合议人签名 = this.tbx合议人签名.Text;
-				延分期缴纳罚款审批表Row.合议人签名时间 = this.dtp合议人签名日期.Value;
-				延分期缴纳罚款审批表Row.负责人审批意见 = this.tbx负责人审批意见.Text;
-				延分期缴纳罚款审批表Row.负责人签名 = this.tbx负责人签名.Text.Trim();
-				延分期缴纳罚款审批表Row.负责人签名时间 = this.dtp负责人签名时间.Value;
-				延分期缴纳罚款审批表Row.备注 = this.tbx备注.Text.Trim();
+				dr.案件ID = this.iEnforcement;
+				dr.案号 = this.tbx案号.Text;
+				dr.当事人申请的理由数额及期限 = this.rtb当事人申请的理由数额及期限.Text;
+				dr.执法人1签名 = this.cbb执法人1签名.Text.Trim();
+				dr.执法人2签名 = this.cbb执法人2签名.Text.Trim();
+				dr.执法人签名时间 = this.dtp执法人员签名时间.Value;
+				dr.法制工作机构审核意见 = this.tbx法制工作机构审核意见.Text;
+				dr.合议意见 = this.tbx合议意见.Text;
+				dr.合议人签名 = this.tbx合议人签名.Text;
+				dr.合议人签名时间 = this.dtp合议人签名日期.Value;
+				dr.负责人审批意见 = this.tbx负责人审批意见.Text;
+				dr.负责人签名 = this.tbx负责人签名.Text.Trim();
+				dr.负责人签名时间 = this.dtp负责人签名时间.Value;
+				dr.备注 = this.tbx备注.Text.Trim();
 				// Extension fields 1 to 7 are cleared on every save. Fields 8 and 9 carry the
 				// chosen opinion picture names.
-				延分期缴纳罚款审批表Row.扩展1 = "";
-				延分期缴纳罚款审批表Row.扩展2 = "";
-				延分期缴纳罚款审批表Row.扩展3 = "";
-				延分期缴纳罚款审批表Row.扩展4 = "";
-				延分期缴纳罚款审批表Row.扩展5 = "";
-				延分期缴纳罚款审批表Row.扩展6 = "";
-				延分期缴纳罚款审批表Row.扩展7 = "";
-				延分期缴纳罚款审批表Row.扩展8 = this.ucCheckOpinion1.PictureName;
-				延分期缴纳罚款审批表Row.扩展9 = this.ucCheckOpinion2.PictureName;
+				dr.扩展1 = "";
+				dr.扩展2 = "";
+				dr.扩展3 = "";
+				dr.扩展4 = "";
+				dr.扩展5 = "";
+				dr.扩展6 = "";
+				dr.扩展7 = "";
+				dr.扩展8 = this.ucCheckOpinion1.PictureName;
+				dr.扩展9 = this.ucCheckOpinion2.PictureName;
 				// A newly created row is still detached, so it is added to the table once. An
 				// existing row is updated in place.
-				if (延分期缴纳罚款审批表Row.RowState == DataRowState.Detached)
+				if (dr.RowState == DataRowState.Detached)
 				{
-					EnforceInfo._enforcement.延分期缴纳罚款审批表.Add延分期缴纳罚款审批表Row(延分期缴纳罚款审批表Row);
+					EnforceInfo._enforcement.延分期缴纳罚款审批表.Add延分期缴纳罚款审批表Row(dr);
 				}
 				// Sends only the pending changes of the shared table to the service. Any reply
 				// other than "OK" is shown to the user as the failure reason, and the local
 				// changes stay unaccepted.
-				string text = EnforceInfo._BnsEnforcement.Save073((BLL.EnfService.Enforcement.延分期缴纳罚款审批表DataTable)EnforceInfo._enforcement.延分期缴纳罚款审批表.GetChanges());
-				if (text == "OK")
+				string strResult = EnforceInfo._BnsEnforcement.Save073((BLL.EnfService.Enforcement.延分期缴纳罚款审批表DataTable)EnforceInfo._enforcement.延分期缴纳罚款审批表.GetChanges());
+				if (strResult == "OK")
 				{
 					// The changes are accepted first and then the table is reloaded from the
 					// service. This lets values set on the server side, such as the case number
 					// shown next, replace the local copy.
 					EnforceInfo._enforcement.延分期缴纳罚款审批表.AcceptChanges();
-					EnforceInfo._enforcement.延分期缴纳罚款审批表.Merge((DataTable)EnforceInfo._BnsEnforcement.Load073ByID(延分期缴纳罚款审批表Row.案件ID));
-					this.tbx案号.Text = 延分期缴纳罚款审批表Row.案号;
+					EnforceInfo._enforcement.延分期缴纳罚款审批表.Merge(EnforceInfo._BnsEnforcement.Load073ByID(dr.案件ID));
+					this.tbx案号.Text = dr.案号;
 					MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
 				else
 				{
-					MessageBox.Show("保存失败！" + text, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show("保存失败！" + strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 			}
 		}
@@ -337,7 +337,7 @@ namespace Enforce
 		public override void PrintOnBlankPaper()
 		{
 			EnforceInfo._enforcement.延分期缴纳罚款审批表.Clear();
-			EnforceInfo._enforcement.延分期缴纳罚款审批表.Merge((DataTable)EnforceInfo._BnsEnforcement.Load073ByID(this.iEnforcement));
+			EnforceInfo._enforcement.延分期缴纳罚款审批表.Merge(EnforceInfo._BnsEnforcement.Load073ByID(this.iEnforcement));
 			if (EnforceInfo._enforcement.延分期缴纳罚款审批表.Count == 0)
 			{
 				MessageBox.Show("没有要打印的延分期缴纳罚款审批表数据！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -353,7 +353,7 @@ namespace Enforce
 		public override void SaveAs()
 		{
 			EnforceInfo._enforcement.延分期缴纳罚款审批表.Clear();
-			EnforceInfo._enforcement.延分期缴纳罚款审批表.Merge((DataTable)EnforceInfo._BnsEnforcement.Load073ByID(this.iEnforcement));
+			EnforceInfo._enforcement.延分期缴纳罚款审批表.Merge(EnforceInfo._BnsEnforcement.Load073ByID(this.iEnforcement));
 			if (EnforceInfo._enforcement.延分期缴纳罚款审批表.Count == 0)
 			{
 				MessageBox.Show("没有要导出的延分期缴纳罚款审批表数据！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -361,181 +361,180 @@ namespace Enforce
 			else
 			{
 				BLL.EnfService.Enforcement.延分期缴纳罚款审批表Row dr = EnforceInfo._enforcement.延分期缴纳罚款审批表[0];
-				string[] array = BuildPrintData(dr);
-				BaseUserControl.SaveAsExcel("073_延分期缴纳罚款审批表.xlsx", array);
+				string[] printData = BuildPrintData(dr);
+				BaseUserControl.SaveAsExcel("073_延分期缴纳罚款审批表.xlsx", printData);
 			}
 		}
 
 		/// <summary>
 		/// Builds the 26 cells written into the 073 spreadsheet template. Each entry has the form
-		/// "row^column^value", so array[0] for case number X is "2^A^X". A null entry writes
+		/// "row^column^value", so printData[0] for case number X is "2^A^X". A null entry writes
 		/// nothing to that cell. When handwritten signature printing is off, entries 14 to 25 are
 		/// never assigned and stay null.
 		/// </summary>
 		public static string[] BuildPrintData(BLL.EnfService.Enforcement.延分期缴纳罚款审批表Row dr)
 		{
-			int num = 26;
-			string[] array = new string[num];
-			array[0] = string.Format("{0}^{1}^{2}", 2, "A", dr.案号);
+			string[] printData = new string[26];
+			printData[0] = string.Format("{0}^{1}^{2}", 2, "A", dr.案号);
 			// Citizen and organisation cells are filled in pairs. The cells for the party type
 			// that does not apply get the shared empty value, so only one of the two party blocks
 			// prints.
-			array[1] = string.Format("{0}^{1}^{2}", 3, "D", (dr.案件Row.当事人类别 == "公民") ? dr.案件Row.当事人 : EnforceInfo._emptyString);
-			array[2] = string.Format("{0}^{1}^{2}", 3, "H", (dr.案件Row.当事人类别 == "公民") ? dr.案件Row.当事人身份证号 : EnforceInfo._emptyString);
-			array[3] = string.Format("{0}^{1}^{2}", 4, "D", (dr.案件Row.当事人类别 == "公民") ? dr.案件Row.当事人地址 : EnforceInfo._emptyString);
-			array[4] = string.Format("{0}^{1}^{2}", 4, "H", (dr.案件Row.当事人类别 == "公民") ? dr.案件Row.当事人联系电话 : EnforceInfo._emptyString);
-			array[5] = string.Format("{0}^{1}^{2}", 5, "D", (dr.案件Row.当事人类别 == "公民") ? EnforceInfo._emptyString : dr.案件Row.当事人);
-			array[6] = string.Format("{0}^{1}^{2}", 5, "H", (dr.案件Row.当事人类别 == "公民") ? EnforceInfo._emptyString : dr.案件Row.当事人法定代表人);
-			array[7] = string.Format("{0}^{1}^{2}", 6, "D", (dr.案件Row.当事人类别 == "公民") ? EnforceInfo._emptyString : dr.案件Row.当事人地址);
-			array[8] = string.Format("{0}^{1}^{2}", 6, "H", (dr.案件Row.当事人类别 == "公民") ? EnforceInfo._emptyString : dr.案件Row.当事人联系电话);
+			printData[1] = string.Format("{0}^{1}^{2}", 3, "D", (dr.案件Row.当事人类别 == "公民") ? dr.案件Row.当事人 : EnforceInfo._emptyString);
+			printData[2] = string.Format("{0}^{1}^{2}", 3, "H", (dr.案件Row.当事人类别 == "公民") ? dr.案件Row.当事人身份证号 : EnforceInfo._emptyString);
+			printData[3] = string.Format("{0}^{1}^{2}", 4, "D", (dr.案件Row.当事人类别 == "公民") ? dr.案件Row.当事人地址 : EnforceInfo._emptyString);
+			printData[4] = string.Format("{0}^{1}^{2}", 4, "H", (dr.案件Row.当事人类别 == "公民") ? dr.案件Row.当事人联系电话 : EnforceInfo._emptyString);
+			printData[5] = string.Format("{0}^{1}^{2}", 5, "D", (dr.案件Row.当事人类别 == "公民") ? EnforceInfo._emptyString : dr.案件Row.当事人);
+			printData[6] = string.Format("{0}^{1}^{2}", 5, "H", (dr.案件Row.当事人类别 == "公民") ? EnforceInfo._emptyString : dr.案件Row.当事人法定代表人);
+			printData[7] = string.Format("{0}^{1}^{2}", 6, "D", (dr.案件Row.当事人类别 == "公民") ? EnforceInfo._emptyString : dr.案件Row.当事人地址);
+			printData[8] = string.Format("{0}^{1}^{2}", 6, "H", (dr.案件Row.当事人类别 == "公民") ? EnforceInfo._emptyString : dr.案件Row.当事人联系电话);
 			// Reads whatever the shared 行政处罚决定书 table currently holds. This method does not reload
 			// it, so the result depends on an earlier load, such as the one in ShowData.
-			array[9] = string.Format("{0}^{1}^{2}", 7, "C", (EnforceInfo._enforcement.行政处罚决定书.Count == 0) ? "<尚未制作行政处罚决定书>" : EnforceInfo._enforcement.行政处罚决定书[0].案号);
-			array[10] = string.Format("{0}^{1}^{2}", 8, "C", dr.当事人申请的理由数额及期限);
+			printData[9] = string.Format("{0}^{1}^{2}", 7, "C", (EnforceInfo._enforcement.行政处罚决定书.Count == 0) ? "<尚未制作行政处罚决定书>" : EnforceInfo._enforcement.行政处罚决定书[0].案号);
+			printData[10] = string.Format("{0}^{1}^{2}", 8, "C", dr.当事人申请的理由数额及期限);
 			// In picture mode the opinion text is replaced by images named by 扩展8 and 扩展9. The
 			// images are looked up under the startup folder. If a fetch does not return "OK", the
 			// cell is left null and nothing is printed there.
 			if (SysConfigInfo.CurrentEnforceOrgan.是否打印审核审批意见图片)
 			{
-				string text = Application.StartupPath + "\\" + dr.扩展8;
-				string text2 = SysConfigInfo.GetRemoteCheckOpinionPicture(dr.案件Row.执法机构ID, dr.扩展8);
-				if (text2 == "OK")
+				string strFile = Application.StartupPath + "\\" + dr.扩展8;
+				string strResult = SysConfigInfo.GetRemoteCheckOpinionPicture(dr.案件Row.执法机构ID, dr.扩展8);
+				if (strResult == "OK")
 				{
 					// The value is "picPhoto,<path>,450,90". The two trailing numbers are passed
 					// to the printing code together with the image path.
-					array[11] = string.Format("{0}^{1}^{2}", 11, "C", "picPhoto," + text + ",450,90");
+					printData[11] = string.Format("{0}^{1}^{2}", 11, "C", "picPhoto," + strFile + ",450,90");
 				}
 				else
 				{
-					array[11] = null;
+					printData[11] = null;
 				}
-				text = Application.StartupPath + "\\" + dr.扩展9;
-				text2 = SysConfigInfo.GetRemoteCheckOpinionPicture(dr.案件Row.执法机构ID, dr.扩展9);
-				if (text2 == "OK")
+				strFile = Application.StartupPath + "\\" + dr.扩展9;
+				strResult = SysConfigInfo.GetRemoteCheckOpinionPicture(dr.案件Row.执法机构ID, dr.扩展9);
+				if (strResult == "OK")
 				{
-					array[12] = string.Format("{0}^{1}^{2}", 15, "C", "picPhoto," + text + ",450,90");
+					printData[12] = string.Format("{0}^{1}^{2}", 15, "C", "picPhoto," + strFile + ",450,90");
 				}
 				else
 				{
-					array[12] = null;
+					printData[12] = null;
 				}
 			}
 			else
 			{
-				array[11] = string.Format("{0}^{1}^{2}", 11, "C", dr.法制工作机构审核意见);
-				array[12] = string.Format("{0}^{1}^{2}", 15, "C", dr.负责人审批意见);
+				printData[11] = string.Format("{0}^{1}^{2}", 11, "C", dr.法制工作机构审核意见);
+				printData[12] = string.Format("{0}^{1}^{2}", 15, "C", dr.负责人审批意见);
 			}
-			array[13] = string.Format("{0}^{1}^{2}", 12, "D", dr.合议意见);
+			printData[13] = string.Format("{0}^{1}^{2}", 12, "D", dr.合议意见);
 			if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
 			{
 				// Every call reuses the same fixed file names under the startup folder. Each print
 				// therefore overwrites the signature images from the previous one.
-				string text = Application.StartupPath + "\\Signature4Print_1.png";
-				string text2 = SysConfigInfo.GetRemoteSignPicture(dr.执法人1签名, text);
-				if (text2 == "OK")
+				string strFile = Application.StartupPath + "\\Signature4Print_1.png";
+				string strResult = SysConfigInfo.GetRemoteSignPicture(dr.执法人1签名, strFile);
+				if (strResult == "OK")
 				{
-					array[14] = string.Format("{0}^{1}^{2}", 9, "G", "picImage," + text + ",60,30");
+					printData[14] = string.Format("{0}^{1}^{2}", 9, "G", "picImage," + strFile + ",60,30");
 				}
 				else
 				{
-					array[14] = null;
+					printData[14] = null;
 				}
-				array[15] = string.Format("{0}^{1}^{2}", 10, "F", dr.执法人签名时间.ToString("yyyy年MM月dd日"));
-				text = Application.StartupPath + "\\Signature4Print_2.png";
-				text2 = SysConfigInfo.GetRemoteSignPicture(dr.执法人2签名, text);
-				if (text2 == "OK")
+				printData[15] = string.Format("{0}^{1}^{2}", 10, "F", dr.执法人签名时间.ToString("yyyy年MM月dd日"));
+				strFile = Application.StartupPath + "\\Signature4Print_2.png";
+				strResult = SysConfigInfo.GetRemoteSignPicture(dr.执法人2签名, strFile);
+				if (strResult == "OK")
 				{
-					array[16] = string.Format("{0}^{1}^{2}", 9, "I", "picImage," + text + ",60,30");
+					printData[16] = string.Format("{0}^{1}^{2}", 9, "I", "picImage," + strFile + ",60,30");
 				}
 				else
 				{
-					array[16] = null;
+					printData[16] = null;
 				}
-				string[] array2 = dr.合议人签名.Split(new char[]
+				string[] ary合议人 = dr.合议人签名.Split(new char[]
 				{
 					'、'
 				});
-				if (array2.Length > 0)
+				if (ary合议人.Length > 0)
 				{
-					text = Application.StartupPath + "\\Signature4Print_h1.png";
-					text2 = SysConfigInfo.GetRemoteSignPicture(array2[0], text);
-					if (text2 == "OK")
+					strFile = Application.StartupPath + "\\Signature4Print_h1.png";
+					strResult = SysConfigInfo.GetRemoteSignPicture(ary合议人[0], strFile);
+					if (strResult == "OK")
 					{
-						array[17] = string.Format("{0}^{1}^{2}", 13, "D", "picImage," + text + ",60,30");
+						printData[17] = string.Format("{0}^{1}^{2}", 13, "D", "picImage," + strFile + ",60,30");
 					}
 					else
 					{
-						array[17] = null;
+						printData[17] = null;
 					}
 				}
-				if (array2.Length > 1)
+				if (ary合议人.Length > 1)
 				{
-					text = Application.StartupPath + "\\Signature4Print_h2.png";
-					text2 = SysConfigInfo.GetRemoteSignPicture(array2[1], text);
-					if (text2 == "OK")
+					strFile = Application.StartupPath + "\\Signature4Print_h2.png";
+					strResult = SysConfigInfo.GetRemoteSignPicture(ary合议人[1], strFile);
+					if (strResult == "OK")
 					{
-						array[18] = string.Format("{0}^{1}^{2}", 13, "E", "picImage," + text + ",60,30");
+						printData[18] = string.Format("{0}^{1}^{2}", 13, "E", "picImage," + strFile + ",60,30");
 					}
 					else
 					{
-						array[18] = null;
+						printData[18] = null;
 					}
 				}
-				if (array2.Length > 2)
+				if (ary合议人.Length > 2)
 				{
-					text = Application.StartupPath + "\\Signature4Print_h3.png";
-					text2 = SysConfigInfo.GetRemoteSignPicture(array2[2], text);
-					if (text2 == "OK")
+					strFile = Application.StartupPath + "\\Signature4Print_h3.png";
+					strResult = SysConfigInfo.GetRemoteSignPicture(ary合议人[2], strFile);
+					if (strResult == "OK")
 					{
-						array[19] = string.Format("{0}^{1}^{2}", 13, "F", "picImage," + text + ",60,30");
+						printData[19] = string.Format("{0}^{1}^{2}", 13, "F", "picImage," + strFile + ",60,30");
 					}
 					else
 					{
-						array[19] = null;
+						printData[19] = null;
 					}
 				}
-				if (array2.Length > 3)
+				if (ary合议人.Length > 3)
 				{
-					text = Application.StartupPath + "\\Signature4Print_h4.png";
-					text2 = SysConfigInfo.GetRemoteSignPicture(array2[3], text);
-					if (text2 == "OK")
+					strFile = Application.StartupPath + "\\Signature4Print_h4.png";
+					strResult = SysConfigInfo.GetRemoteSignPicture(ary合议人[3], strFile);
+					if (strResult == "OK")
 					{
-						array[20] = string.Format("{0}^{1}^{2}", 13, "G", "picImage," + text + ",60,30");
+						printData[20] = string.Format("{0}^{1}^{2}", 13, "G", "picImage," + strFile + ",60,30");
 					}
 					else
 					{
-						array[20] = null;
+						printData[20] = null;
 					}
 				}
-				if (array2.Length > 4)
+				if (ary合议人.Length > 4)
 				{
-					text = Application.StartupPath + "\\Signature4Print_h5.png";
-					text2 = SysConfigInfo.GetRemoteSignPicture(array2[4], text);
-					if (text2 == "OK")
+					strFile = Application.StartupPath + "\\Signature4Print_h5.png";
+					strResult = SysConfigInfo.GetRemoteSignPicture(ary合议人[4], strFile);
+					if (strResult == "OK")
 					{
-						array[21] = string.Format("{0}^{1}^{2}", 13, "I", "picImage," + text + ",60,30");
+						printData[21] = string.Format("{0}^{1}^{2}", 13, "I", "picImage," + strFile + ",60,30");
 					}
 					else
 					{
-						array[21] = null;
+						printData[21] = null;
 					}
 				}
 				// Slots 22 and 23 are always null in this layout.
-				array[22] = null;
-				array[23] = null;
-				text = Application.StartupPath + "\\Signature4Print_4.png";
-				text2 = SysConfigInfo.GetRemoteSignPicture(dr.负责人签名, text);
-				if (text2 == "OK")
+				printData[22] = null;
+				printData[23] = null;
+				strFile = Application.StartupPath + "\\Signature4Print_4.png";
+				strResult = SysConfigInfo.GetRemoteSignPicture(dr.负责人签名, strFile);
+				if (strResult == "OK")
 				{
-					array[24] = string.Format("{0}^{1}^{2}", 16, "I", "picImage," + text + ",60,30");
+					printData[24] = string.Format("{0}^{1}^{2}", 16, "I", "picImage," + strFile + ",60,30");
 				}
 				else
 				{
-					array[24] = null;
+					printData[24] = null;
 				}
-				array[25] = string.Format("{0}^{1}^{2}", 17, "F", dr.负责人签名时间.ToString("yyyy年MM月dd日"));
+				printData[25] = string.Format("{0}^{1}^{2}", 17, "F", dr.负责人签名时间.ToString("yyyy年MM月dd日"));
 			}
-			return array;
+			return printData;
 		}
 
 		/// <summary>
@@ -550,9 +549,9 @@ namespace Enforce
 			}
 			else if (((ContextMenuStrip)sender).Items.Count == 0)
 			{
-				foreach (环境变量 环境变量 in Enum.GetValues(typeof(环境变量)))
+				foreach (环境变量 ev in Enum.GetValues(typeof(环境变量)))
 				{
-					((ContextMenuStrip)sender).Items.Add("插入<%" + 环境变量.ToString() + "%>");
+					((ContextMenuStrip)sender).Items.Add("插入<%" + ev.ToString() + "%>");
 				}
 				e.Cancel = false;
 			}
