@@ -85,9 +85,8 @@ namespace Enforce
                 if (this.pictureBox1.Tag.ToString() == "*")
                 {
                     FileInfo info = new FileInfo(this.tbx文件路径.Text.Trim());
-                    // 0x6400000 is 104,857,600 bytes, which is 100 × 1024 × 1024, the 100M limit
-                    // in the message.
-                    if (info.Length > 0x6400000L)
+                    // 100M, the limit in the message.
+                    if (info.Length > 100L * 1024 * 1024)
                     {
                         MessageBox.Show("上传的文件大小不能超过100M，请先用转换工具将其缩小到100M以下，然后再上传。", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;

@@ -290,7 +290,7 @@ namespace Enforce
                 this.tbx单位2.Text = str字段[13];
                 this.tbx数量2.Text = str字段[14];
                 this.tbx暂扣地点2.Text = str字段[15];
-                this.tbx备注2.Text = str字段[0x10];
+                this.tbx备注2.Text = str字段[16];
                 // Padding to three characters with '0' keeps the three Substring calls in range
                 // when a stored value is shorter. For example, "1" becomes "100". The padded value
                 // is also written back into the row.
@@ -532,7 +532,7 @@ namespace Enforce
         /// </summary>
         public static string[] BuildPrintData(EnfService.Enforcement.道路运输行政强制措施决定书Row dr)
         {
-            string[] printData = new string[0x39];
+            string[] printData = new string[57];
             printData[0] = dr.案号;
             printData[1] = dr.案件Row.当事人类别 == "公民" ? dr.案件Row.当事人 : EnforceInfo._emptyString;
             printData[2] = dr.案件Row.当事人类别 == "公民" ? dr.案件Row.当事人地址 : EnforceInfo._emptyString;
@@ -552,42 +552,42 @@ namespace Enforce
             printData[13] = dr.案件Row.立案日期.Month.ToString();
             printData[14] = dr.案件Row.立案日期.Day.ToString();
             printData[15] = dr.案件Row.立案日期.Hour.ToString();
-            printData[0x10] = dr.案件Row.违章地点;
-            printData[0x11] = dr.案件Row.案由;
-            printData[0x12] = dr.法律依据;
-            printData[0x13] = dr.种类.Substring(0, 1) == "1" ? "☑" : "□";
+            printData[16] = dr.案件Row.违章地点;
+            printData[17] = dr.案件Row.案由;
+            printData[18] = dr.法律依据;
+            printData[19] = dr.种类.Substring(0, 1) == "1" ? "☑" : "□";
             printData[20] = dr.种类.Substring(1, 1) == "1" ? "☑" : "□";
-            printData[0x15] = dr.种类.Substring(2, 1) == "1" ? "☑" : "□";
-            printData[0x16] = dr.案件Row.强制措施;
+            printData[21] = dr.种类.Substring(2, 1) == "1" ? "☑" : "□";
+            printData[22] = dr.案件Row.强制措施;
             // Slots 23–28 hold the seizure start and end dates, parsed back from the saved text.
-            printData[0x17] = Convert.ToDateTime(dr.扩展1).Year.ToString();
-            printData[0x18] = Convert.ToDateTime(dr.扩展1).Month.ToString();
-            printData[0x19] = Convert.ToDateTime(dr.扩展1).Day.ToString();
-            printData[0x1a] = Convert.ToDateTime(dr.扩展2).Year.ToString();
-            printData[0x1b] = Convert.ToDateTime(dr.扩展2).Month.ToString();
-            printData[0x1c] = Convert.ToDateTime(dr.扩展2).Day.ToString();
-            printData[0x1d] = dr.扣押财物期限.ToString();
+            printData[23] = Convert.ToDateTime(dr.扩展1).Year.ToString();
+            printData[24] = Convert.ToDateTime(dr.扩展1).Month.ToString();
+            printData[25] = Convert.ToDateTime(dr.扩展1).Day.ToString();
+            printData[26] = Convert.ToDateTime(dr.扩展2).Year.ToString();
+            printData[27] = Convert.ToDateTime(dr.扩展2).Month.ToString();
+            printData[28] = Convert.ToDateTime(dr.扩展2).Day.ToString();
+            printData[29] = dr.扣押财物期限.ToString();
             printData[30] = dr.接受处理机关;
-            printData[0x1f] = dr.上级机关;
-            printData[0x20] = dr.扩展3;
+            printData[31] = dr.上级机关;
+            printData[32] = dr.扩展3;
             string[] str财物清单 = dr.财物清单及基本情况.Split(new char[] { '$' });
-            printData[0x21] = str财物清单[3];
-            printData[0x22] = str财物清单[4];
-            printData[0x23] = str财物清单[5];
-            printData[0x24] = str财物清单[6];
-            printData[0x25] = str财物清单[7];
-            printData[0x26] = str财物清单[8];
-            printData[0x27] = str财物清单[9];
+            printData[33] = str财物清单[3];
+            printData[34] = str财物清单[4];
+            printData[35] = str财物清单[5];
+            printData[36] = str财物清单[6];
+            printData[37] = str财物清单[7];
+            printData[38] = str财物清单[8];
+            printData[39] = str财物清单[9];
             printData[40] = str财物清单[10];
-            printData[0x29] = str财物清单[11];
-            printData[0x2a] = str财物清单[12];
-            printData[0x2b] = str财物清单[13];
-            printData[0x2c] = str财物清单[14];
-            printData[0x2d] = str财物清单[15];
-            printData[0x2e] = str财物清单[0x10];
-            printData[0x2f] = dr.执法人1姓名;
-            printData[0x30] = dr.执法人1证件号;
-            printData[0x31] = dr.执法人2姓名;
+            printData[41] = str财物清单[11];
+            printData[42] = str财物清单[12];
+            printData[43] = str财物清单[13];
+            printData[44] = str财物清单[14];
+            printData[45] = str财物清单[15];
+            printData[46] = str财物清单[16];
+            printData[47] = dr.执法人1姓名;
+            printData[48] = dr.执法人1证件号;
+            printData[49] = dr.执法人2姓名;
             printData[50] = dr.执法人2证件号;
             // Slot 51 carries the seal image as "picImageForSeal,path,119,119". It stays null when
             // seal printing is off for the organ, or when fetching the picture does not return
@@ -598,18 +598,18 @@ namespace Enforce
                 string strMsg = SysConfigInfo.GetRemoteSealPicture(dr.案件Row.执法机构ID);
                 if (strMsg == "OK")
                 {
-                    printData[0x33] = "picImageForSeal," + strLocalFile + ",119,119";
+                    printData[51] = "picImageForSeal," + strLocalFile + ",119,119";
                 }
                 else
                 {
-                    printData[0x33] = null;
+                    printData[51] = null;
                 }
             }
-            printData[0x34] = dr.执法机关;
-            printData[0x35] = SysConfigInfo.Date2String(dr.日期);
-            printData[0x36] = dr.联系地址;
-            printData[0x37] = dr.扩展4;
-            printData[0x38] = dr.联系电话;
+            printData[52] = dr.执法机关;
+            printData[53] = SysConfigInfo.Date2String(dr.日期);
+            printData[54] = dr.联系地址;
+            printData[55] = dr.扩展4;
+            printData[56] = dr.联系电话;
             return printData;
         }
 

@@ -72,7 +72,7 @@ namespace Enforce
         private void AutoCalc()
         {
             BLL.EnfService.Enforcement.案件Row dr案件 = BLL.EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement);
-            string templateText = BLL.SysConfigInfo.GetTemplateText(dr案件.案由ID, 0x63, "卷内目录");
+            string templateText = BLL.SysConfigInfo.GetTemplateText(dr案件.案由ID, 99, "卷内目录");
             TextReader textReader = new StringReader(templateText);
             Enforcement.卷内目录DataTable dt范文 = new Enforcement.卷内目录DataTable();
             try
@@ -109,7 +109,7 @@ namespace Enforce
                     dr目录.份数 = dr范文.份数;
                     dr目录.页码范围 = dr范文.页码范围;
                     dr目录.备注 = dr范文.备注;
-                    if (dr范文.文书ID > 0 && dr范文.文书ID < 0x63)
+                    if (dr范文.文书ID > 0 && dr范文.文书ID < 99)
                     {
                         // The loader name is built from the document ID padded to three digits, so
                         // ID 5 calls "LoadCatalog005ByID" on the business object. Only IDs from 1
@@ -796,7 +796,7 @@ namespace Enforce
                     // Data starts on sheet row 4, so entry 0 goes to row 4. The template is used
                     // as laid out for entries 0 to 18 (rows 4 to 22). From the 20th entry onward,
                     // a bordered row is inserted at the target position before it is filled.
-                    if (iRow > 0x12)
+                    if (iRow > 18)
                     {
                         Microsoft.Office.Interop.Excel.Range range = (Microsoft.Office.Interop.Excel.Range) sheet.Rows[iRow + 4, Type.Missing];
                         range.EntireRow.Insert(Microsoft.Office.Interop.Excel.XlInsertShiftDirection.xlShiftDown, Type.Missing);
@@ -879,7 +879,7 @@ namespace Enforce
                 writer.Flush();
                 // This key triple must match the one AutoCalc and ShowTemplateData read with, or
                 // the saved template will not be found.
-                BLL.SysConfigInfo.SetTemplateText(iCaseReason, 0x63, "卷内目录", writer.ToString());
+                BLL.SysConfigInfo.SetTemplateText(iCaseReason, 99, "卷内目录", writer.ToString());
             }
             catch (Exception exception)
             {
@@ -926,7 +926,7 @@ namespace Enforce
                 this.dgvList.AutoGenerateColumns = false;
                 this.dgvList.DataSource = dt目录;
                 dt目录.DefaultView.Sort = "序号";
-                string templateText = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 0x63, "卷内目录");
+                string templateText = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 99, "卷内目录");
                 TextReader textReader = new StringReader(templateText);
                 // Exceptions are swallowed, so a missing or unreadable template simply leaves an
                 // empty table for the user to fill.
