@@ -224,7 +224,7 @@ namespace Enforce
             }
             EnfService.Enforcement.证据登记保存处理决定书Row row = EnforceInfo._enforcement.证据登记保存处理决定书[0];
             string[] RptData = BuildPrintData(row);
-            if (BLL.SysConfigInfo._fileformat == BLL.执法文书系统文书格式.河南省)
+            if (BLL.SysConfigInfo._fileformat == BLL.执法文书系统文书格式.海南省)
                 PrintExcel("011_证据登记保存处理决定书_海南省.xlsx", RptData);
             else
                 PrintExcel("011_证据登记保存处理决定书.xlsx", RptData);
@@ -242,7 +242,7 @@ namespace Enforce
             }
             EnfService.Enforcement.证据登记保存处理决定书Row row = EnforceInfo._enforcement.证据登记保存处理决定书[0];
             string[] RptData = BuildPrintData(row);
-            if (BLL.SysConfigInfo._fileformat == BLL.执法文书系统文书格式.河南省)
+            if (BLL.SysConfigInfo._fileformat == BLL.执法文书系统文书格式.海南省)
                 SaveAsExcel("011_证据登记保存处理决定书_海南省.xlsx", RptData);
             else
                 SaveAsExcel("011_证据登记保存处理决定书.xlsx", RptData);

@@ -166,6 +166,24 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void PrintsTheEvidenceDecisionInTheWorkbookOfItsProvince()
+        {
+            foreach (var organ in new[] { Tuple.Create(71, "011_证据登记保存处理决定书_海南省.xlsx"), Tuple.Create(51, "011_证据登记保存处理决定书.xlsx") })
+            {
+                TestEnv.SignIn(organ.Item1);   // 海南省, then 河南省
+                int id = TestEnv.NewCase("证据测试人");
+                using (var frm = TestEnv.Open(id, 111))
+                {
+                    Ctl<RichTextBox>(frm, "rtb证据登记保存物品").Text = "货物一批";
+                    Ctl<RichTextBox>(frm, "rtb处理决定").Text = "予以退还";
+                    Save(frm);
+                    var lines = Assert.Single(TestEnv.Printed(() => TestEnv.Call(frm, "btnPrintExcel_Click")));
+                    Assert.EndsWith(organ.Item2, lines[1]);
+                }
+            }
+        }
+
+        [Fact]
         public void PrintsTheRightsMarkWhereThePartyHasTheRight()
         {
             TestEnv.SignIn(41);   // UcZenvoria020
