@@ -101,8 +101,16 @@ namespace Enforce
                         MessageBox.Show("服务器存在同名文件，请先删除原有文件再上传！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
-                    byte[] content = File.ReadAllBytes(this.tbx文件路径.Text.Trim());
-                    string str2 = SysConfigInfo._BnsSysConfig.UploadFile(content, filename, 1, this.dr.案件ID.ToString());
+                    string str2;
+                    try
+                    {
+                        byte[] content = File.ReadAllBytes(this.tbx文件路径.Text.Trim());
+                        str2 = SysConfigInfo._BnsSysConfig.UploadFile(content, filename, 1, this.dr.案件ID.ToString());
+                    }
+                    catch (Exception exception)
+                    {
+                        str2 = exception.Message;
+                    }
                     if (str2 != "OK")
                     {
                         MessageBox.Show("文件上传失败！" + str2, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);

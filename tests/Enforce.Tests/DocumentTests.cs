@@ -500,6 +500,32 @@ namespace Enforce.Tests
             });
         }
 
+        [Fact]
+        public void ReportsAFailedUploadWhenTheChosenFileIsHeldOpen()
+        {
+            TestEnv.SignIn(81);   // 安徽省: 证据 is FrmEdit098_AHS
+            int id = TestEnv.NewCase();
+            string video = Path.Combine(Path.GetTempPath(), "录制中的证据.png");
+            using (var bmp = new Bitmap(2, 2)) bmp.Save(video);
+            Exception failed = null;
+            using (var frm = TestEnv.Open(id, 198))
+            using (new FileStream(video, FileMode.Open, FileAccess.ReadWrite, FileShare.None))   // still being written by another program
+            {
+                Ui.Run(() => TestEnv.Call(Doc(frm), "btnAdd_Click"), f =>
+                {
+                    TestEnv.Field<TextBox>(f, "tbx文件路径").Text = video;
+                    TestEnv.Field<PictureBox>(f, "pictureBox1").Tag = "*";
+                    TestEnv.Field<TextBox>(f, "tbx证据作用").Text = "证明车辆超限";
+                    try { TestEnv.Call(f, "btnOK_Click"); }
+                    catch (Exception e) { failed = e; }
+                    f.DialogResult = DialogResult.Cancel;
+                });
+            }
+            Assert.Null(failed);
+            Assert.StartsWith("文件上传失败！", Assert.Single(Ui.Messages));
+            Assert.Equal(0, EnforceInfo._BnsEnforcement.Load098ByID(id).Count);
+        }
+
         #endregion
 
         [Theory]
